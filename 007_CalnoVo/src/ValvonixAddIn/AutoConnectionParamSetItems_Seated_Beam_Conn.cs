@@ -1,0 +1,25 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixAddIn
+{
+    public class AutoConnectionParamSetItems_Seated_Beam_Conn
+    {
+        /// <summary>
+        /// The database does not generate Key, so each new row needs a unique value from the
+        /// caller. NameOnFiler and Value are capped at 64 characters.
+        /// </summary>
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int Key { get; set; }
+        public int? ConfigKey { get; set; }
+        public int? FilerVersion { get; set; }
+
+        [StringLength(64)]
+        public string NameOnFiler { get; set; }
+        public int? ParamType { get; set; }
+        [StringLength(64)]
+        public string Value { get; set; }
+        public int? Override { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixAddIn
+{
+    public class AutoConnectionParamSetItems_SpliceJoint
+    {
+        /// <summary>
+        /// Key comes from the caller, not the database. Parameter values are stored as text, so
+        /// numeric settings are limited to 64 characters.
+        /// </summary>
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int Key { get; set; }
+        public int? ConfigKey { get; set; }
+        public int? FilerVersion { get; set; }
+
+        [StringLength(64)]
+        public string NameOnFiler { get; set; }
+        public int? ParamType { get; set; }
+        [StringLength(64)]
+        public string Value { get; set; }
+        public int? Override { get; set; }
+    }
+}

@@ -1,0 +1,35 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixBase
+{
+    /// <summary>
+    /// Maps to the UnitsOfMoment table. Keys come from the caller because database generation is
+    /// switched off.
+    /// </summary>
+    [Table("UnitsOfMoment")]
+    public class UnitsOfMoment
+    {
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int Key { get; set; }
+
+        [StringLength(255)]
+        public string RunName { get; set; }
+
+        public double? Units { get; set; }
+
+        public int? BasisUnit { get; set; }
+
+        [StringLength(15)]
+        public string Symbol { get; set; }
+
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        /// <summary>
+        /// Navigation to the related Unit row, virtual so it can be loaded lazily.
+        /// </summary>
+        public virtual Unit Unit { get; set; }
+    }
+}

@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixDetailsBase
+{
+    /// <summary>
+    /// Has no Table attribute. The caller must provide the key, because it is not database
+    /// generated.
+    /// </summary>
+    public class DetailVisibilityStatu
+    {
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        [Key]
+        public int Key { get; set; }
+        /// <summary>
+        /// RunName allows up to 255 characters.
+        /// </summary>
+        [StringLength(255)]
+        public string RunName { get; set; }
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+    }
+}

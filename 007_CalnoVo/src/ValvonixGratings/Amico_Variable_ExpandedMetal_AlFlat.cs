@@ -1,0 +1,42 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixGratings
+{
+    /// <summary>
+    /// Variable-size entry: unlike the standard tables it has no Length or Width, so panel size
+    /// must come from elsewhere.
+    /// </summary>
+    public class Amico_Variable_ExpandedMetal_AlFlat
+    {
+        [Key]
+        [StringLength(255)]
+        public string Name { get; set; }
+
+        [StringLength(64)]
+        public string RunName { get; set; }
+
+        public double? Thickness { get; set; }
+
+        [StringLength(255)]
+        public string Hatch { get; set; }
+
+        /// <summary>
+        /// ConnectorName allows 255 characters here, against 64 in the standard-size tables.
+        /// </summary>
+        [StringLength(255)]
+        public string ConnectorName { get; set; }
+
+        public int? ConnectorQuantity { get; set; }
+
+        [StringLength(255)]
+        public string Material { get; set; }
+
+        [StringLength(255)]
+        public string Coating { get; set; }
+
+        public double? Weight { get; set; }
+
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+    }
+}

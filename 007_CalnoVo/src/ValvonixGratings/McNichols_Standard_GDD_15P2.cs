@@ -1,0 +1,33 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixGratings;
+/// <summary>
+/// One catalogue row. Name is the key, so duplicates are rejected, and null numbers mean the value
+/// is missing.
+/// </summary>
+public class McNichols_Standard_GDD_15P2
+{
+    [Key]
+    [StringLength(255)]
+    public string Name { get; set; }
+    [StringLength(64)]
+    public string? RunName { get; set; }
+    public double? Length { get; set; }
+    public double? Width { get; set; }
+    public double? Thickness { get; set; }
+    [StringLength(255)]
+    public string Hatch { get; set; }
+    [StringLength(64)]
+    public string ConnectorName { get; set; }
+    public int? ConnectorQuantity { get; set; }
+    [StringLength(255)]
+    public string? Material { get; set; }
+    [StringLength(255)]
+    public string? Coating { get; set; }
+    public double? Weight { get; set; }
+    /// <summary>
+    /// The owner tag allows at most 15 characters.
+    /// </summary>
+    [StringLength(15)]
+    public string? OwnerText { get; set; }
+}

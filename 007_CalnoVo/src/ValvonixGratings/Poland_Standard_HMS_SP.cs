@@ -1,0 +1,47 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixGratings;
+/// <summary>
+/// Rows hold fixed Length, Width and Thickness.
+/// </summary>
+public class Poland_Standard_HMS_SP
+{
+    /// <summary>
+    /// Name is the key, so it must be unique per row, at most 255 characters.
+    /// </summary>
+    [Key]
+    [StringLength(255)]
+    public string? Name { get; set; }
+    
+    [StringLength(64)]
+    public string? RunName { get; set; }
+
+    public double? Length { get; set; }
+
+    public double? Width { get; set; }
+    
+    public double? Thickness { get; set; }
+    
+    [StringLength(255)]
+    public string? Hatch { get; set; }
+    
+    /// <summary>
+    /// ConnectorName allows 255 characters here, unlike the 64-character limit in some sibling
+    /// tables.
+    /// </summary>
+    [StringLength(255)]
+    public string? ConnectorName { get; set; }
+    
+    public int? ConnectorQuantity { get; set; }
+    
+    [StringLength(255)]
+    public string? Material { get; set; }
+    
+    [StringLength(255)]
+    public string? Coating { get; set; }
+    
+    public double? Weight { get; set; }
+
+    [StringLength(15)]
+    public string? OwnerText { get; set; }
+}

@@ -1,0 +1,45 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixGratings
+{
+    /// <summary>
+    /// The table name contains a space and a hyphen, which a C# class name cannot, so the attribute
+    /// spells it out. Changing this string points the class at a different table.
+    /// </summary>
+    [Table("Redman Fisher_Standard_30_41-100")]
+    public class Redman_Fisher_Standard_30_41_100
+    {
+        [Key]
+        [StringLength(255)]
+        public string? Name { get; set; }
+
+        [StringLength(64)]
+        public string? RunName { get; set; }
+
+        public double? Length { get; set; }
+
+        public double? Width { get; set; }
+
+        public double? Thickness { get; set; }
+
+        [StringLength(255)]
+        public string? Hatch { get; set; }
+
+        [StringLength(64)]
+        public string? ConnectorName { get; set; }
+
+        public int? ConnectorQuantity { get; set; }
+
+        [StringLength(255)]
+        public string? Material { get; set; }
+
+        [StringLength(255)]
+        public string? Coating { get; set; }
+
+        public double? Weight { get; set; }
+
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+    }
+}

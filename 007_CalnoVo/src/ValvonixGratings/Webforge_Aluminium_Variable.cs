@@ -1,0 +1,39 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixGratings
+{
+    /// <summary>
+    /// Variable counterpart of the fixed-size table. It drops Length and Width and widens
+    /// ConnectorName to 255 characters.
+    /// </summary>
+    public class Webforge_Aluminium_Variable
+    {
+        [Key]
+        [StringLength(255)]
+        public string? Name { get; set; }
+
+        [StringLength(64)]
+        public string? RunName { get; set; }
+
+        public double? Thickness { get; set; }
+
+        [StringLength(255)]
+        public string? Hatch { get; set; }
+
+        [StringLength(255)]
+        public string? ConnectorName { get; set; }
+
+        public int? ConnectorQuantity { get; set; }
+
+        [StringLength(255)]
+        public string? Material { get; set; }
+
+        [StringLength(255)]
+        public string? Coating { get; set; }
+
+        public double? Weight { get; set; }
+
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+    }
+}

@@ -1,0 +1,196 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles;
+
+/// <summary>
+/// Entity for one flat bar section, with the same key, localized columns and cross-section property
+/// layout as the channel entity but plain h and b dimensions instead of the channel geometry.
+/// </summary>
+public class EXT_AISC_Flat
+{
+    [StringLength(255)]
+    public string? StandardName { get; set; }
+
+    /// <summary>
+    /// SectionName alone is the primary key; a duplicate name is rejected regardless of
+    /// StandardName. It is non-nullable and must be assigned before saving.
+    /// </summary>
+    [Key]
+    [StringLength(255)]
+    public string SectionName { get; set; } = null!;
+
+    public int? Standards { get; set; }
+
+    public int? Reserved { get; set; }
+
+    [StringLength(15)]
+    public string? OwnerText { get; set; }
+
+    public double? h { get; set; }
+
+    public double? b { get; set; }
+
+    [Column("A(F) Area")]
+    public double? A_F__Area { get; set; }
+
+    /// <summary>
+    /// The aliases cross over: EX is stored in a column labelled "ey" and EY in one labelled "ex".
+    /// Keep the column strings as they are when mapping by axis.
+    /// </summary>
+    [Column("EX (ey)")]
+    public double? EX__ey_ { get; set; }
+
+    [Column("EY (ex)")]
+    public double? EY__ex_ { get; set; }
+
+    [Column("U (Lateral surface)")]
+    public double? U__Lateral_surface_ { get; set; }
+
+    /// <summary>
+    /// Here the column is "G (weight per meter)", not "G (kg per meter)" as in the channel entity,
+    /// so shared code cannot assume one column name for weight across these tables.
+    /// </summary>
+    [Column("G (weight per meter)")]
+    public double? G__weight_per_meter_ { get; set; }
+
+    /// <summary>
+    /// Separate from "A(F) Area"; the two area columns are not kept consistent by this class.
+    /// </summary>
+    [Column("A = Sectional Area")]
+    public double? A___Sectional_Area { get; set; }
+
+    [Column("Yg = y - Gravity center")]
+    public double? Yg___y___Gravity_center { get; set; }
+
+    [Column("Zg = z - Gravity center")]
+    public double? Zg___z___Gravity_center { get; set; }
+
+    /// <summary>
+    /// Column strings must match the stored names exactly, spaces and brackets included; the
+    /// property name is only an underscored form of it.
+    /// </summary>
+    [Column("Ix = x - Moment of inertia (at torsion)")]
+    public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+    [Column("Iy = y - Moment of inertia")]
+    public double? Iy___y___Moment_of_inertia { get; set; }
+
+    [Column("Iz = z - Moment of inertia")]
+    public double? Iz___z___Moment_of_inertia { get; set; }
+
+    [Column("Iyz = Centrifugal Moment")]
+    public double? Iyz___Centrifugal_Moment { get; set; }
+
+    [Column("Alpha = angle of main inertia axis")]
+    public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+    [Column("Avy = Shear area")]
+    public double? Avy___Shear_area { get; set; }
+
+    [Column("Avz = Shear area")]
+    public double? Avz___Shear_area { get; set; }
+
+    [Column("Wx = x - Elastic section modulus (at torsion)")]
+    public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+    [Column("Wy = y sup - elastic section modulus")]
+    public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+    [Column("Wy = y inf - elastic section modulus")]
+    public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z sup - elastic section modulus")]
+    public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z inf - elastic section modulus")]
+    public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wy-pl = y - plastic section modulus")]
+    public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+    [Column("Wz-pl = z - plastic section modulus")]
+    public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+    [Column("Iw = Sectorial moment of inertia")]
+    public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+    /// <summary>
+    /// The first nineteen language columns allow 64 characters and the rest 255, so length checks
+    /// differ by language.
+    /// </summary>
+    [StringLength(64)]
+    public string? Deutsch { get; set; }
+
+    [StringLength(64)]
+    public string? English { get; set; }
+
+    [StringLength(64)]
+    public string? Nederlands { get; set; }
+
+    [StringLength(64)]
+    public string? Francais { get; set; }
+
+    [StringLength(64)]
+    public string? Cesky { get; set; }
+
+    [StringLength(64)]
+    public string? Russian { get; set; }
+
+    [StringLength(64)]
+    public string? Polish { get; set; }
+
+    [StringLength(64)]
+    public string? USFrench { get; set; }
+
+    [StringLength(64)]
+    public string? USEnglish { get; set; }
+
+    [StringLength(64)]
+    public string? EnglishInternational { get; set; }
+
+    [StringLength(64)]
+    public string? Spanish { get; set; }
+
+    [StringLength(64)]
+    public string? Italian { get; set; }
+
+    [StringLength(64)]
+    public string? Chinese { get; set; }
+
+    [StringLength(64)]
+    public string? Japanese { get; set; }
+
+    [StringLength(64)]
+    public string? Greek { get; set; }
+
+    [StringLength(64)]
+    public string? SouthAfrica { get; set; }
+
+    [StringLength(64)]
+    public string? Portuguese { get; set; }
+
+    [StringLength(64)]
+    public string? Indian { get; set; }
+
+    [StringLength(64)]
+    public string? Romanian { get; set; }
+
+    [StringLength(255)]
+    public string? SpanishAmericas { get; set; }
+
+    [StringLength(255)]
+    public string? Hungarian { get; set; }
+
+    [StringLength(255)]
+    public string? TraditionalChinese { get; set; }
+
+    [StringLength(255)]
+    public string? Bulgarian { get; set; }
+
+    [StringLength(255)]
+    public string? Turkish { get; set; }
+
+    [StringLength(255)]
+    public string? BrazilPortuguese { get; set; }
+}

@@ -1,0 +1,372 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles;
+
+/// <summary>
+/// Unlike CA and CC, this class keeps height and width under plain columns named h and b with no
+/// Column attribute, so the property names themselves are the column names here and renaming either
+/// breaks the mapping. It has none of the thickness, radius, slope or hole columns, only the area,
+/// offsets, surface, weight and the computed section properties. SectionName is the single key and
+/// has to be unique. All numeric values are nullable, so a missing figure shows up as null and not
+/// as zero. Every other Column string keeps the exact spelling of the table, spaces and symbols
+/// included, and each property name is that string with illegal characters replaced by '_'. The
+/// property read as ey maps to the column "EX (ey)" and ex to "EY (ex)". The language columns are
+/// capped at 64 characters up to Romanian and 255 after it, matching the widths in the table.
+/// </summary>
+public class EXT_AS_NZS_CF
+{
+    /// <summary>
+    /// StandardName
+    /// </summary>
+
+    [StringLength(255)]
+    public string StandardName { get; set; }
+
+    /// <summary>
+    /// SectionName
+    /// </summary>
+    [Key]
+    [StringLength(255)]
+    public string SectionName { get; set; }
+
+    /// <summary>
+    /// Standards
+    /// </summary>
+    public int? Standards { get; set; }
+
+    /// <summary>
+    /// Reserved
+    /// </summary>
+    public int? Reserved { get; set; }
+
+    /// <summary>
+    /// OwnerText
+    /// </summary>
+
+    [StringLength(15)]
+    public string OwnerText { get; set; }
+
+    /// <summary>
+    /// h
+    /// </summary>
+    public double? h { get; set; }
+
+    /// <summary>
+    /// b
+    /// </summary>
+    public double? b { get; set; }
+
+    /// <summary>
+    /// A(F)
+    /// </summary>
+    [Column("A(F) Area")]
+    public double? A_F__Area { get; set; }
+
+    /// <summary>
+    /// ey
+    /// </summary>
+    [Column("EX (ey)")]
+    public double? EX__ey_ { get; set; }
+
+    /// <summary>
+    /// ex
+    /// </summary>
+    [Column("EY (ex)")]
+    public double? EY__ex_ { get; set; }
+
+    /// <summary>
+    /// U
+    /// </summary>
+    [Column("U (Lateral surface)")]
+    public double? U__Lateral_surface_ { get; set; }
+
+    /// <summary>
+    /// G
+    /// </summary>
+    [Column("G (weight per meter)")]
+    public double? G__weight_per_meter_ { get; set; }
+
+    /// <summary>
+    /// A
+    /// </summary>
+    [Column("A = Sectional Area")]
+    public double? A___Sectional_Area { get; set; }
+
+    /// <summary>
+    /// Yg
+    /// </summary>
+    [Column("Yg = y - Gravity center")]
+    public double? Yg___y___Gravity_center { get; set; }
+
+    /// <summary>
+    /// Zg
+    /// </summary>
+    [Column("Zg = z - Gravity center")]
+    public double? Zg___z___Gravity_center { get; set; }
+
+    /// <summary>
+    /// Ix
+    /// </summary>
+    [Column("Ix = x - Moment of inertia (at torsion)")]
+    public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+    /// <summary>
+    /// Iy
+    /// </summary>
+    [Column("Iy = y - Moment of inertia")]
+    public double? Iy___y___Moment_of_inertia { get; set; }
+
+    /// <summary>
+    /// Iz
+    /// </summary>
+    [Column("Iz = z - Moment of inertia")]
+    public double? Iz___z___Moment_of_inertia { get; set; }
+
+    /// <summary>
+    /// Iyz
+    /// </summary>
+    [Column("Iyz = Centrifugal Moment")]
+    public double? Iyz___Centrifugal_Moment { get; set; }
+
+    /// <summary>
+    /// Alpha
+    /// </summary>
+    [Column("Alpha = angle of main inertia axis")]
+    public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+    /// <summary>
+    /// Avy
+    /// </summary>
+    [Column("Avy = Shear area")]
+    public double? Avy___Shear_area { get; set; }
+
+    /// <summary>
+    /// Avz
+    /// </summary>
+    [Column("Avz = Shear area")]
+    public double? Avz___Shear_area { get; set; }
+
+    /// <summary>
+    /// Wx
+    /// </summary>
+    [Column("Wx = x - Elastic section modulus (at torsion)")]
+    public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+    /// <summary>
+    /// WyS
+    /// </summary>
+    [Column("Wy = y sup - elastic section modulus")]
+    public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+    /// <summary>
+    /// WyI
+    /// </summary>
+    [Column("Wy = y inf - elastic section modulus")]
+    public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+    /// <summary>
+    /// WzS
+    /// </summary>
+    [Column("Wz = z sup - elastic section modulus")]
+    public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+    /// <summary>
+    /// WzI
+    /// </summary>
+    [Column("Wz = z inf - elastic section modulus")]
+    public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+    /// <summary>
+    /// Wy_pl
+    /// </summary>
+    [Column("Wy-pl = y - plastic section modulus")]
+    public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+    /// <summary>
+    /// Wz_pl
+    /// </summary>
+    [Column("Wz-pl = z - plastic section modulus")]
+    public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+    /// <summary>
+    /// Iw
+    /// </summary>
+    [Column("Iw = Sectorial moment of inertia")]
+    public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+    /// <summary>
+    /// Deutsch
+    /// </summary>
+
+    [StringLength(64)]
+    public string Deutsch { get; set; }
+
+    /// <summary>
+    /// English
+    /// </summary>
+
+    [StringLength(64)]
+    public string English { get; set; }
+
+    /// <summary>
+    /// Nederlands
+    /// </summary>
+
+    [StringLength(64)]
+    public string Nederlands { get; set; }
+
+    /// <summary>
+    /// Francais
+    /// </summary>
+
+    [StringLength(64)]
+    public string Francais { get; set; }
+
+    /// <summary>
+    /// Cesky
+    /// </summary>
+
+    [StringLength(64)]
+    public string Cesky { get; set; }
+
+    /// <summary>
+    /// Russian
+    /// </summary>
+
+    [StringLength(64)]
+    public string Russian { get; set; }
+
+    /// <summary>
+    /// Polish
+    /// </summary>
+
+    [StringLength(64)]
+    public string Polish { get; set; }
+
+    /// <summary>
+    /// USFrench
+    /// </summary>
+
+    [StringLength(64)]
+    public string USFrench { get; set; }
+
+    /// <summary>
+    /// USEnglish
+    /// </summary>
+
+    [StringLength(64)]
+    public string USEnglish { get; set; }
+
+    /// <summary>
+    /// EnglishInternational
+    /// </summary>
+
+    [StringLength(64)]
+    public string EnglishInternational { get; set; }
+
+    /// <summary>
+    /// Spanish
+    /// </summary>
+
+    [StringLength(64)]
+    public string Spanish { get; set; }
+
+    /// <summary>
+    /// Italian
+    /// </summary>
+
+    [StringLength(64)]
+    public string Italian { get; set; }
+
+    /// <summary>
+    /// Chinese
+    /// </summary>
+
+    [StringLength(64)]
+    public string Chinese { get; set; }
+
+    /// <summary>
+    /// Japanese
+    /// </summary>
+
+    [StringLength(64)]
+    public string Japanese { get; set; }
+
+    /// <summary>
+    /// Greek
+    /// </summary>
+
+    [StringLength(64)]
+    public string Greek { get; set; }
+
+    /// <summary>
+    /// SouthAfrica
+    /// </summary>
+
+    [StringLength(64)]
+    public string SouthAfrica { get; set; }
+
+    /// <summary>
+    /// Portuguese
+    /// </summary>
+
+    [StringLength(64)]
+    public string Portuguese { get; set; }
+
+    /// <summary>
+    /// Indian
+    /// </summary>
+
+    [StringLength(64)]
+    public string Indian { get; set; }
+
+    /// <summary>
+    /// Romanian
+    /// </summary>
+
+    [StringLength(64)]
+    public string Romanian { get; set; }
+
+    /// <summary>
+    /// SpanishAmericas
+    /// </summary>
+
+    [StringLength(255)]
+    public string SpanishAmericas { get; set; }
+
+    /// <summary>
+    /// Hungarian
+    /// </summary>
+
+    [StringLength(255)]
+    public string Hungarian { get; set; }
+
+    /// <summary>
+    /// TraditionalChinese
+    /// </summary>
+
+    [StringLength(255)]
+    public string TraditionalChinese { get; set; }
+
+    /// <summary>
+    /// Bulgarian
+    /// </summary>
+
+    [StringLength(255)]
+    public string Bulgarian { get; set; }
+
+    /// <summary>
+    /// Turkish
+    /// </summary>
+
+    [StringLength(255)]
+    public string Turkish { get; set; }
+
+    /// <summary>
+    /// BrazilPortuguese
+    /// </summary>
+
+    [StringLength(255)]
+    public string BrazilPortuguese { get; set; }
+}

@@ -1,0 +1,249 @@
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Row type for one section in the UB profile table. Each mapped property name must keep
+    /// pointing at the exact column text in its Column attribute, because the column names hold
+    /// spaces, brackets and "=" signs that no property name can carry.
+    /// </summary>
+    public class EXT_AS_NZS_UB
+    {
+        // Basic string properties
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the primary key, so two rows with the same name cannot both be tracked,
+        /// and a null or changed name breaks the lookup of that row. The 255 limit applies to the
+        /// key as well.
+        /// </summary>
+        [Key, StringLength(255)]
+        public string? SectionName { get; set; }
+
+        // Integer properties
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+
+        // Another string property
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+
+        // Geometric dimension properties (using doubles for decimals)
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        /// <summary>
+        /// The column text pairs two symbols, as in "ts (s)", and the property keeps both. Renaming
+        /// the property is harmless while the Column text stays, but editing the text points it at
+        /// another column.
+        /// </summary>
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+        /// <summary>
+        /// r2 has no Column attribute, so it maps to a column named exactly "r2". The same holds
+        /// for H2, c, H4 and SortOrder below.
+        /// </summary>
+        public double? r2 { get; set; }
+
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// The column text pairs EX with ey and EY with ex, crossing the letters. Map them as they
+        /// stand, without swapping them to match.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// Profile type is stored as a double, not as an int, so any comparison against
+        /// whole-number codes has to allow for the double type.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+        public double? H2 { get; set; }
+        public double? c { get; set; }
+        public double? H4 { get; set; }
+        /// <summary>
+        /// SortOrder is nullable, so an ordering on it has to decide where rows without a value go.
+        /// </summary>
+        public int? SortOrder { get; set; }
+
+        /// <summary>
+        /// This area column is separate from "A(F) Area" above, and the two are not tied together
+        /// here.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        /// <summary>
+        /// The sup and inf moduli have separate columns and may differ for sections that are not
+        /// symmetric, so neither one can stand in for the other.
+        /// </summary>
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        // Additional string properties
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string? English { get; set; }
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string? Francais { get; set; }
+
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+
+        [StringLength(64)]
+        public string? Russian { get; set; }
+
+        [StringLength(64)]
+        public string? Polish { get; set; }
+
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+
+        [StringLength(64)]
+        public string? Italian { get; set; }
+
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+
+        [StringLength(64)]
+        public string? Greek { get; set; }
+
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string? Indian { get; set; }
+
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+
+        /// <summary>
+        /// From here the name columns allow 255 characters where the ones above allow 64, and
+        /// longer text in the earlier columns fails StringLength validation.
+        /// </summary>
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,255 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    public class EXT_AUS_Tee_half_UC
+    {
+        /// <summary>
+        /// StandardName is not the key and may repeat across rows; it is limited to 255 characters
+        /// like SectionName.
+        /// </summary>
+        [StringLength(255)]
+        public string StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the primary key, so each profile name must be unique in this table and
+        /// cannot be null; two rows with the same name cannot both be stored.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        /// <summary>
+        /// OwnerText allows only 15 characters, far fewer than the name columns, so longer values
+        /// fail validation.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        /// <summary>
+        /// The Column attributes bind to database column names that contain spaces and brackets;
+        /// renaming a property is harmless, but editing the attribute text breaks the mapping.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        /// <summary>
+        /// This table uses the column "EX (ey)" for the first offset, while the Mivira tables use
+        /// "EY (ex)" here; copying a property between these classes needs the attribute checked as
+        /// well.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        public double? r2 { get; set; }
+
+        public double? r3 { get; set; }
+
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+
+        [Column("H4 (Web slope)")]
+        public double? H4__Web_slope_ { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// "EX (ez)" and "EY (ex)" are separate columns from "EX (ey)" above, so each value has its
+        /// own property.
+        /// </summary>
+        [Column("EX (ez)")]
+        public double? EX__ez_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// Profile type is stored as a nullable double, not an int, so comparisons against
+        /// whole-number codes need care.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        public double? w3 { get; set; }
+
+        public int? SortOrder { get; set; }
+
+        /// <summary>
+        /// The numeric properties are nullable, so a missing value reads as null rather than 0 and
+        /// callers must handle that.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        /// <summary>
+        /// The "sup" and "inf" moduli are separate columns for the two extreme fibres of the axis;
+        /// the pair may differ because the tee is not symmetric about that axis.
+        /// </summary>
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// The 19 language names from here to Romanian allow up to 64 characters each.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string English { get; set; }
+
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string Francais { get; set; }
+
+        [StringLength(64)]
+        public string Cesky { get; set; }
+
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        /// <summary>
+        /// The later language columns, from SpanishAmericas on, allow 255 characters rather than
+        /// 64, so the same text may fit here but fail validation in the earlier ones.
+        /// </summary>
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

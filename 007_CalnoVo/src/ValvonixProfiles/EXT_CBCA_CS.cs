@@ -1,0 +1,240 @@
+using CalnoVo.ValvonixProfiles;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Same layout as the Evtafen table, except that it adds flange thickness, uses bare U, G and H4
+    /// column names, and has no plain EX or EY or "ts (s)" column.
+    /// </summary>
+    public class EXT_CBCA_CS
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+
+        /// <summary>
+        /// The only key: rows are unique by section name alone, whatever their StandardName.
+        /// </summary>
+        [StringLength(255)]
+        [Key]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        /// <summary>
+        /// Limited to 15 characters; longer values fail validation before reaching the database.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        /// <summary>
+        /// Flange thickness exists here but not in the Evtafen table, so code shared across tables
+        /// must allow for it being absent.
+        /// </summary>
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        public double? r2 { get; set; }
+
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// The axis letter in brackets is the opposite one, "EX (ey)" and "EY (ex)"; mapping by
+        /// property name keeps them straight, so do not rename these properties to match the column
+        /// text.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        /// <summary>
+        /// U and G map to columns named exactly U and G, unlike the descriptive surface and weight
+        /// names in the Evtafen table.
+        /// </summary>
+        public double? U { get; set; }
+
+        public double? G { get; set; }
+
+        /// <summary>
+        /// Held as a double, not an integer or a string, to match the stored column.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        /// <summary>
+        /// Bare H4 here, whereas the Evtafen table stores it as "H4 (Web slope)".
+        /// </summary>
+        public double? H4 { get; set; }
+
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string? English { get; set; }
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string? Francais { get; set; }
+
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+
+        [StringLength(64)]
+        public string? Russian { get; set; }
+
+        [StringLength(64)]
+        public string? Polish { get; set; }
+
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+
+        [StringLength(64)]
+        public string? Italian { get; set; }
+
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+
+        [StringLength(64)]
+        public string? Greek { get; set; }
+
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string? Indian { get; set; }
+
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+
+        /// <summary>
+        /// Limited to 64 characters here, while Evtafen allows 255; names longer than 64 fail only
+        /// in this table.
+        /// </summary>
+        [StringLength(64)]
+        public string? SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+
+    }
+}

@@ -1,0 +1,247 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+  /// <summary>
+  /// One row of a square hollow-section table; same shape as the rectangular class except the
+  /// flange thickness header is "tg (t)" without descriptive text.
+  /// </summary>
+  public class EXT_CISC9_HSSSquare_A500
+  {
+    [StringLength(255)]
+    public string StandardName { get; set; }
+
+    /// <summary>
+    /// SectionName is the key; duplicate section names in one table conflict on insert.
+    /// </summary>
+    [Key]
+    [StringLength(255)]
+    public string SectionName { get; set; }
+
+    /// <summary>
+    /// Numeric fields are nullable; an empty source cell becomes null, not zero.
+    /// </summary>
+    public int? Standards { get; set; }
+
+    public int? Reserved { get; set; }
+
+    /// <summary>
+    /// OwnerText is capped at 15 characters.
+    /// </summary>
+    [StringLength(15)]
+    public string OwnerText { get; set; }
+
+    /// <summary>
+    /// h : Profile height
+    /// </summary>
+    [Column("h (Profile height)")]
+    public double? h__Profile_height_ { get; set; }
+
+    /// <summary>
+    /// b : Profile width
+    /// </summary>
+    [Column("b (Profile width)")]
+    public double? b__Profile_width_ { get; set; }
+
+    /// <summary>
+    /// s : Web thickness
+    /// </summary>
+    [Column("ts (s) Web thickness")]
+    public double? ts__s__Web_thickness { get; set; }
+
+    /// <summary>
+    /// Only the attribute text must match the header; the property name is free to change.
+    /// </summary>
+    [Column("r1 (r)")]
+    public double? r1__r_ { get; set; }
+
+    public double? r2 { get; set; }
+
+    /// <summary>
+    /// F : Profile area
+    /// </summary>
+    [Column("A(F) Area")]
+    public double? A_F__Area { get; set; }
+
+    /// <summary>
+    /// EX pairs with ey and EY with ex in the headers; the binding follows the attribute text, not
+    /// the property name.
+    /// </summary>
+    [Column("EX (ey)")]
+    public double? EX__ey_ { get; set; }
+
+    [Column("EY (ex)")]
+    public double? EY__ex_ { get; set; }
+
+    public double? U { get; set; }
+
+    public double? G { get; set; }
+
+    /// <summary>
+    /// The header here is "tg (t)" alone, unlike the rectangular table's "tg (t) Flange thickness";
+    /// a shared mapping between the classes would bind the wrong column.
+    /// </summary>
+    [Column("tg (t)")]
+    public double? tg__t_ { get; set; }
+
+    /// <summary>
+    /// Profile type is a nullable double, so integer codes come back as floating values.
+    /// </summary>
+    [Column("Profile type")]
+    public double? Profile_type { get; set; }
+
+    [Column("H1 (r3)")]
+    public double? H1__r3_ { get; set; }
+
+    public double? H2 { get; set; }
+
+    public double? c { get; set; }
+
+    public double? w1 { get; set; }
+
+    public double? w2 { get; set; }
+
+    public double? w3 { get; set; }
+
+    public double? H3 { get; set; }
+
+    public double? H4 { get; set; }
+
+    [Column("A = Sectional Area")]
+    public double? A___Sectional_Area { get; set; }
+
+    [Column("Yg = y - Gravity center")]
+    public double? Yg___y___Gravity_center { get; set; }
+
+    [Column("Zg = z - Gravity center")]
+    public double? Zg___z___Gravity_center { get; set; }
+
+    [Column("Ix = x - Moment of inertia (at torsion)")]
+    public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+    [Column("Iy = y - Moment of inertia")]
+    public double? Iy___y___Moment_of_inertia { get; set; }
+
+    [Column("Iz = z - Moment of inertia")]
+    public double? Iz___z___Moment_of_inertia { get; set; }
+
+    [Column("Iyz = Centrifugal Moment")]
+    public double? Iyz___Centrifugal_Moment { get; set; }
+
+    [Column("Alpha = angle of main inertia axis")]
+    public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+    [Column("Avy = Shear area")]
+    public double? Avy___Shear_area { get; set; }
+
+    [Column("Avz = Shear area")]
+    public double? Avz___Shear_area { get; set; }
+
+    [Column("Wx = x - Elastic section modulus (at torsion)")]
+    public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+    [Column("Wy = y sup - elastic section modulus")]
+    public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+    /// <summary>
+    /// The y sup and y inf headers differ by one word; both map to separate columns and must not be
+    /// merged.
+    /// </summary>
+    [Column("Wy = y inf - elastic section modulus")]
+    public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z sup - elastic section modulus")]
+    public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z inf - elastic section modulus")]
+    public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wy-pl = y - plastic section modulus")]
+    public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+    [Column("Wz-pl = z - plastic section modulus")]
+    public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+    [Column("Iw = Sectorial moment of inertia")]
+    public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+    [StringLength(64)]
+    public string Deutsch { get; set; }
+
+    [StringLength(64)]
+    public string English { get; set; }
+
+    [StringLength(64)]
+    public string Nederlands { get; set; }
+
+    [StringLength(64)]
+    public string Francais { get; set; }
+
+    [StringLength(64)]
+    public string Cesky { get; set; }
+
+    [StringLength(64)]
+    public string Russian { get; set; }
+
+    [StringLength(64)]
+    public string Polish { get; set; }
+
+    [StringLength(64)]
+    public string USFrench { get; set; }
+
+    [StringLength(64)]
+    public string USEnglish { get; set; }
+
+    [StringLength(64)]
+    public string EnglishInternational { get; set; }
+
+    [StringLength(64)]
+    public string Spanish { get; set; }
+
+    [StringLength(64)]
+    public string Italian { get; set; }
+
+    [StringLength(64)]
+    public string Chinese { get; set; }
+
+    [StringLength(64)]
+    public string Japanese { get; set; }
+
+    [StringLength(64)]
+    public string Greek { get; set; }
+
+    [StringLength(64)]
+    public string SouthAfrica { get; set; }
+
+    [StringLength(64)]
+    public string Portuguese { get; set; }
+
+    [StringLength(64)]
+    public string Indian { get; set; }
+
+    [StringLength(64)]
+    public string Romanian { get; set; }
+
+    /// <summary>
+    /// From here on the name fields allow 255 characters instead of 64.
+    /// </summary>
+    [StringLength(255)]
+    public string SpanishAmericas { get; set; }
+
+    [StringLength(255)]
+    public string Hungarian { get; set; }
+
+    [StringLength(255)]
+    public string TraditionalChinese { get; set; }
+
+    [StringLength(255)]
+    public string Bulgarian { get; set; }
+
+    [StringLength(255)]
+    public string Turkish { get; set; }
+
+    [StringLength(255)]
+    public string BrazilPortuguese { get; set; }
+  }
+}

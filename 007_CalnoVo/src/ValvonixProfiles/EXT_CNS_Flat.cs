@@ -1,0 +1,145 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Maps one flat-bar row; it carries only h and b as dimensions and has no web, flange or
+    /// radius columns.
+    /// </summary>
+    public class EXT_CNS_Flat
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+        /// <summary>
+        /// SectionName is the key, while the channel and H records key on StandardName; two rows
+        /// with the same section name under different standards collide as the same entity.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+        public double? Standards { get; set; }
+        public double? Reserved { get; set; }
+        [StringLength(255)]
+        public string OwnerText { get; set; }
+        /// <summary>
+        /// h and b carry no Column attribute, so they bind to columns named exactly h and b, not to
+        /// the "h (Profile height)" headers used by the other records.
+        /// </summary>
+        public double? h { get; set; }
+        public double? b { get; set; }
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+        /// <summary>
+        /// Headed "U (Lateral surface)", unlike the bare U column in the channel record.
+        /// </summary>
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+        /// <summary>
+        /// The header text has to stay exactly "G (weight per meter)" for the mapping to find the
+        /// column.
+        /// </summary>
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+        /// <summary>
+        /// A(F) Area and this sectional area are separate columns; nothing shown keeps them equal.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        /// <summary>
+        /// Each sup and inf modulus is its own nullable column, and no code here derives one from
+        /// another.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// The localized section names are all optional and limited to 255 characters.
+        /// </summary>
+        [StringLength(255)]
+        public string Deutsch { get; set; }
+        [StringLength(255)]
+        public string English { get; set; }
+        [StringLength(255)]
+        public string Nederlands { get; set; }
+        [StringLength(255)]
+        public string Francais { get; set; }
+        [StringLength(255)]
+        public string Cesky { get; set; }
+        [StringLength(255)]
+        public string Russian { get; set; }
+        [StringLength(255)]
+        public string Polish { get; set; }
+        [StringLength(255)]
+        public string USFrench { get; set; }
+        [StringLength(255)]
+        public string USEnglish { get; set; }
+        [StringLength(255)]
+        public string EnglishInternational { get; set; }
+        [StringLength(255)]
+        public string Spanish { get; set; }
+        [StringLength(255)]
+        public string Italian { get; set; }
+        [StringLength(255)]
+        public string Chinese { get; set; }
+        [StringLength(255)]
+        public string Japanese { get; set; }
+        [StringLength(255)]
+        public string Greek { get; set; }
+        [StringLength(255)]
+        public string SouthAfrica { get; set; }
+        [StringLength(255)]
+        public string Portuguese { get; set; }
+        [StringLength(255)]
+        public string Indian { get; set; }
+        [StringLength(255)]
+        public string Romanian { get; set; }
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+        [StringLength(255)]
+        public string Turkish { get; set; }
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

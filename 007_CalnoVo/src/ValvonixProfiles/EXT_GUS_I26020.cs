@@ -1,0 +1,189 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Maps one row of the section table whose name matches the class, since no Table attribute
+    /// overrides it. Every measurement is a nullable double, so a blank column loads as null rather
+    /// than zero, and readers must check HasValue before doing arithmetic with it.
+    /// </summary>
+    public class EXT_GUS_I26020
+    { 
+        /// <summary>
+        /// StandardName and SectionName form a composite key, and Column Order sets their sequence:
+        /// standard first, then section. A lookup by key must pass the values in that order, and
+        /// two rows may share a section name only under different standards.
+        /// </summary>
+        [Key]
+        [Column (Order = 0)]
+        [StringLength(255)]
+        public string StandardName { get; set; }
+        [Key]
+        [Column (Order = 1)]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+        /// <summary>
+        /// Standards and Reserved are nullable ints, so a missing value stays null instead of
+        /// defaulting to zero.
+        /// </summary>
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+        /// <summary>
+        /// The limit of 15 characters is much tighter than the 255 on the key columns. Validation
+        /// rejects any longer owner text.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+        /// <summary>
+        /// The Column name keeps the spaces and brackets of the database column. The property name
+        /// only replaces them with underscores, so renaming the property is safe but changing the
+        /// string breaks the mapping.
+        /// </summary>
+        [Column ("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+        [Column ("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+        [Column ("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+        [Column ("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+        [Column ("r1 (r)")]
+        public double? r1__r_ { get; set; }
+        /// <summary>
+        /// With no Column attribute, the property name itself is the column name, so renaming it
+        /// changes the mapped column.
+        /// </summary>
+        public double? r2 { get; set; }
+        [Column ("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+        [Column ("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+        [Column ("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+        [Column ("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+        [Column ("A(F) Area")]
+        public double? A_F__Area { get; set; }
+        /// <summary>
+        /// Each column label pairs a name with a different one in brackets: EX with ey, EY with ex.
+        /// The pairing comes from the stored column names and is mapped as it stands.
+        /// </summary>
+        [Column ("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+        [Column ("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+        [Column ("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+        [Column ("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+        /// <summary>
+        /// The profile type is stored as a double rather than an int, so any comparison against it
+        /// goes through floating point.
+        /// </summary>
+        [Column ("Profile type")]
+        public double? Profile_type { get; set; }
+        [Column ("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+        public double? H2 { get; set; }
+        public double? c { get; set; }
+        public double? H4 { get; set; }
+        [Column ("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        [Column ("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        [Column ("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        [Column ("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        [Column ("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        [Column ("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        [Column ("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        [Column ("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        [Column ("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+        [Column ("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        [Column ("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        [Column ("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        /// <summary>
+        /// The sup and inf section moduli are separate columns. The upper and lower fibres can hold
+        /// different values, so one may not stand in for the other.
+        /// </summary>
+        [Column ("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        [Column ("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        [Column ("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        [Column ("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        [Column ("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        [Column ("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// The first nineteen name columns allow 64 characters, while the later six allow 255. A
+        /// name that fits one language column may still be rejected in another.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+        [StringLength(64)]
+        public string English { get; set; }
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+        [StringLength(64)]
+        public string Francais { get; set; }
+        [StringLength(64)]
+        public string Cesky { get; set; }
+        [StringLength(64)]
+        public string Russian { get; set; }
+        [StringLength(64)]
+        public string Polish { get; set; }
+        [StringLength(64)]
+        public string USFrench { get; set; }
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+        [StringLength(64)]
+        public string Spanish { get; set; }
+        [StringLength(64)]
+        public string Italian { get; set; }
+        [StringLength(64)]
+        public string Chinese { get; set; }
+        [StringLength(64)]
+        public string Japanese { get; set; }
+        [StringLength(64)]
+        public string Greek { get; set; }
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+        [StringLength(64)]
+        public string Indian { get; set; }
+        [StringLength(64)]
+        public string Romanian { get; set; }
+        /// <summary>
+        /// From here on the language columns allow 255 characters, matching the key width.
+        /// </summary>
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+        [StringLength(255)]
+        public string Turkish { get; set; }
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,253 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// One row of this table is one channel section. SectionName alone is the key, so each section
+    /// name may appear only once, whatever its StandardName. The quoted [Column] names below must
+    /// match the table's column text exactly, spaces and brackets included, because the property
+    /// names only spell them out.
+    /// </summary>
+    public class EXT_GUS_U8240_97S
+    {
+        /// <summary>
+        /// Optional label limited to 255 characters. It is not part of the key here, unlike in
+        /// EXT_GUS_U8278_1.
+        /// </summary>
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+
+        /// <summary>
+        /// Sole primary key. A second row with the same section name is a duplicate even if every
+        /// other value differs.
+        /// </summary>
+        [Key, StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        /// <summary>
+        /// Capped at 15 characters, much shorter than the other text fields. Longer values fail
+        /// StringLength validation.
+        /// </summary>
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+
+        /// <summary>
+        /// The property name replaces each space or bracket of the column name with an underscore.
+        /// Renaming the property is harmless, but changing the attribute text breaks the mapping.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        /// <summary>
+        /// r2, r3, H3, H2, c, w2 and w3 carry no [Column], so they map by property name. In this
+        /// table H3 has no suffix, unlike "H3 (Flange slope)" in EXT_GUS_U8278_1.
+        /// </summary>
+        public double? r2 { get; set; }
+
+        public double? r3 { get; set; }
+
+        public double? H3 { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY1 (ex)")]
+        public double? EY1__ex_ { get; set; }
+
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// Stored as a floating-point value, not an integer code, so comparisons against it are
+        /// made on double values.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        public double? w2 { get; set; }
+
+        public double? w3 { get; set; }
+
+        /// <summary>
+        /// Computed section properties follow. Every one is nullable, so a row can hold dimensions
+        /// with no computed values; readers must handle null.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        /// <summary>
+        /// The "sup" and "inf" pairs share the "Wy =" / "Wz =" prefix. Only the sup/inf part tells
+        /// the two columns apart.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// Display names per language. These nineteen fields are capped at 64 characters; the six
+        /// from SpanishAmericas onward allow 255.
+        /// </summary>
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string? English { get; set; }
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string? Francais { get; set; }
+
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+
+        [StringLength(64)]
+        public string? Russian { get; set; }
+
+        [StringLength(64)]
+        public string? Polish { get; set; }
+
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+
+        [StringLength(64)]
+        public string? Italian { get; set; }
+
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+
+        [StringLength(64)]
+        public string? Greek { get; set; }
+
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string? Indian { get; set; }
+
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+
+        /// <summary>
+        /// From here the limit rises to 255. A name valid here may be too long for the 64-character
+        /// fields above.
+        /// </summary>
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

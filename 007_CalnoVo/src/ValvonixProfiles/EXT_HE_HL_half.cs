@@ -1,0 +1,138 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// One catalogue row for a half-cut section. It carries the same section-property and language
+    /// columns as the full-beam record but a different set of geometry columns, so the two classes
+    /// cannot share one table mapping.
+    /// </summary>
+    public class EXT_HE_HL_half
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+        /// <summary>
+        /// SectionName alone is the primary key, so every half-cut section name must be unique in
+        /// this table.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("h (Profile height)")]public double? h__Profile_height_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("b (Profile width)")]public double? b__Profile_width_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("ts (s) Web thickness")]public double? ts__s__Web_thickness { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("tg (t) Flange thickness")]public double? tg__t__Flange_thickness { get; set; }
+        /// <summary>
+        /// This table holds both EX (ey) and EX (ez) as separate columns; keep them on different
+        /// properties, because mixing them swaps the centroid offsets about the two axes.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.Column("EX (ey)")]public double? EX__ey_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("r1 (r)")]public double? r1__r_ { get; set; }
+        public double? r2 { get; set; }
+        /// <summary>
+        /// Unlike the full-beam record, r3, w3 and the web slope have plain columns of their own
+        /// here, and this record carries no H1 or H4.
+        /// </summary>
+        public double? r3 { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("H3 (Flange slope)")]public double? H3__Flange_slope_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("H4 (Web slope)")]public double? H4__Web_slope_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("w1 (Flange holes)")]public double? w1__Flange_holes_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("w2 (Flange holes)")]public double? w2__Flange_holes_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("A(F) Area")]public double? A_F__Area { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("EX (ez)")]public double? EX__ez_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("EY (ex)")]public double? EY__ex_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("U (Lateral surface)")]public double? U__Lateral_surface_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("G (weight per meter)")]public double? G__weight_per_meter_ { get; set; }
+        /// <summary>
+        /// A type code stored as a double; an exact comparison with a whole number relies on the
+        /// stored value being exact.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.Column("Profile type")]public double? Profile_type { get; set; }
+        public double? H2 { get; set; }
+        public double? c { get; set; }
+        public double? w3 { get; set; }
+        /// <summary>
+        /// Sectional area is held apart from A(F) Area; nothing here keeps the two equal, so read
+        /// the one your calculation refers to.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.Column("A = Sectional Area")]public double? A___Sectional_Area { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Yg = y - Gravity center")]public double? Yg___y___Gravity_center { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Zg = z - Gravity center")]public double? Zg___z___Gravity_center { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Ix = x - Moment of inertia (at torsion)")]public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Iy = y - Moment of inertia")]public double? Iy___y___Moment_of_inertia { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Iz = z - Moment of inertia")]public double? Iz___z___Moment_of_inertia { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Iyz = Centrifugal Moment")]public double? Iyz___Centrifugal_Moment { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Alpha = angle of main inertia axis")]public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Avy = Shear area")]public double? Avy___Shear_area { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Avz = Shear area")]public double? Avz___Shear_area { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Wx = x - Elastic section modulus (at torsion)")]public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        /// <summary>
+        /// The sup and inf elastic moduli differ for a half section because its centre of gravity
+        /// lies off mid-height, so neither may stand in for the other.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.Column("Wy = y sup - elastic section modulus")]public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Wy = y inf - elastic section modulus")]public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Wz = z sup - elastic section modulus")]public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Wz = z inf - elastic section modulus")]public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Wy-pl = y - plastic section modulus")]public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Wz-pl = z - plastic section modulus")]public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.Column("Iw = Sectorial moment of inertia")]public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// The first group of language names is capped at 64 characters and the later group at 255.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+        [StringLength(64)]
+        public string English { get; set; }
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+        [StringLength(64)]
+        public string Francais { get; set; }
+        [StringLength(64)]
+        public string Cesky { get; set; }
+        [StringLength(64)]
+        public string Russian { get; set; }
+        [StringLength(64)]
+        public string Polish { get; set; }
+        [StringLength(64)]
+        public string USFrench { get; set; }
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+        [StringLength(64)]
+        public string Spanish { get; set; }
+        [StringLength(64)]
+        public string Italian { get; set; }
+        [StringLength(64)]
+        public string Chinese { get; set; }
+        [StringLength(64)]
+        public string Japanese { get; set; }
+        [StringLength(64)]
+        public string Greek { get; set; }
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+        [StringLength(64)]
+        public string Indian { get; set; }
+        [StringLength(64)]
+        public string Romanian { get; set; }
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+        [StringLength(255)]
+        public string Turkish { get; set; }
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,247 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles   
+{
+    /// <summary>
+    /// Channel rows share most column names with the other profile tables, but every section
+    /// property here is double and Standards, Reserved and SortOrder are int, so no string parsing
+    /// is needed for this table.
+    /// </summary>
+    public class EXT_INDIAN_IS_PF_Channels
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+        
+        [StringLength(255)]
+        [Key]
+        public string SectionName { get; set; } = null!;
+        
+        public int? Standards { get; set; }
+        
+        public int? Reserved { get; set; }
+        
+        /// <summary>
+        /// OwnerText is limited to 15 characters here, against 255 in the other profile tables, so
+        /// copying a value across may fail validation.
+        /// </summary>
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+        
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+        
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+        
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+        
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+        
+        /// <summary>
+        /// EY (ex) appears before r1 here and EY1 (ex) further down; they are separate columns, and
+        /// the [Column] names, not property order, decide the mapping.
+        /// </summary>
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+        
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+        
+        public double? r2 { get; set; }
+        
+        public double? r3 { get; set; }
+        
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+        
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+        
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+        
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+        
+        /// <summary>
+        /// EY1 is a second eccentricity column found only in the channel table; keep it apart from
+        /// EY when mapping values.
+        /// </summary>
+        [Column("EY1 (ex)")]
+        public double? EY1__ex_ { get; set; }
+        
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+        
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+        
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+        
+        /// <summary>
+        /// H1 carries "(r3)" in its column name, yet this table also has a separate r3 column, so
+        /// the two must not be merged.
+        /// </summary>
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+        
+        public double? H2 { get; set; }
+        
+        /// <summary>
+        /// Here the c column is named as a flange thickness, unlike the bare c in the PBP table, so
+        /// the same letter does not imply the same quantity across tables.
+        /// </summary>
+        [Column("c ( Flange thickness)")]
+        public double? c___Flange_thickness_ { get; set; }
+        
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+        
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+        
+        /// <summary>
+        /// SortOrder exists only in this table, so code that orders sections by it cannot be reused
+        /// as is for the other profile tables.
+        /// </summary>
+        public int? SortOrder { get; set; }
+        
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+        
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        
+        /// <summary>
+        /// The first nineteen language names are limited to 64 characters while the later ones
+        /// allow 255; a longer translation passes validation for some languages and fails for
+        /// others.
+        /// </summary>
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+        
+        [StringLength(64)]
+        public string? English { get; set; }
+        
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+        
+        [StringLength(64)]
+        public string? Francais { get; set; }
+        
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+        
+        [StringLength(64)]
+        public string? Russian { get; set; }
+        
+        [StringLength(64)]
+        public string? Polish { get; set; }
+        
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+        
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+        
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+        
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+        
+        [StringLength(64)]
+        public string? Italian { get; set; }
+        
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+        
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+        
+        [StringLength(64)]
+        public string? Greek { get; set; }
+        
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+        
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+        
+        [StringLength(64)]
+        public string? Indian { get; set; }
+        
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+        
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+        
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+        
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+        
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+        
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+        
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

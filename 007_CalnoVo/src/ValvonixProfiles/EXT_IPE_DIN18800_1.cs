@@ -1,0 +1,251 @@
+namespace CalnoVo.ValvonixProfiles;
+
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+/// <summary>
+/// Maps one row of the table named here; the hyphenated table name cannot be a C# identifier, so
+/// the attribute is what ties this class to it.
+/// </summary>
+[Table("EXT_IPE_DIN18800-1")]
+public class EXT_IPE_DIN18800_1
+{
+
+  /// <summary>
+  /// StringLength limits are checked by DataAnnotations validation; they constrain values and do
+  /// not change the property type.
+  /// </summary>
+  [StringLength(255)]
+  public string StandardName { get; set; }
+
+  /// <summary>
+  /// SectionName is the primary key, so each section name must be unique within this table and must
+  /// not be null when saved.
+  /// </summary>
+  [Key]
+  [StringLength(255)]
+  public string SectionName { get; set; }
+
+  /// <summary>
+  /// Nullable so that a row with no value in this column loads as null instead of failing or
+  /// becoming zero.
+  /// </summary>
+  public int? Standards { get; set; }
+
+  public int? Reserved { get; set; }
+
+  [StringLength(15)]
+  public string OwnerText { get; set; }
+
+  /// <summary>
+  /// Column names hold spaces and parentheses, so each mapped property needs its Column attribute;
+  /// renaming a property is safe, but changing the attribute string breaks the mapping.
+  /// </summary>
+  [Column("h (Profile height)")]
+  public double? h__Profile_height_ { get; set; }
+
+  [Column("b (Profile width)")]
+  public double? b__Profile_width_ { get; set; }
+
+  [Column("ts (s) Web thickness")]
+  public double? ts__s__Web_thickness { get; set; }
+
+  [Column("tg (t) Flange thickness")]
+  public double? tg__t__Flange_thickness { get; set; }
+
+  [Column("r1 (r)")]
+  public double? r1__r_ { get; set; }
+
+  public double? r2 { get; set; }
+
+  [Column("H3 (Flange slope)")]
+  public double? H3__Flange_slope_ { get; set; }
+
+  [Column("w1 (Flange holes)")]
+  public double? w1__Flange_holes_ { get; set; }
+
+  [Column("w2 (Flange holes)")]
+  public double? w2__Flange_holes_ { get; set; }
+
+  [Column("w3 (Flange holes)")]
+  public double? w3__Flange_holes_ { get; set; }
+
+  [Column("A(F) Area")]
+  public double? A_F__Area { get; set; }
+
+  /// <summary>
+  /// The property name and the column text pair EX with ey and EY with ex; keep them as written,
+  /// since the column string is what the database uses.
+  /// </summary>
+  [Column("EX (ey)")]
+  public double? EX__ey_ { get; set; }
+
+  [Column("EY (ex)")]
+  public double? EY__ex_ { get; set; }
+
+  [Column("U (Lateral surface)")]
+  public double? U__Lateral_surface_ { get; set; }
+
+  [Column("G (weight per meter)")]
+  public double? G__weight_per_meter_ { get; set; }
+
+  /// <summary>
+  /// Stored as a double even though it reads like a category, so callers that compare it must
+  /// compare floating values.
+  /// </summary>
+  [Column("Profile type")]
+  public double? Profile_type { get; set; }
+
+  [Column("H1 (r3)")]
+  public double? H1__r3_ { get; set; }
+
+  public double? H2 { get; set; }
+
+  public double? c { get; set; }
+
+  public double? H4 { get; set; }
+
+  /// <summary>
+  /// This and A(F) Area are separate columns; nothing here keeps the two consistent.
+  /// </summary>
+  [Column("A = Sectional Area")]
+  public double? A___Sectional_Area { get; set; }
+
+  [Column("Yg = y - Gravity center")]
+  public double? Yg___y___Gravity_center { get; set; }
+
+  [Column("Zg = z - Gravity center")]
+  public double? Zg___z___Gravity_center { get; set; }
+
+  [Column("Ix = x - Moment of inertia (at torsion)")]
+  public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+  [Column("Iy = y - Moment of inertia")]
+  public double? Iy___y___Moment_of_inertia { get; set; }
+
+  [Column("Iz = z - Moment of inertia")]
+  public double? Iz___z___Moment_of_inertia { get; set; }
+
+  [Column("Iyz = Centrifugal Moment")]
+  public double? Iyz___Centrifugal_Moment { get; set; }
+
+  [Column("Alpha = angle of main inertia axis")]
+  public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+  [Column("Avy = Shear area")]
+  public double? Avy___Shear_area { get; set; }
+
+  [Column("Avz = Shear area")]
+  public double? Avz___Shear_area { get; set; }
+
+  [Column("Wx = x - Elastic section modulus (at torsion)")]
+  public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+  /// <summary>
+  /// The sup and inf moduli are separate columns, which allows a section whose two sides differ;
+  /// the column strings differ only in sup and inf.
+  /// </summary>
+  [Column("Wy = y sup - elastic section modulus")]
+  public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+  [Column("Wy = y inf - elastic section modulus")]
+  public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+  [Column("Wz = z sup - elastic section modulus")]
+  public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+  [Column("Wz = z inf - elastic section modulus")]
+  public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+  [Column("Wy-pl = y - plastic section modulus")]
+  public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+  [Column("Wz-pl = z - plastic section modulus")]
+  public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+  [Column("Iw = Sectorial moment of inertia")]
+  public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+  /// <summary>
+  /// Display names per language; the first block allows 64 characters, the later block 255.
+  /// </summary>
+  [StringLength(64)]
+  public string Deutsch { get; set; }
+
+  [StringLength(64)]
+  public string English { get; set; }
+
+  [StringLength(64)]
+  public string Nederlands { get; set; }
+
+  [StringLength(64)]
+  public string Francais { get; set; }
+
+  [StringLength(64)]
+  public string Cesky { get; set; }
+
+  [StringLength(64)]
+  public string Russian { get; set; }
+
+  [StringLength(64)]
+  public string Polish { get; set; }
+
+  [StringLength(64)]
+  public string USFrench { get; set; }
+
+  [StringLength(64)]
+  public string USEnglish { get; set; }
+
+  [StringLength(64)]
+  public string EnglishInternational { get; set; }
+
+  [StringLength(64)]
+  public string Spanish { get; set; }
+
+  [StringLength(64)]
+  public string Italian { get; set; }
+
+  [StringLength(64)]
+  public string Chinese { get; set; }
+
+  [StringLength(64)]
+  public string Japanese { get; set; }
+
+  [StringLength(64)]
+  public string Greek { get; set; }
+
+  [StringLength(64)]
+  public string SouthAfrica { get; set; }
+
+  [StringLength(64)]
+  public string Portuguese { get; set; }
+
+  [StringLength(64)]
+  public string Indian { get; set; }
+
+  [StringLength(64)]
+  public string Romanian { get; set; }
+
+  /// <summary>
+  /// From here the limit rises to 255, so a name that fits these columns can fail validation if
+  /// copied into the 64-character ones above.
+  /// </summary>
+  [StringLength(255)]
+  public string SpanishAmericas { get; set; }
+
+  [StringLength(255)]
+  public string Hungarian { get; set; }
+
+  [StringLength(255)]
+  public string TraditionalChinese { get; set; }
+
+  [StringLength(255)]
+  public string Bulgarian { get; set; }
+
+  [StringLength(255)]
+  public string Turkish { get; set; }
+
+  [StringLength(255)]
+  public string BrazilPortuguese { get; set; }
+
+}

@@ -1,0 +1,199 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// One row of the cold-formed C section table. Every value is nullable, so a row can be loaded
+    /// even when a dimension or a computed property is blank, and callers must check HasValue
+    /// before using any number.
+    /// </summary>
+    public class EXT_Metalform_C
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+        /// <summary>
+        /// SectionName, not StandardName, is the primary key, so two rows with the same section
+        /// name under different standards cannot both be stored; the key is also capped at 255
+        /// characters.
+        /// </summary>
+        [StringLength(255)]
+        [Key]
+        public string SectionName { get; set; }
+        /// <summary>
+        /// Standards and Reserved are int? here but double? in the lipped C table, so code shared
+        /// between the tables cannot assume one numeric type for these columns.
+        /// </summary>
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+        /// <summary>
+        /// OwnerText is limited to 15 characters here and in the Z table, against 255 in the lipped
+        /// C table; a longer value fails validation.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        /// <summary>
+        /// Column names keep their spaces and brackets exactly as in the database, and the property
+        /// names are those names with every space and symbol turned into an underscore. Renaming a
+        /// property is harmless, but the Column string must match the stored column character for
+        /// character.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        /// <summary>
+        /// EY is mapped to a column labelled "(ex)" and EX below to one labelled "(ey)"; the
+        /// pairing follows the stored column names, so do not swap them to match the property
+        /// letters.
+        /// </summary>
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+        /// <summary>
+        /// H2 and r2 have no Column attribute, so they map to database columns named exactly H2 and
+        /// r2.
+        /// </summary>
+        public double? H2 { get; set; }
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+        [Column("EY1 (ex)")]
+        public double? EY1__ex_ { get; set; }
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+        public double? r2 { get; set; }
+
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+        /// <summary>
+        /// The column label says flange thickness although a separate tg column already holds
+        /// flange thickness; map it by the stored name as it stands.
+        /// </summary>
+        [Column("c (Flange thickness)")]
+        public double? c__Flange_thickness_ { get; set; }
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+        [Column("H4 (Web slope)")]
+        public double? H4__Web_slope_ { get; set; }
+
+        /// <summary>
+        /// The block from here down to Iw repeats in all three tables with identical column names,
+        /// so a change to one of these names has to be made in every table.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        /// <summary>
+        /// Ix and Wx carry the "(at torsion)" label, so they are the torsional values, while Iy and
+        /// Iz below are the bending inertias.
+        /// </summary>
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// The first nineteen language names are limited to 64 characters in this table; the last
+        /// six, from SpanishAmericas on, allow 255.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+        [StringLength(64)]
+        public string English { get; set; }
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+        [StringLength(64)]
+        public string Francais { get; set; }
+        [StringLength(64)]
+        public string Cesky { get; set; }
+        [StringLength(64)]
+        public string Russian { get; set; }
+        [StringLength(64)]
+        public string Polish { get; set; }
+        [StringLength(64)]
+        public string USFrench { get; set; }
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+        [StringLength(64)]
+        public string Spanish { get; set; }
+        [StringLength(64)]
+        public string Italian { get; set; }
+        [StringLength(64)]
+        public string Chinese { get; set; }
+        [StringLength(64)]
+        public string Japanese { get; set; }
+        [StringLength(64)]
+        public string Greek { get; set; }
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+        [StringLength(64)]
+        public string Indian { get; set; }
+        [StringLength(64)]
+        public string Romanian { get; set; }
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+        [StringLength(255)]
+        public string Turkish { get; set; }
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

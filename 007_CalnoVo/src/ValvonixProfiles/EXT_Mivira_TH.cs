@@ -1,0 +1,263 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// One row of this table is one section. The primary key is SectionName alone, so a name must
+    /// be unique within this table but may repeat in the sibling tables.
+    /// </summary>
+    public class EXT_Mivira_TH
+    {
+        /// <summary>
+        /// StandardName is not part of the key, so many sections can share one value.
+        /// </summary>
+        [StringLength(255)]
+        public string StandardName { get; set; }
+
+        /// <summary>
+        /// The key is a string of up to 255 characters. Renaming a section changes its identity, so
+        /// an update becomes a delete plus an insert.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        /// <summary>
+        /// This limit is much tighter than the other text columns. Longer values fail validation,
+        /// or are rejected by the database once the limit becomes the column size.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        /// <summary>
+        /// The column name contains spaces and parentheses, so it must be mapped explicitly. The
+        /// property name replaces each non-identifier character with an underscore; keep this
+        /// Column attribute if the property is renamed.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("s (Web thickness)")]
+        public double? s__Web_thickness_ { get; set; }
+
+        [Column("t (Flange thickness)")]
+        public double? t__Flange_thickness_ { get; set; }
+
+        public double? ex { get; set; }
+
+        public double? ey { get; set; }
+
+        public double? b1 { get; set; }
+
+        [Column("bup (Profile width)")]
+        public double? bup__Profile_width_ { get; set; }
+
+        public double? h1up { get; set; }
+
+        public double? h2up { get; set; }
+
+        public double? h3up { get; set; }
+
+        public double? b2up { get; set; }
+
+        [Column("bdown (Profile width)")]
+        public double? bdown__Profile_width_ { get; set; }
+
+        public double? h1down { get; set; }
+
+        public double? h2down { get; set; }
+
+        public double? h3down { get; set; }
+
+        public double? b2down { get; set; }
+
+        /// <summary>
+        /// The property name comes from the column text "A(F)", with each parenthesis turned into
+        /// an underscore.
+        /// </summary>
+        [Column("A(F)")]
+        public double? A_F_ { get; set; }
+
+        /// <summary>
+        /// The property name follows the column text exactly, including the letter in parentheses;
+        /// the mapping is by name only.
+        /// </summary>
+        [Column("EX (ez)")]
+        public double? EX__ez_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        public double? U { get; set; }
+
+        public double? G { get; set; }
+
+        /// <summary>
+        /// This is stored as a floating-point value, not an integer, so any comparison against type
+        /// codes works on doubles.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        public double? w1 { get; set; }
+
+        public double? w2 { get; set; }
+
+        public double? w3 { get; set; }
+
+        public double? r1 { get; set; }
+
+        public double? r2 { get; set; }
+
+        public double? r3 { get; set; }
+
+        /// <summary>
+        /// From here on, every section property is nullable. Null means the supplier row has no
+        /// value and must not be read as zero.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        /// <summary>
+        /// The Wy and Wz modulus pairs differ only by "sup" or "inf" in the column name. Their
+        /// property names differ only at the same spot, so it is easy to swap them.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// The localized display names in this group are limited to 64 characters each.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string English { get; set; }
+
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string Francais { get; set; }
+
+        [StringLength(64)]
+        public string Cesky { get; set; }
+
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        /// <summary>
+        /// The localized display names from here on allow 255 characters, unlike the 64-character
+        /// group above.
+        /// </summary>
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

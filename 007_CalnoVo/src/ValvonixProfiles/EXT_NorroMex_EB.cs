@@ -1,0 +1,263 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Maps one row of the beam profile table; each property name follows its column text, so
+    /// renaming a property is safe only while its Column attribute keeps the original text.
+    /// </summary>
+    public class EXT_NorroMex_EB
+    {
+        /// <summary>
+        /// StandardName is not part of the key and may repeat across many sections.
+        /// </summary>
+        [StringLength(255)]
+        public string StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the only key, so two rows with the same section name cannot both be
+        /// loaded, even under different StandardName values.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        /// <summary>
+        /// OwnerText allows at most 15 characters, far shorter than the name columns, so longer
+        /// values fail validation.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        /// <summary>
+        /// Column names hold spaces and brackets, so the attribute must give the exact text;
+        /// without it the mapper would look for the property name instead.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("s (Web thickness)")]
+        public double? s__Web_thickness_ { get; set; }
+
+        [Column("t (Flange thickness)")]
+        public double? t__Flange_thickness_ { get; set; }
+
+        /// <summary>
+        /// Columns with no Column attribute map by property name, so renaming one of these also
+        /// renames the column it reads.
+        /// </summary>
+        public double? r1 { get; set; }
+
+        public double? ex { get; set; }
+
+        public double? ey { get; set; }
+
+        public double? h1 { get; set; }
+
+        public double? h2 { get; set; }
+
+        public double? h3 { get; set; }
+
+        public double? h4 { get; set; }
+
+        public double? h5 { get; set; }
+
+        public double? h6 { get; set; }
+
+        public double? h7 { get; set; }
+
+        public double? b1 { get; set; }
+
+        public double? b2 { get; set; }
+
+        public double? b3 { get; set; }
+
+        public double? b4 { get; set; }
+
+        /// <summary>
+        /// A(F) and "A(F) Area" are separate columns here, and both must stay mapped to keep the
+        /// existing schema.
+        /// </summary>
+        [Column("A(F)")]
+        public double? A_F_ { get; set; }
+
+        /// <summary>
+        /// The bracketed axis letters differ from the leading ones and from the L and plate tables,
+        /// which use "EX (ey)"; the column text must be copied exactly, not made consistent.
+        /// </summary>
+        [Column("EX (ez)")]
+        public double? EX__ez_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        public double? U { get; set; }
+
+        public double? G { get; set; }
+
+        public double? r2 { get; set; }
+
+        /// <summary>
+        /// Profile type is stored as a floating value, not an integer, to match the existing column
+        /// type.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        /// <summary>
+        /// w1 to w3 carry no label here, unlike the flange hole columns of the angle table.
+        /// </summary>
+        public double? w1 { get; set; }
+
+        public double? w2 { get; set; }
+
+        public double? w3 { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// Display names from Deutsch to Romanian are limited to 64 characters.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string English { get; set; }
+
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string Francais { get; set; }
+
+        [StringLength(64)]
+        public string Cesky { get; set; }
+
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        /// <summary>
+        /// From SpanishAmericas on the limit is 255, so the two groups of language columns are
+        /// validated differently.
+        /// </summary>
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,141 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Record for a round hollow section. Instead of the rectangular h, b and thickness fields it
+    /// has only Parameter1 and Parameter2, and U and G are mapped to descriptive column names.
+    /// </summary>
+    public class EXT_RHS_rund
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+        /// <summary>
+        /// SectionName is the primary key; a null or duplicate name cannot identify a stored row.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string? SectionName { get; set; }
+        public Int32? Standards { get; set; }
+        public Int32? Reserved { get; set; }
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+        /// <summary>
+        /// Unmapped names are used as column names directly, so renaming these properties renames
+        /// the expected columns.
+        /// </summary>
+        public double? Parameter1 { get; set; }
+        public double? Parameter2 { get; set; }
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+        /// <summary>
+        /// In this table the lateral surface and weight per metre use descriptive column names,
+        /// while the rectangular tables use bare U and G; queries shared across tables must map
+        /// each one separately.
+        /// </summary>
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        /// <summary>
+        /// Column names avoid ":" because SQLite storage fails with it; keep that rule for any new
+        /// names.
+        /// </summary>
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }  //do not use : as it prevents the storing in SQLITE
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }  //do not use : as it prevents the storing in SQLITE
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// Translated names, 64 characters for most languages and 255 for the later ones, matching
+        /// the _w class.
+        /// </summary>
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+        [StringLength(64)]
+        public string? English { get; set; }
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+        [StringLength(64)]
+        public string? Francais { get; set; }
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+        [StringLength(64)]
+        public string? Russian { get; set; }
+        [StringLength(64)]
+        public string? Polish { get; set; }
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+        [StringLength(64)]
+        public string? Italian { get; set; }
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+        [StringLength(64)]
+        public string? Greek { get; set; }
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+        [StringLength(64)]
+        public string? Indian { get; set; }
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,252 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles;
+
+/// <summary>
+/// One catalogue row for a section of the unequal angle family. Each property is read from a column
+/// of the same name, or from the name given in its Column attribute. A null value means the cell is
+/// empty. Do not read a null as zero.
+/// </summary>
+public class EXT_Rensavia_Angle_uneq
+{
+  [StringLength(255)]
+  public string StandardName { get; set; }
+
+  /// <summary>
+  /// SectionName is the primary key, so each section name appears only once in this table.
+  /// StandardName is not a key, so many rows can share the same standard.
+  /// </summary>
+  [Key, StringLength(255)]
+  public string SectionName { get; set; }
+
+  public int? Standards { get; set; }
+
+  public int? Reserved { get; set; }
+
+  /// <summary>
+  /// Text longer than 15 characters fails StringLength validation.
+  /// </summary>
+  [StringLength(15)]
+  public string OwnerText { get; set; }
+
+  /// <summary>
+  /// The Column text must match the stored header exactly, including spaces and parentheses. The
+  /// property name can be renamed freely, but the attribute text cannot.
+  /// </summary>
+  [Column("h (Profile height)")]
+  public double? h__Profile_height_ { get; set; }
+
+  [Column("b (Profile width)")]
+  public double? b__Profile_width_ { get; set; }
+
+  [Column("ts (s) Web thickness")]
+  public double? ts__s__Web_thickness { get; set; }
+
+  [Column("r1 (r)")]
+  public double? r1__r_ { get; set; }
+
+  /// <summary>
+  /// This property has no Column attribute, so the property name itself is the column name.
+  /// Renaming it breaks the mapping.
+  /// </summary>
+  public double? r2 { get; set; }
+
+  /// <summary>
+  /// "EX (ey)" and the plain "EX" below are two different columns. The same is true of "EY (ex)"
+  /// and "EY".
+  /// </summary>
+  [Column("EX (ey)")]
+  public double? EX__ey_ { get; set; }
+
+  [Column("EY (ex)")]
+  public double? EY__ex_ { get; set; }
+
+  [Column("w1 (Flange holes)")]
+  public double? w1__Flange_holes_ { get; set; }
+
+  [Column("w2 (Flange holes)")]
+  public double? w2__Flange_holes_ { get; set; }
+
+  [Column("w3 (Flange holes)")]
+  public double? w3__Flange_holes_ { get; set; }
+
+  [Column("A(F) Area")]
+  public double? A_F__Area { get; set; }
+
+  /// <summary>
+  /// This maps to the plain "EX" column, not to "EX (ey)" above.
+  /// </summary>
+  public double? EX { get; set; }
+
+  public double? EY { get; set; }
+
+  [Column("U (Lateral surface)")]
+  public double? U__Lateral_surface_ { get; set; }
+
+  [Column("G (weight per meter)")]
+  public double? G__weight_per_meter_ { get; set; }
+
+  /// <summary>
+  /// This column is separate from "ts (s) Web thickness" above. Each one is read from its own
+  /// header.
+  /// </summary>
+  [Column("ts (s)")]
+  public double? ts__s_ { get; set; }
+
+  /// <summary>
+  /// Profile type is stored as a double. Code that compares it as an integer must allow for this.
+  /// </summary>
+  [Column("Profile type")]
+  public double? Profile_type { get; set; }
+
+  [Column("H1 (r3)")]
+  public double? H1__r3_ { get; set; }
+
+  public double? H2 { get; set; }
+
+  public double? c { get; set; }
+
+  [Column("H3 (Flange slope)")]
+  public double? H3__Flange_slope_ { get; set; }
+
+  [Column("H4 (Web slope)")]
+  public double? H4__Web_slope_ { get; set; }
+
+  [Column("A = Sectional Area")]
+  public double? A___Sectional_Area { get; set; }
+
+  [Column("Yg = y - Gravity center")]
+  public double? Yg___y___Gravity_center { get; set; }
+
+  [Column("Zg = z - Gravity center")]
+  public double? Zg___z___Gravity_center { get; set; }
+
+  [Column("Ix = x - Moment of inertia (at torsion)")]
+  public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+  [Column("Iy = y - Moment of inertia")]
+  public double? Iy___y___Moment_of_inertia { get; set; }
+
+  [Column("Iz = z - Moment of inertia")]
+  public double? Iz___z___Moment_of_inertia { get; set; }
+
+  [Column("Iyz = Centrifugal Moment")]
+  public double? Iyz___Centrifugal_Moment { get; set; }
+
+  [Column("Alpha = angle of main inertia axis")]
+  public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+  [Column("Avy = Shear area")]
+  public double? Avy___Shear_area { get; set; }
+
+  [Column("Avz = Shear area")]
+  public double? Avz___Shear_area { get; set; }
+
+  [Column("Wx = x - Elastic section modulus (at torsion)")]
+  public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+  /// <summary>
+  /// The sup and inf variants of Wy, and likewise of Wz, are separate columns. Their header text
+  /// differs only in the sup or inf word, so a typo here silently maps the wrong value.
+  /// </summary>
+  [Column("Wy = y sup - elastic section modulus")]
+  public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+  [Column("Wy = y inf - elastic section modulus")]
+  public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+  [Column("Wz = z sup - elastic section modulus")]
+  public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+  [Column("Wz = z inf - elastic section modulus")]
+  public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+  [Column("Wy-pl = y - plastic section modulus")]
+  public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+  [Column("Wz-pl = z - plastic section modulus")]
+  public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+  [Column("Iw = Sectorial moment of inertia")]
+  public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+  /// <summary>
+  /// The display-name columns up to Romanian allow 64 characters. The ones from SpanishAmericas
+  /// onward allow 255. A name that fits one group can fail validation in the other.
+  /// </summary>
+  [StringLength(64)]
+  public string Deutsch { get; set; }
+
+  [StringLength(64)]
+  public string English { get; set; }
+
+  [StringLength(64)]
+  public string Nederlands { get; set; }
+
+  [StringLength(64)]
+  public string Francais { get; set; }
+
+  [StringLength(64)]
+  public string Cesky { get; set; }
+
+  [StringLength(64)]
+  public string Russian { get; set; }
+
+  [StringLength(64)]
+  public string Polish { get; set; }
+
+  [StringLength(64)]
+  public string USFrench { get; set; }
+
+  [StringLength(64)]
+  public string USEnglish { get; set; }
+
+  [StringLength(64)]
+  public string EnglishInternational { get; set; }
+
+  [StringLength(64)]
+  public string Spanish { get; set; }
+
+  [StringLength(64)]
+  public string Italian { get; set; }
+
+  [StringLength(64)]
+  public string Chinese { get; set; }
+
+  [StringLength(64)]
+  public string Japanese { get; set; }
+
+  [StringLength(64)]
+  public string Greek { get; set; }
+
+  [StringLength(64)]
+  public string SouthAfrica { get; set; }
+
+  [StringLength(64)]
+  public string Portuguese { get; set; }
+
+  [StringLength(64)]
+  public string Indian { get; set; }
+
+  [StringLength(64)]
+  public string Romanian { get; set; }
+
+  [StringLength(255)]
+  public string SpanishAmericas { get; set; }
+
+  [StringLength(255)]
+  public string Hungarian { get; set; }
+
+  [StringLength(255)]
+  public string TraditionalChinese { get; set; }
+
+  [StringLength(255)]
+  public string Bulgarian { get; set; }
+
+  [StringLength(255)]
+  public string Turkish { get; set; }
+
+  [StringLength(255)]
+  public string BrazilPortuguese { get; set; }
+}

@@ -1,0 +1,254 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Maps one row of the S purlin catalogue table. Every value is nullable, so an empty cell
+    /// reads as null rather than zero, and callers must check before using a dimension or property.
+    /// </summary>
+    public class EXT_Ruukki_Purlin_S
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the key, so each section name may occur only once in the table; a second
+        /// row with the same name cannot be tracked as a separate entity.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string? SectionName { get; set; }
+
+        /// <summary>
+        /// Declared as double here, while the Z purlin and angle records use int for this column;
+        /// the mapped column type must accept the type declared here.
+        /// </summary>
+        public double? Standards { get; set; }
+
+        public double? Reserved { get; set; }
+
+        [StringLength(255)]
+        public string? OwnerText { get; set; }
+
+        /// <summary>
+        /// The database column name contains spaces and brackets, so the Column attribute carries
+        /// the real name and the property name is only a C# identifier. Renaming the property is
+        /// harmless; changing the attribute text breaks the mapping.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("s (Web thickness)")]
+        public double? s__Web_thickness_ { get; set; }
+
+        [Column("t (Flange thickness)")]
+        public double? t__Flange_thickness_ { get; set; }
+
+        public double? ex { get; set; }
+
+        public double? ey { get; set; }
+
+        public double? b1 { get; set; }
+
+        [Column("bup (Profile width)")]
+        public double? bup__Profile_width_ { get; set; }
+
+        public double? h1up { get; set; }
+
+        public double? h2up { get; set; }
+
+        public double? h3up { get; set; }
+
+        public double? b2up { get; set; }
+
+        [Column("bdown (Profile width)")]
+        public double? bdown__Profile_width_ { get; set; }
+
+        public double? h1down { get; set; }
+
+        public double? h2down { get; set; }
+
+        public double? h3down { get; set; }
+
+        public double? b2down { get; set; }
+
+        /// <summary>
+        /// The bracketed letter in these headings is kept exactly as the table spells it; A_F_,
+        /// EX__ez_ and EY__ex_ are separate columns from the A, ex and ey properties.
+        /// </summary>
+        [Column("A(F)")]
+        public double? A_F_ { get; set; }
+
+        [Column("EX (ez)")]
+        public double? EX__ez_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        /// <summary>
+        /// U is text in this table but a number in the Z purlin and angle tables, so code that
+        /// reads lateral surface must handle the two types apart.
+        /// </summary>
+        [StringLength(255)]
+        public string? U { get; set; }
+
+        public double? G { get; set; }
+
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        public double? w1 { get; set; }
+
+        public double? w2 { get; set; }
+
+        public double? w3 { get; set; }
+
+        public double? r1 { get; set; }
+
+        public double? r2 { get; set; }
+
+        public double? r3 { get; set; }
+
+        /// <summary>
+        /// The block from here to Iw uses the same column headings in all three records, so shared
+        /// reading code can match them by name.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        /// <summary>
+        /// Two columns begin "Wy =" and differ only by "sup" and "inf"; the whole heading, not the
+        /// symbol, tells them apart.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// Profile name per language; every language column allows up to 255 characters in this
+        /// record.
+        /// </summary>
+        [StringLength(255)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(255)]
+        public string? English { get; set; }
+
+        [StringLength(255)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(255)]
+        public string? Francais { get; set; }
+
+        [StringLength(255)]
+        public string? Cesky { get; set; }
+
+        [StringLength(255)]
+        public string? Russian { get; set; }
+
+        [StringLength(255)]
+        public string? Polish { get; set; }
+
+        [StringLength(255)]
+        public string? USFrench { get; set; }
+
+        [StringLength(255)]
+        public string? USEnglish { get; set; }
+
+        [StringLength(255)]
+        public string? EnglishInternational { get; set; }
+
+        [StringLength(255)]
+        public string? Spanish { get; set; }
+
+        [StringLength(255)]
+        public string? Italian { get; set; }
+
+        [StringLength(255)]
+        public string? Chinese { get; set; }
+
+        [StringLength(255)]
+        public string? Japanese { get; set; }
+
+        [StringLength(255)]
+        public string? Greek { get; set; }
+
+        [StringLength(255)]
+        public string? SouthAfrica { get; set; }
+
+        [StringLength(255)]
+        public string? Portuguese { get; set; }
+
+        [StringLength(255)]
+        public string? Indian { get; set; }
+
+        [StringLength(255)]
+        public string? Romanian { get; set; }
+
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,235 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Entity for one welded rectangular hollow section row. Its layout matches the square section
+    /// entity column for column except for the flange thickness column name, so queries written
+    /// against one type do not bind to the other for that column.
+    /// </summary>
+    public class EXT_SWE_VKR_RectangularHollowSections_welded
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+
+        /// <summary>
+        /// Primary key; duplicate section names are rejected by the table, and null! means the
+        /// value must be assigned before the record is added.
+        /// </summary>
+        [StringLength(255), Key]
+        public string SectionName { get; set; } = null!;
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+
+        /// <summary>
+        /// Dimension columns are mapped by their exact names including spaces and parentheses;
+        /// altering the string, not the property name, changes which column is read.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        /// <summary>
+        /// Properties without a Column attribute, such as r2, U, G, H2 and c, map to columns with
+        /// the same name as the property, so renaming one of these properties also renames the
+        /// expected column.
+        /// </summary>
+        public double? r2 { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        public double? U { get; set; }
+
+        public double? G { get; set; }
+
+        /// <summary>
+        /// Here the column name is "tg (t) Flange thickness", while the square section table uses
+        /// "tg (t)"; keep the two strings different or one mapping will point at a non-existent
+        /// column.
+        /// </summary>
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        /// <summary>
+        /// Profile type is stored as a double rather than an integer, so comparisons against type
+        /// codes go through floating-point values.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        public double? w1 { get; set; }
+
+        public double? w2 { get; set; }
+
+        public double? w3 { get; set; }
+
+        public double? H3 { get; set; }
+
+        public double? H4 { get; set; }
+
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        /// <summary>
+        /// The y and z sup and inf moduli are separate columns; the property names differ only in
+        /// sup or inf, so take care not to swap the attributes.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// The first nineteen language names are validated at 64 characters; from SpanishAmericas
+        /// on the limit is 255.
+        /// </summary>
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string? English { get; set; }
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string? Francais { get; set; }
+
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+
+        [StringLength(64)]
+        public string? Russian { get; set; }
+
+        [StringLength(64)]
+        public string? Polish { get; set; }
+
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+
+        [StringLength(64)]
+        public string? Italian { get; set; }
+
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+
+        [StringLength(64)]
+        public string? Greek { get; set; }
+
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string? Indian { get; set; }
+
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,254 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles;
+
+/// <summary>
+/// Maps one row of the paired purlin section table. The geometry has separate up and down sets
+/// (width, h1 to h3, b2) so the two parts of the pair can differ; the cross-section property block
+/// and the language columns match the other catalogue tables.
+/// </summary>
+public class EXT_SolrorelOffsite_PC
+{
+    [StringLength(255)]
+    public string? StandardName { get; set; }
+
+    /// <summary>
+    /// The section name alone is the key, so it must be unique across all standards in this table.
+    /// The null! initializer only quiets the compiler; the value must be assigned before saving.
+    /// </summary>
+    [Key]
+    [StringLength(255)]
+    public string SectionName { get; set; } = null!;
+
+    public int? Standards { get; set; }
+
+    public int? Reserved { get; set; }
+
+    [StringLength(15)]
+    public string? OwnerText { get; set; }
+
+    /// <summary>
+    /// All dimensions are nullable, so missing geometry reads as null and must not be treated as
+    /// zero.
+    /// </summary>
+    [Column("h (Profile height)")]
+    public double? h__Profile_height_ { get; set; }
+
+    [Column("s (Web thickness)")]
+    public double? s__Web_thickness_ { get; set; }
+
+    [Column("t (Flange thickness)")]
+    public double? t__Flange_thickness_ { get; set; }
+
+    public double? ex { get; set; }
+
+    public double? ey { get; set; }
+
+    public double? b1 { get; set; }
+
+    /// <summary>
+    /// Width and heights for the upper part; the matching down columns follow and are stored
+    /// independently, with nothing here requiring them to agree.
+    /// </summary>
+    [Column("bup (Profile width)")]
+    public double? bup__Profile_width_ { get; set; }
+
+    public double? h1up { get; set; }
+
+    public double? h2up { get; set; }
+
+    public double? h3up { get; set; }
+
+    public double? b2up { get; set; }
+
+    [Column("bdown (Profile width)")]
+    public double? bdown__Profile_width_ { get; set; }
+
+    public double? h1down { get; set; }
+
+    public double? h2down { get; set; }
+
+    public double? h3down { get; set; }
+
+    public double? b2down { get; set; }
+
+    /// <summary>
+    /// This stores an area apart from "A = Sectional Area" below; the two columns are independent
+    /// and nothing enforces equality.
+    /// </summary>
+    [Column("A(F)")]
+    public double? A_F_ { get; set; }
+
+    /// <summary>
+    /// The attribute pairs EX with ez and EY with ex, as in the other tables; keep these exact
+    /// column strings when editing, since they must match the database names.
+    /// </summary>
+    [Column("EX (ez)")]
+    public double? EX__ez_ { get; set; }
+
+    [Column("EY (ex)")]
+    public double? EY__ex_ { get; set; }
+
+    public double? U { get; set; }
+
+    public double? G { get; set; }
+
+    [Column("Profile type")]
+    public double? Profile_type { get; set; }
+
+    public double? w1 { get; set; }
+
+    public double? w2 { get; set; }
+
+    public double? w3 { get; set; }
+
+    public double? r1 { get; set; }
+
+    public double? r2 { get; set; }
+
+    public double? r3 { get; set; }
+
+    /// <summary>
+    /// The shared property block. Names here are the same in the C section and rod tables, so
+    /// changing one column string means changing it consistently everywhere.
+    /// </summary>
+    [Column("A = Sectional Area")]
+    public double? A___Sectional_Area { get; set; }
+
+    [Column("Yg = y - Gravity center")]
+    public double? Yg___y___Gravity_center { get; set; }
+
+    [Column("Zg = z - Gravity center")]
+    public double? Zg___z___Gravity_center { get; set; }
+
+    [Column("Ix = x - Moment of inertia (at torsion)")]
+    public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+    [Column("Iy = y - Moment of inertia")]
+    public double? Iy___y___Moment_of_inertia { get; set; }
+
+    [Column("Iz = z - Moment of inertia")]
+    public double? Iz___z___Moment_of_inertia { get; set; }
+
+    [Column("Iyz = Centrifugal Moment")]
+    public double? Iyz___Centrifugal_Moment { get; set; }
+
+    [Column("Alpha = angle of main inertia axis")]
+    public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+    [Column("Avy = Shear area")]
+    public double? Avy___Shear_area { get; set; }
+
+    [Column("Avz = Shear area")]
+    public double? Avz___Shear_area { get; set; }
+
+    [Column("Wx = x - Elastic section modulus (at torsion)")]
+    public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+    /// <summary>
+    /// Top and bottom fibre moduli are stored separately because they differ whenever the centroid
+    /// is not at mid-height.
+    /// </summary>
+    [Column("Wy = y sup - elastic section modulus")]
+    public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+    [Column("Wy = y inf - elastic section modulus")]
+    public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z sup - elastic section modulus")]
+    public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z inf - elastic section modulus")]
+    public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wy-pl = y - plastic section modulus")]
+    public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+    [Column("Wz-pl = z - plastic section modulus")]
+    public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+    [Column("Iw = Sectorial moment of inertia")]
+    public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+    /// <summary>
+    /// Localized display names. The first nineteen allow 64 characters, the last six 255.
+    /// </summary>
+    [StringLength(64)]
+    public string? Deutsch { get; set; }
+
+    [StringLength(64)]
+    public string? English { get; set; }
+
+    [StringLength(64)]
+    public string? Nederlands { get; set; }
+
+    [StringLength(64)]
+    public string? Francais { get; set; }
+
+    [StringLength(64)]
+    public string? Cesky { get; set; }
+
+    [StringLength(64)]
+    public string? Russian { get; set; }
+
+    [StringLength(64)]
+    public string? Polish { get; set; }
+
+    [StringLength(64)]
+    public string? USFrench { get; set; }
+
+    [StringLength(64)]
+    public string? USEnglish { get; set; }
+
+    [StringLength(64)]
+    public string? EnglishInternational { get; set; }
+
+    [StringLength(64)]
+    public string? Spanish { get; set; }
+
+    [StringLength(64)]
+    public string? Italian { get; set; }
+
+    [StringLength(64)]
+    public string? Chinese { get; set; }
+
+    [StringLength(64)]
+    public string? Japanese { get; set; }
+
+    [StringLength(64)]
+    public string? Greek { get; set; }
+
+    [StringLength(64)]
+    public string? SouthAfrica { get; set; }
+
+    [StringLength(64)]
+    public string? Portuguese { get; set; }
+
+    [StringLength(64)]
+    public string? Indian { get; set; }
+
+    [StringLength(64)]
+    public string? Romanian { get; set; }
+
+    /// <summary>
+    /// Limit rises to 255 characters from here.
+    /// </summary>
+    [StringLength(255)]
+    public string? SpanishAmericas { get; set; }
+
+    [StringLength(255)]
+    public string? Hungarian { get; set; }
+
+    [StringLength(255)]
+    public string? TraditionalChinese { get; set; }
+
+    [StringLength(255)]
+    public string? Bulgarian { get; set; }
+
+    [StringLength(255)]
+    public string? Turkish { get; set; }
+
+    [StringLength(255)]
+    public string? BrazilPortuguese { get; set; }
+}

@@ -1,0 +1,293 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles {
+    /// <summary>
+    /// Catalogue row for a lipped C section. Its geometry columns differ from the two other C
+    /// classes, with split up and down flange dimensions, so it is not interchangeable with them.
+    /// </summary>
+    public class EXT_Talvedex_CL {
+        [StringLength(255)]
+
+        public string StandardName { get; set; }
+        /// <summary>
+        /// SectionName is the primary key: it is unique and must be set before saving.
+        /// </summary>
+        [Key]
+
+
+        [StringLength(255)]
+
+        public string SectionName { get; set; }
+
+        /// <summary>
+        /// Nullable; a missing value reads as null.
+        /// </summary>
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+        /// <summary>
+        /// Validation caps this at 15 characters.
+        /// </summary>
+        [StringLength(15)]
+
+        public string OwnerText { get; set; }
+
+        /// <summary>
+        /// The Column attribute holds the database column name, including spaces and parentheses.
+        /// The quoted text must match the table exactly; the property name is free to change.
+        /// </summary>
+        [Column("h (Profile height)")]
+
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("s (Web thickness)")]
+
+        public double? s__Web_thickness_ { get; set; }
+
+        [Column("t (Flange thickness)")]
+
+        public double? t__Flange_thickness_ { get; set; }
+
+        /// <summary>
+        /// ex, ey and b1 have no Column attribute, so each maps to a column with the same name as
+        /// the property.
+        /// </summary>
+        public double? ex { get; set; }
+
+        public double? ey { get; set; }
+
+        public double? b1 { get; set; }
+
+        /// <summary>
+        /// The upper flange values (bup, h1up to h3up, b2up) are stored independently of the lower
+        /// flange values (bdown, h1down to h3down, b2down); the two sets are not required to be
+        /// equal.
+        /// </summary>
+        [Column("bup (Profile width)")]
+
+        public double? bup__Profile_width_ { get; set; }
+
+        public double? h1up { get; set; }
+
+        public double? h2up { get; set; }
+
+        public double? h3up { get; set; }
+
+        public double? b2up { get; set; }
+
+        [Column("bdown (Profile width)")]
+
+        public double? bdown__Profile_width_ { get; set; }
+
+        public double? h1down { get; set; }
+
+        public double? h2down { get; set; }
+
+        public double? h3down { get; set; }
+
+        public double? b2down { get; set; }
+
+        /// <summary>
+        /// This class uses the shorter column "A(F)", where the other C classes use "A(F) Area";
+        /// mappings cannot be copied across unchanged.
+        /// </summary>
+        [Column("A(F)")]
+
+        public double? A_F_ { get; set; }
+
+        /// <summary>
+        /// The column labels pair EX with ez and EY with ex, unlike the EX (ey) pairing in the
+        /// other classes; copy these strings exactly.
+        /// </summary>
+        [Column("EX (ez)")]
+
+        public double? EX__ez_ { get; set; }
+
+        [Column("EY (ex)")]
+
+        public double? EY__ex_ { get; set; }
+
+        public double? U { get; set; }
+
+        public double? G { get; set; }
+
+        /// <summary>
+        /// Stored as a double; null when the row has no value.
+        /// </summary>
+        [Column("Profile type")]
+
+        public double? Profile_type { get; set; }
+
+        public double? w1 { get; set; }
+
+        public double? w2 { get; set; }
+
+        public double? w3 { get; set; }
+
+        public double? r1 { get; set; }
+
+        public double? r2 { get; set; }
+
+        public double? r3 { get; set; }
+
+        /// <summary>
+        /// This column is separate from A(F), and the class does not enforce any relation between
+        /// them.
+        /// </summary>
+        [Column("A = Sectional Area")]
+
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// Localised display names, limited to 64 characters each for the first nineteen languages.
+        /// </summary>
+        [StringLength(64)]
+
+        public string Deutsch { get; set; }
+        [StringLength(64)]
+
+        public string English { get; set; }
+        [StringLength(64)]
+
+        public string Nederlands { get; set; }
+        [StringLength(64)]
+
+        public string Francais { get; set; }
+        [StringLength(64)]
+
+        public string Cesky { get; set; }
+        [StringLength(64)]
+
+        public string Russian { get; set; }
+        [StringLength(64)]
+
+        public string Polish { get; set; }
+        [StringLength(64)]
+
+        public string USFrench { get; set; }
+        [StringLength(64)]
+
+        public string USEnglish { get; set; }
+        [StringLength(64)]
+
+        public string EnglishInternational { get; set; }
+        [StringLength(64)]
+
+        public string Spanish { get; set; }
+        [StringLength(64)]
+
+        public string Italian { get; set; }
+        [StringLength(64)]
+
+        public string Chinese { get; set; }
+        [StringLength(64)]
+
+        public string Japanese { get; set; }
+        [StringLength(64)]
+
+        public string Greek { get; set; }
+        [StringLength(64)]
+
+        public string SouthAfrica { get; set; }
+        [StringLength(64)]
+
+        public string Portuguese { get; set; }
+        [StringLength(64)]
+
+        public string Indian { get; set; }
+        [StringLength(64)]
+
+        public string Romanian { get; set; }
+        /// <summary>
+        /// From here on, localised names allow 255 characters.
+        /// </summary>
+        [StringLength(255)]
+
+        public string SpanishAmericas { get; set; }
+        [StringLength(255)]
+
+        public string Hungarian { get; set; }
+        [StringLength(255)]
+
+        public string TraditionalChinese { get; set; }
+        [StringLength(255)]
+
+        public string Bulgarian { get; set; }
+        [StringLength(255)]
+
+        public string Turkish { get; set; }
+        [StringLength(255)]
+
+        public string BrazilPortuguese { get; set; }
+    }
+
+
+}

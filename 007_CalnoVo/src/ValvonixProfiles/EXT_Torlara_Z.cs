@@ -1,0 +1,229 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// One record per Z-section in the profile catalogue, keyed by section name; it shares the
+    /// section-property columns with the U-channel record but has its own set of dimensions.
+    /// </summary>
+    public class EXT_Torlara_Z
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+
+        /// <summary>
+        /// Primary key, so section names must be unique within this table; it is non-nullable, and
+        /// a record must carry a name before it is saved.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        /// <summary>
+        /// The column text holds two spaces between s and the bracket, so the mapping only matches
+        /// when both are kept; the property name mirrors this with three underscores.
+        /// </summary>
+        [Column("s  (Web thickness)")]
+        public double? s___Web_thickness_ { get; set; }
+
+        public double? H1 { get; set; }
+
+        public double? B1 { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// EX maps to a column labelled ey and EY to one labelled ex, the same crossing used in the
+        /// U-channel record.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// Flange thickness here is a bare t with no column attribute, unlike the U-channel record,
+        /// so the column is named exactly t.
+        /// </summary>
+        public double? t { get; set; }
+
+        public double? r2 { get; set; }
+
+        /// <summary>
+        /// Stored as a double like the other profile records, so code shared across these classes
+        /// can read it the same way.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        public double? c { get; set; }
+
+        public double? w1 { get; set; }
+
+        public double? w2 { get; set; }
+
+        public double? w3 { get; set; }
+
+        public double? H3 { get; set; }
+
+        public double? H4 { get; set; }
+
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// Language names up to Romanian are capped at 64 characters; the later ones allow 255.
+        /// </summary>
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string? English { get; set; }
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string? Francais { get; set; }
+
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+
+        [StringLength(64)]
+        public string? Russian { get; set; }
+
+        [StringLength(64)]
+        public string? Polish { get; set; }
+
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+
+        [StringLength(64)]
+        public string? Italian { get; set; }
+
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+
+        [StringLength(64)]
+        public string? Greek { get; set; }
+
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string? Indian { get; set; }
+
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,137 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+namespace CalnoVo.ValvonixProfiles;
+/// <summary>
+/// One row of a section table with no dimension columns of its own; geometry is carried only in
+/// Parameter1 and Parameter2 and in the derived cross-section values. Every value is nullable, so a
+/// missing cell reads as null rather than zero.
+/// </summary>
+public class EXT_UK_Advance_Celsius_CHS
+{
+    [StringLength(255)]
+    public string? StandardName { get; set; }
+    /// <summary>
+    /// SectionName is the only key, so two rows with the same name cannot both be stored;
+    /// StandardName may repeat and may be null.
+    /// </summary>
+    [Key]
+    [StringLength(255)]
+    public string SectionName { get; set; } = null!;
+    public int? Standards { get; set; }
+    public int? Reserved { get; set; }
+    [StringLength(15)]
+    public string? OwnerText { get; set; }
+    public double? Parameter1 { get; set; }
+    public double? Parameter2 { get; set; }
+    /// <summary>
+    /// Column names hold spaces, brackets and equals signs, so the property names are escaped
+    /// copies and the Column attribute must stay to map them back.
+    /// </summary>
+    [Column("A(F) Area")]
+    public double? A_F__Area { get; set; }
+    [Column("EX (ey)")]
+    public double? EX__ey_ { get; set; }
+    [Column("EY (ex)")]
+    public double? EY__ex_ { get; set; }
+    [Column("U (Lateral surface)")]
+    public double? U__Lateral_surface_ { get; set; }
+    [Column("G (weight per meter)")]
+    public double? G__weight_per_meter_ { get; set; }
+    /// <summary>
+    /// This and A(F) Area are separate columns; nothing here keeps the two areas equal.
+    /// </summary>
+    [Column("A = Sectional Area")]
+    public double? A___Sectional_Area { get; set; }
+    [Column("Yg = y - Gravity center")]
+    public double? Yg___y___Gravity_center { get; set; }
+    [Column("Zg = z - Gravity center")]
+    public double? Zg___z___Gravity_center { get; set; }
+    [Column("Ix = x - Moment of inertia (at torsion)")]
+    public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+    [Column("Iy = y - Moment of inertia")]
+    public double? Iy___y___Moment_of_inertia { get; set; }
+    [Column("Iz = z - Moment of inertia")]
+    public double? Iz___z___Moment_of_inertia { get; set; }
+    [Column("Iyz = Centrifugal Moment")]
+    public double? Iyz___Centrifugal_Moment { get; set; }
+    [Column("Alpha = angle of main inertia axis")]
+    public double? Alpha___angle_of_main_inertia_axis { get; set; }
+    [Column("Avy = Shear area")]
+    public double? Avy___Shear_area { get; set; }
+    [Column("Avz = Shear area")]
+    public double? Avz___Shear_area { get; set; }
+    [Column("Wx = x - Elastic section modulus (at torsion)")]
+    public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+    /// <summary>
+    /// Sup and inf moduli are stored apart because each depends on the distance to the top or
+    /// bottom fibre.
+    /// </summary>
+    [Column("Wy = y sup - elastic section modulus")]
+    public double? Wy___y_sup___elastic_section_modulus { get; set; }
+    [Column("Wy = y inf - elastic section modulus")]
+    public double? Wy___y_inf___elastic_section_modulus { get; set; }
+    [Column("Wz = z sup - elastic section modulus")]
+    public double? Wz___z_sup___elastic_section_modulus { get; set; }
+    [Column("Wz = z inf - elastic section modulus")]
+    public double? Wz___z_inf___elastic_section_modulus { get; set; }
+    [Column("Wy-pl = y - plastic section modulus")]
+    public double? Wy_pl___y___plastic_section_modulus { get; set; }
+    [Column("Wz-pl = z - plastic section modulus")]
+    public double? Wz_pl___z___plastic_section_modulus { get; set; }
+    [Column("Iw = Sectorial moment of inertia")]
+    public double? Iw___Sectorial_moment_of_inertia { get; set; }
+    /// <summary>
+    /// Names in the older languages are limited to 64 characters, those from SpanishAmericas on to
+    /// 255.
+    /// </summary>
+    [StringLength(64)]
+    public string? Deutsch { get; set; }
+    [StringLength(64)]
+    public string? English { get; set; }
+    [StringLength(64)]
+    public string? Nederlands { get; set; }
+    [StringLength(64)]
+    public string? Francais { get; set; }
+    [StringLength(64)]
+    public string? Cesky { get; set; }
+    [StringLength(64)]
+    public string? Russian { get; set; }
+    [StringLength(64)]
+    public string? Polish { get; set; }
+    [StringLength(64)]
+    public string? USFrench { get; set; }
+    [StringLength(64)]
+    public string? USEnglish { get; set; }
+    [StringLength(64)]
+    public string? EnglishInternational { get; set; }
+    [StringLength(64)]
+    public string? Spanish { get; set; }
+    [StringLength(64)]
+    public string? Italian { get; set; }
+    [StringLength(64)]
+    public string? Chinese { get; set; }
+    [StringLength(64)]
+    public string? Japanese { get; set; }
+    [StringLength(64)]
+    public string? Greek { get; set; }
+    [StringLength(64)]
+    public string? SouthAfrica { get; set; }
+    [StringLength(64)]
+    public string? Portuguese { get; set; }
+    [StringLength(64)]
+    public string? Indian { get; set; }
+    [StringLength(64)]
+    public string? Romanian { get; set; }
+    [StringLength(255)]
+    public string? SpanishAmericas { get; set; }
+    [StringLength(255)]
+    public string? Hungarian { get; set; }
+    [StringLength(255)]
+    public string? TraditionalChinese { get; set; }
+    [StringLength(255)]
+    public string? Bulgarian { get; set; }
+    [StringLength(255)]
+    public string? Turkish { get; set; }
+    [StringLength(255)]
+    public string? BrazilPortuguese { get; set; }
+}

@@ -1,0 +1,242 @@
+namespace CalnoVo.ValvonixProfiles;
+
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+/// <summary>
+/// Row type for one universal column section, with the same key, owner and translation fields as
+/// the other catalogue tables.
+/// </summary>
+public class EXT_UK_Advance_Column
+{
+    [StringLength(255)]
+    public string? StandardName { get; set; }
+
+    /// <summary>
+    /// Primary key; two rows with the same section name cannot both be stored.
+    /// </summary>
+    [StringLength(255)]
+    [Key]
+    public string? SectionName { get; set; }
+
+    public int? Standards { get; set; }
+
+    public int? Reserved { get; set; }
+
+    [StringLength(15)]
+    public string? OwnerText { get; set; }
+
+    [Column("h (Profile height)")]
+    public double? h__Profile_height_ { get; set; }
+
+    [Column("b (Profile width)")]
+    public double? b__Profile_width_ { get; set; }
+
+    /// <summary>
+    /// Web and flange thickness are separate columns here, named ts and tg.
+    /// </summary>
+    [Column("ts (s) Web thickness")]
+    public double? ts__s__Web_thickness { get; set; }
+
+    [Column("tg (t) Flange thickness")]
+    public double? tg__t__Flange_thickness { get; set; }
+
+    [Column("r1 (r)")]
+    public double? r1__r_ { get; set; }
+
+    public double? r2 { get; set; }
+
+    /// <summary>
+    /// H3 is a flange slope in this table, while in the hollow section table H3 is an unlabelled
+    /// column; values are not interchangeable across tables.
+    /// </summary>
+    [Column("H3 (Flange slope)")]
+    public double? H3__Flange_slope_ { get; set; }
+
+    /// <summary>
+    /// Flange hole gauges w1 to w3, labelled in this table's column names.
+    /// </summary>
+    [Column("w1 (Flange holes)")]
+    public double? w1__Flange_holes_ { get; set; }
+
+    [Column("w2 (Flange holes)")]
+    public double? w2__Flange_holes_ { get; set; }
+
+    [Column("w3 (Flange holes)")]
+    public double? w3__Flange_holes_ { get; set; }
+
+    [Column("A(F) Area")]
+    public double? A_F__Area { get; set; }
+
+    /// <summary>
+    /// EX maps to "ey" and EY to "ex"; the crossing is part of the column names and must be
+    /// preserved.
+    /// </summary>
+    [Column("EX (ey)")]
+    public double? EX__ey_ { get; set; }
+
+    [Column("EY (ex)")]
+    public double? EY__ex_ { get; set; }
+
+    /// <summary>
+    /// Here U and G carry descriptive column names, so they do not map to plain U and G columns as
+    /// in the hollow section table.
+    /// </summary>
+    [Column("U (Lateral surface)")]
+    public double? U__Lateral_surface_ { get; set; }
+
+    [Column("G (weight per meter)")]
+    public double? G__weight_per_meter_ { get; set; }
+    /// <summary>
+    /// Numeric type code stored as a double to match the column.
+    /// </summary>
+    [Column("Profile type")]
+    public double? Profile_type { get; set; }
+
+    [Column("H1 (r3)")]
+    public double? H1__r3_ { get; set; }
+
+    public double? H2 { get; set; }
+
+    public double? c { get; set; }
+    public double? H4 { get; set; }
+
+    [Column("A = Sectional Area")]
+    public double? A___Sectional_Area { get; set; }
+
+    [Column("Yg = y - Gravity center")]
+    public double? Yg___y___Gravity_center { get; set; }
+
+    [Column("Zg = z - Gravity center")]
+    public double? Zg___z___Gravity_center { get; set; }
+
+    /// <summary>
+    /// Torsion constant; Iy and Iz are the bending inertias about each axis.
+    /// </summary>
+    [Column("Ix = x - Moment of inertia (at torsion)")]
+    public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+    [Column("Iy = y - Moment of inertia")]
+    public double? Iy___y___Moment_of_inertia { get; set; }
+
+    [Column("Iz = z - Moment of inertia")]
+    public double? Iz___z___Moment_of_inertia { get; set; }
+
+    /// <summary>
+    /// Product of inertia, zero for a doubly symmetric section, which gives an Alpha of zero.
+    /// </summary>
+    [Column("Iyz = Centrifugal Moment")]
+    public double? Iyz___Centrifugal_Moment { get; set; }
+
+    [Column("Alpha = angle of main inertia axis")]
+    public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+    [Column("Avy = Shear area")]
+    public double? Avy___Shear_area { get; set; }
+
+    [Column("Avz = Shear area")]
+    public double? Avz___Shear_area { get; set; }
+
+    [Column("Wx = x - Elastic section modulus (at torsion)")]
+    public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+    [Column("Wy = y sup - elastic section modulus")]
+    public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+    [Column("Wy = y inf - elastic section modulus")]
+    public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z sup - elastic section modulus")]
+    public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+    [Column("Wz = z inf - elastic section modulus")]
+    public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+    [Column("Wy-pl = y - plastic section modulus")]
+    public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+    [Column("Wz-pl = z - plastic section modulus")]
+    public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+    [Column("Iw = Sectorial moment of inertia")]
+    public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+    /// <summary>
+    /// Translated display names; the first nineteen are limited to 64 characters and the rest to
+    /// 255.
+    /// </summary>
+    [StringLength(64)]
+    public string? Deutsch { get; set; }
+
+    [StringLength(64)]
+    public string? English { get; set; }
+
+    [StringLength(64)]
+    public string? Nederlands { get; set; }
+
+    [StringLength(64)]
+    public string? Francais { get; set; }
+
+    [StringLength(64)]
+    public string? Cesky { get; set; }
+
+    [StringLength(64)]
+    public string? Russian { get; set; }
+
+    [StringLength(64)]
+    public string? Polish { get; set; }
+
+    [StringLength(64)]
+    public string? USFrench { get; set; }
+
+    [StringLength(64)]
+    public string? USEnglish { get; set; }
+
+    [StringLength(64)]
+    public string? EnglishInternational { get; set; }
+
+    [StringLength(64)]
+    public string? Spanish { get; set; }
+
+    [StringLength(64)]
+    public string? Italian { get; set; }
+
+    [StringLength(64)]
+    public string? Chinese { get; set; }
+
+    [StringLength(64)]
+    public string? Japanese { get; set; }
+
+    [StringLength(64)]
+    public string? Greek { get; set; }
+
+    [StringLength(64)]
+    public string? SouthAfrica { get; set; }
+
+    [StringLength(64)]
+    public string? Portuguese { get; set; }
+
+    [StringLength(64)]
+    public string? Indian { get; set; }
+
+    [StringLength(64)]
+    public string? Romanian { get; set; }
+
+    [StringLength(255)]
+    public string? SpanishAmericas { get; set; }
+
+    [StringLength(255)]
+    public string? Hungarian { get; set; }
+
+    [StringLength(255)]
+    public string? TraditionalChinese { get; set; }
+
+    [StringLength(255)]
+    public string? Bulgarian { get; set; }
+
+    [StringLength(255)]
+    public string? Turkish { get; set; }
+
+    [StringLength(255)]
+    public string? BrazilPortuguese { get; set; }
+}

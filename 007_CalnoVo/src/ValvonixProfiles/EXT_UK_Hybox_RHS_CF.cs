@@ -1,0 +1,229 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Maps one row of a hollow-section catalogue table; property names mirror the database
+    /// columns, and every [Column] attribute carries the exact column text, so renaming a property
+    /// is safe but changing that text breaks the mapping.
+    /// </summary>
+    public class EXT_UK_Hybox_RHS_CF
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the single key, so two rows with the same section name cannot both be
+        /// tracked; the nullable type does not make a null key acceptable.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string? SectionName { get; set; }
+
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+
+        /// <summary>
+        /// Column names hold spaces and brackets; the property name replaces each non-letter with
+        /// an underscore, so the text in quotes, not the property name, has to match the table.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        public double? r2 { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// EX is mapped to a column also labelled ey, and EY to one labelled ex, so the axis
+        /// letters are crossed between the two labels and code must follow the column text.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        public double? U { get; set; }
+        public double? G { get; set; }
+
+        [Column("tg (t)")]
+        public double? tg__t_ { get; set; }
+
+        /// <summary>
+        /// Profile type is stored as a double although it reads like a category; comparing it for
+        /// equality relies on the stored values being whole numbers.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        public double? H2 { get; set; }
+        public double? c { get; set; }
+        public double? w1 { get; set; }
+        public double? w2 { get; set; }
+        public double? w3 { get; set; }
+        public double? H3 { get; set; }
+        public double? H4 { get; set; }
+
+        /// <summary>
+        /// This sectional area is a separate column from A(F) Area above; the two are read
+        /// independently and nothing here keeps them equal.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        /// <summary>
+        /// The sup and inf moduli share the property prefix Wy, so only the y sup and y inf
+        /// suffixes tell the two columns apart.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string? English { get; set; }
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string? Francais { get; set; }
+
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+
+        /// <summary>
+        /// From here on the language names are non-nullable strings without initialisers, so a row
+        /// read with null in these columns leaves null in a property the type says cannot be null.
+        /// </summary>
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        /// <summary>
+        /// These later language columns allow 255 characters, whereas the earlier ones allow 64.
+        /// </summary>
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

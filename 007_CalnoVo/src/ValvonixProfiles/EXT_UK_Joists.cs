@@ -1,0 +1,248 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Maps one row of the joist table; unlike the hollow-section records, flange thickness, flange
+    /// slope, flange holes, lateral surface and weight carry descriptive column names here, so this
+    /// class cannot share a mapping with those.
+    /// </summary>
+    public class EXT_UK_Joists
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the single key, so duplicate section names in the table cannot both be
+        /// tracked; the nullable type does not make a null key acceptable.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string? SectionName { get; set; }
+
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        /// <summary>
+        /// In the hollow-section records the same thickness maps to a column named only tg (t), so
+        /// a shared query across the tables has to use the different column text.
+        /// </summary>
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        public double? r2 { get; set; }
+
+        /// <summary>
+        /// H3, w1, w2 and w3 appear here with descriptive column names and different property names
+        /// from the plain H3 and w1 to w3 of the hollow-section records.
+        /// </summary>
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// EX maps to a column labelled ey and EY to one labelled ex, so the axis letters are
+        /// crossed and code must follow the column text.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        /// <summary>
+        /// U and G carry descriptive column names here, while the hollow-section records map them
+        /// to bare U and G, so the text differs between tables.
+        /// </summary>
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// Profile type is stored as a double; comparing it for equality relies on the stored
+        /// values being whole numbers.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        /// <summary>
+        /// H3 and w1 to w3 are absent from this group because they are mapped above under flange
+        /// column names.
+        /// </summary>
+        public double? H2 { get; set; }
+        public double? c { get; set; }
+        public double? H4 { get; set; }
+
+        /// <summary>
+        /// This sectional area is a separate column from A(F) Area above and nothing here keeps the
+        /// two equal.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string? English { get; set; }
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string? Francais { get; set; }
+
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+
+        /// <summary>
+        /// From here on the language names are non-nullable strings without initialisers, so null
+        /// column values end up in properties the type says cannot be null.
+        /// </summary>
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        /// <summary>
+        /// These later language columns allow 255 characters, whereas the earlier ones allow 64.
+        /// </summary>
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

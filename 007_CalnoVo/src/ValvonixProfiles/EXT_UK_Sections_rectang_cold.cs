@@ -1,0 +1,209 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles;
+
+/// <summary>
+/// One row per section in the cold-formed rectangular hollow table. The identification and language
+/// members match the other two profile classes, so code that copies members by name between these
+/// classes depends on that overlap staying the same.
+/// </summary>
+public class EXT_UK_Sections_rectang_cold
+{
+    #region Identification ************************************************************************
+    /// <summary>
+    /// Length limits are checked only by validation or by a mapping layer, not when the property is
+    /// set.
+    /// </summary>
+    [StringLength(255)]
+    public string? StandardName {get; set;}
+    /// <summary>
+    /// SectionName alone is the key, so each section name may appear only once in this table. Rows
+    /// that share a name collapse into one entity.
+    /// </summary>
+    [StringLength(255), Key]
+    public string? SectionName {get; set;}
+    public int? Standards {get; set;}
+    public int? Reserved {get; set;}
+    [StringLength(15)]
+    public string? OwnerText {get; set;}
+    #endregion Identification *********************************************************************
+    #region Section Properties ********************************************************************
+    /// <summary>
+    /// Nullable doubles keep a missing cell as null and not zero. Any sum or product with a null
+    /// value is itself null.
+    /// </summary>
+    [Column("h (Profile height)")]
+    public double? h__Profile_height_ {get; set;}
+    [Column("b (Profile width)")]
+    public double? b__Profile_width_ {get; set;}
+    [Column("ts (s) Web thickness")]
+    public double? ts__s__Web_thickness {get; set;}
+    [Column("r1 (r)")]
+    public double? r1__r_ {get; set;}
+    public double? r2 {get; set;}
+    /// <summary>
+    /// "A(F) Area" and "A = Sectional Area" are two separate stored columns. This class never
+    /// derives either one from the other.
+    /// </summary>
+    [Column("A(F) Area")]
+    public double? A_F__Area {get; set;}
+    [Column("EX (ey)")]
+    public double? EX__ey_ {get; set;}
+    [Column("EY (ex)")]
+    public double? EY__ex_ {get; set;}
+    /// <summary>
+    /// U and G have no Column attribute, so the property name is the column name. Here they are
+    /// short names, while the channel class maps long column texts instead.
+    /// </summary>
+    public double? U {get; set;}
+    public double? G {get; set;}
+    /// <summary>
+    /// In this table "tg (t)" has no descriptive suffix, unlike the channel table's flange
+    /// thickness column.
+    /// </summary>
+    [Column("tg (t)")]
+    public double? tg__t_ {get; set;}
+    /// <summary>
+    /// Profile type is held as a double, so any integer-coded value has to be converted before it
+    /// is compared.
+    /// </summary>
+    [Column("Profile type")]
+    public double? Profile_type {get; set;}
+    [Column("H1 (r3)")]
+    public double? H1__r3_ {get; set;}
+    public double? H2 {get; set;}
+    /// <summary>
+    /// These unattributed single-letter members map by their exact name, so renaming one breaks the
+    /// mapping to its column.
+    /// </summary>
+    public double? c {get; set;}
+    public double? w1 {get; set;}
+    public double? w2 {get; set;}
+    public double? w3 {get; set;}
+    public double? H3 {get; set;}
+    public double? H4 {get; set;}
+    [Column("A = Sectional Area")]
+    public double? A___Sectional_Area {get; set;}
+    [Column("Yg = y - Gravity center")]
+    public double? Yg___y___Gravity_center {get; set;}
+    [Column("Zg = z - Gravity center")]
+    public double? Zg___z___Gravity_center {get; set;}
+    [Column("Ix = x - Moment of inertia (at torsion)")]
+    public double? Ix___x___Moment_of_inertia__at_torsion_ {get; set;}
+    [Column("Iy = y - Moment of inertia")]
+    public double? Iy___y___Moment_of_inertia {get; set;}
+    [Column("Iz = z - Moment of inertia")]
+    public double? Iz___z___Moment_of_inertia {get; set;}
+    [Column("Iyz = Centrifugal Moment")]
+    public double? Iyz___Centrifugal_Moment {get; set;}
+    [Column("Alpha = angle of main inertia axis")]
+    public double? Alpha___angle_of_main_inertia_axis {get; set;}
+    [Column("Avy = Shear area")]
+    public double? Avy___Shear_area {get; set;}
+    [Column("Avz = Shear area")]
+    public double? Avz___Shear_area {get; set;}
+    [Column("Wx = x - Elastic section modulus (at torsion)")]
+    public double? Wx___x___Elastic_section_modulus__at_torsion_ {get; set;}
+    /// <summary>
+    /// The "sup" and "inf" pairs are separate columns whose names differ only by that word. Keep
+    /// each attribute on its matching property.
+    /// </summary>
+    [Column("Wy = y sup - elastic section modulus")]
+    public double? Wy___y_sup___elastic_section_modulus {get; set;}
+    [Column("Wy = y inf - elastic section modulus")]
+    public double? Wy___y_inf___elastic_section_modulus {get; set;}
+    [Column("Wz = z sup - elastic section modulus")]
+    public double? Wz___z_sup___elastic_section_modulus {get; set;}
+    [Column("Wz = z inf - elastic section modulus")]
+    public double? Wz___z_inf___elastic_section_modulus {get; set;}
+    [Column("Wy-pl = y - plastic section modulus")]
+    public double? Wy_pl___y___plastic_section_modulus {get; set;}
+    [Column("Wz-pl = z - plastic section modulus")]
+    public double? Wz_pl___z___plastic_section_modulus {get; set;}
+    [Column("Iw = Sectorial moment of inertia")]
+    public double? Iw___Sectorial_moment_of_inertia {get; set;}
+    #endregion Section Properties *****************************************************************
+    #region Localized Names ************************************************************************
+    /// <summary>
+    /// Localized display names. Null means no text was entered for that language.
+    /// </summary>
+    [StringLength(64)]
+    public string? Deutsch { get; set; }
+
+    [StringLength(64)]
+    public string? English { get; set; }
+
+    [StringLength(64)]
+    public string? Nederlands { get; set; }
+
+    [StringLength(64)]
+    public string? Francais { get; set; }
+
+    [StringLength(64)]
+    public string? Cesky { get; set; }
+
+    [StringLength(64)]
+    public string? Russian { get; set; }
+
+    [StringLength(64)]
+    public string? Polish { get; set; }
+
+    [StringLength(64)]
+    public string? USFrench { get; set; }
+
+    [StringLength(64)]
+    public string? USEnglish { get; set; }
+
+    [StringLength(64)]
+    public string? EnglishInternational { get; set; }
+
+    [StringLength(64)]
+    public string? Spanish { get; set; }
+
+    [StringLength(64)]
+    public string? Italian { get; set; }
+
+    [StringLength(64)]
+    public string? Chinese { get; set; }
+
+    [StringLength(64)]
+    public string? Japanese { get; set; }
+
+    [StringLength(64)]
+    public string? Greek { get; set; }
+
+    [StringLength(64)]
+    public string? SouthAfrica { get; set; }
+
+    [StringLength(64)]
+    public string? Portuguese { get; set; }
+
+    [StringLength(64)]
+    public string? Indian { get; set; }
+
+    [StringLength(64)]
+    public string? Romanian { get; set; }
+
+    /// <summary>
+    /// This limit is 255 characters, compared with 64 for the language names above.
+    /// </summary>
+    [StringLength(255)]
+    public string? SpanishAmericas { get; set; }
+
+    [StringLength(255)]
+    public string? Hungarian { get; set; }
+
+    [StringLength(255)]
+    public string? TraditionalChinese { get; set; }
+
+    [StringLength(255)]
+    public string? Bulgarian { get; set; }
+
+    [StringLength(255)]
+    public string? Turkish { get; set; }
+
+    [StringLength(255)]
+    public string? BrazilPortuguese { get; set; }
+    #endregion Localized Names *********************************************************************
+}

@@ -1,0 +1,188 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Each instance is one row of the channel-section table. Every value column is nullable, so a
+    /// blank cell comes back as null rather than as zero or an empty string. Callers must check for
+    /// null before doing arithmetic with any dimension or property.
+    /// </summary>
+    public class EXT_UPAF
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+        /// <summary>
+        /// SectionName is the key, so each section name may appear only once. Two rows with the
+        /// same name but different StandardName values cannot both be held. The key is declared
+        /// nullable, but a row without a name cannot be identified by it.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string? SectionName { get; set; }
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+        /// <summary>
+        /// A value longer than 15 characters fails DataAnnotations validation. This limit is much
+        /// tighter than the 255 allowed for the name fields.
+        /// </summary>
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+        /// <summary>
+        /// Source column names contain spaces and parentheses, so each one is mapped explicitly
+        /// with Column. The property name is that column name with every character that is not
+        /// allowed in an identifier replaced by an underscore. Renaming a property is safe as long
+        /// as the Column text stays unchanged, because the text is what binds the property to the
+        /// data.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+        /// <summary>
+        /// This property has no Column attribute, so it binds to a column whose name matches the
+        /// property name exactly.
+        /// </summary>
+        public double? H2 { get; set; }
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+        [Column("EY1 (ex)")]
+        public double? EY1__ex_ { get; set; }
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+        public double? r2 { get; set; }
+        /// <summary>
+        /// The profile type is stored as a double even though its name suggests a category, so
+        /// comparisons against it are floating-point comparisons.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+        [Column("c (Flange thickness)")]
+        public double? c__Flange_thickness_ { get; set; }
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+        [Column("H4 (Web slope)")]
+        public double? H4__Web_slope_ { get; set; }
+        public int? SortOrder { get; set; }
+        /// <summary>
+        /// From here on, the columns hold derived section properties, which are distinct from the
+        /// "A(F) Area" column above. Both area columns are mapped separately, and nothing in this
+        /// class keeps them equal.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        /// <summary>
+        /// The sup and inf columns differ only in that word, and a naive conversion would give them
+        /// the same identifier. The property names carry sup and inf so that each column keeps its
+        /// own property.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// Localized display names are limited to 64 characters. From SpanishAmericas onward the
+        /// limit is 255, so a name that fits one language may fail validation in another.
+        /// </summary>
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+        [StringLength(64)]
+        public string? English { get; set; }
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+        [StringLength(64)]
+        public string? Francais { get; set; }
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+        [StringLength(64)]
+        public string? Russian { get; set; }
+        [StringLength(64)]
+        public string? Polish { get; set; }
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+        [StringLength(64)]
+        public string? Italian { get; set; }
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+        [StringLength(64)]
+        public string? Greek { get; set; }
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+        [StringLength(64)]
+        public string? Indian { get; set; }
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,177 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// This class has the same shape as the UPAF record, but the column order and several names
+    /// differ. Do not copy mappings between the classes blindly: for example, H3 and H4 here are
+    /// bare names with no "(slope)" column text.
+    /// </summary>
+    public class EXT_UPE_Section
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+        /// <summary>
+        /// SectionName is the unique key, so a duplicate section name cannot be stored twice. The
+        /// key is typed nullable, but rows need a name to be addressed by it.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string? SectionName { get; set; }
+        public int? Standards { get; set; }
+        public int? Reserved { get; set; }
+        /// <summary>
+        /// OwnerText allows at most 15 characters under DataAnnotations validation.
+        /// </summary>
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+        /// <summary>
+        /// Each Column attribute binds a property to a column name containing spaces or
+        /// parentheses. The property name is derived by replacing those characters with
+        /// underscores. The Column text, not the property name, is what must match the data.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+        /// <summary>
+        /// r2, H4, H3, H2, c, w2 and w3 carry no Column attribute, so their property names must
+        /// match the column names exactly.
+        /// </summary>
+        public double? r2 { get; set; }
+        public double? H4 { get; set; }
+        public double? H3 { get; set; }
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+        [Column("EY1 (ex)")]
+        public double? EY1__ex_ { get; set; }
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+        /// <summary>
+        /// The profile type is held as a double, so equality tests on it are floating-point
+        /// comparisons.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+        public double? H2 { get; set; }
+        public double? c { get; set; }
+        public double? w2 { get; set; }
+        public double? w3 { get; set; }
+        /// <summary>
+        /// The derived area is a separate column from "A(F) Area". Nothing here ties the two values
+        /// together.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        /// <summary>
+        /// The sup and inf moduli map to different columns whose names differ only in that word.
+        /// The property names keep those words so the two stay distinct.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// The first group of language names is capped at 64 characters, while SpanishAmericas and
+        /// later fields allow 255. Validation therefore depends on which language field holds the
+        /// text.
+        /// </summary>
+        [StringLength(64)]
+        public string? Deutsch { get; set; }
+        [StringLength(64)]
+        public string? English { get; set; }
+        [StringLength(64)]
+        public string? Nederlands { get; set; }
+        [StringLength(64)]
+        public string? Francais { get; set; }
+        [StringLength(64)]
+        public string? Cesky { get; set; }
+        [StringLength(64)]
+        public string? Russian { get; set; }
+        [StringLength(64)]
+        public string? Polish { get; set; }
+        [StringLength(64)]
+        public string? USFrench { get; set; }
+        [StringLength(64)]
+        public string? USEnglish { get; set; }
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; }
+        [StringLength(64)]
+        public string? Spanish { get; set; }
+        [StringLength(64)]
+        public string? Italian { get; set; }
+        [StringLength(64)]
+        public string? Chinese { get; set; }
+        [StringLength(64)]
+        public string? Japanese { get; set; }
+        [StringLength(64)]
+        public string? Greek { get; set; }
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; }
+        [StringLength(64)]
+        public string? Portuguese { get; set; }
+        [StringLength(64)]
+        public string? Indian { get; set; }
+        [StringLength(64)]
+        public string? Romanian { get; set; }
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

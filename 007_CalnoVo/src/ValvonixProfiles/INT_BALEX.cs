@@ -1,0 +1,147 @@
+using System;
+using System.Data.Entity;
+using System.ComponentModel.DataAnnotations.Schema;
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// One row of this catalogue's section table. With no Table attribute, the table name follows
+    /// the context's naming conventions. Every property without a Column attribute maps to a column
+    /// of the same name.
+    /// </summary>
+    public class INT_BALEX
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+        /// <summary>
+        /// SectionName alone is the key, so a name must be unique in this table even across
+        /// different StandardName values. Two rows sharing it cannot be tracked in one context.
+        /// Being a string, it is never generated and must be set before insert.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+        public Nullable<int> Standards { get; set; }
+        public Nullable<int> Reserved { get; set; }
+        /// <summary>
+        /// At most 15 characters; longer text fails validation.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+        /// <summary>
+        /// The database column names hold spaces, brackets and equals signs, and the property names
+        /// turn each such character into an underscore. A property can be renamed while its Column
+        /// attribute keeps the exact database name; changing the attribute text breaks the mapping.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public Nullable<double> h__Profile_height_ { get; set; }
+        [Column("b (Profile width)")]
+        public Nullable<double> b__Profile_width_ { get; set; }
+        public Nullable<int> Order { get; set; }
+        public Nullable<int> Points { get; set; }
+        /// <summary>
+        /// No StringLength, so no length limit is checked for these two columns.
+        /// </summary>
+        public string SimpleSection { get; set; }
+        public string ExactSimpleSection { get; set; }
+        /// <summary>
+        /// All section properties are nullable. Null means the row holds no value and must not be
+        /// read as zero.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public Nullable<double> A___Sectional_Area { get; set; }
+        [Column("Yg = y - Gravity center")]
+        public Nullable<double> Yg___y___Gravity_center { get; set; }
+        [Column("Zg = z - Gravity center")]
+        public Nullable<double> Zg___z___Gravity_center { get; set; }
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public Nullable<double> Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        [Column("Iy = y - Moment of inertia")]
+        public Nullable<double> Iy___y___Moment_of_inertia { get; set; }
+        [Column("Iz = z - Moment of inertia")]
+        public Nullable<double> Iz___z___Moment_of_inertia { get; set; }
+        [Column("Iyz = Centrifugal Moment")]
+        public Nullable<double> Iyz___Centrifugal_Moment { get; set; }
+        [Column("Alpha = angle of main inertia axis")]
+        public Nullable<double> Alpha___angle_of_main_inertia_axis { get; set; }
+        [Column("Avy = Shear area")]
+        public Nullable<double> Avy___Shear_area { get; set; }
+        [Column("Avz = Shear area")]
+        public Nullable<double> Avz___Shear_area { get; set; }
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public Nullable<double> Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        /// <summary>
+        /// The sup and inf columns differ only in that word after the shared "Wy = y" prefix, so
+        /// each Column attribute must keep it.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public Nullable<double> Wy___y_sup___elastic_section_modulus { get; set; }
+        [Column("Wy = y inf - elastic section modulus")]
+        public Nullable<double> Wy___y_inf___elastic_section_modulus { get; set; }
+        [Column("Wz = z sup - elastic section modulus")]
+        public Nullable<double> Wz___z_sup___elastic_section_modulus { get; set; }
+        [Column("Wz = z inf - elastic section modulus")]
+        public Nullable<double> Wz___z_inf___elastic_section_modulus { get; set; }
+        [Column("Wy-pl = y - plastic section modulus")]
+        public Nullable<double> Wy_pl___y___plastic_section_modulus { get; set; }
+        [Column("Wz-pl = z - plastic section modulus")]
+        public Nullable<double> Wz_pl___z___plastic_section_modulus { get; set; }
+        [Column("Iw = Sectorial moment of inertia")]
+        public Nullable<double> Iw___Sectorial_moment_of_inertia { get; set; }
+        /// <summary>
+        /// The first nineteen language names are limited to 64 characters. From SpanishAmericas on,
+        /// the limit is 255.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+        [StringLength(64)]
+        public string English { get; set; }
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+        [StringLength(64)]
+        public string Francais { get; set; }
+        [StringLength(64)]
+        public string Cesky { get; set; }
+        [StringLength(64)]
+        public string Russian { get; set; }
+        [StringLength(64)]
+        public string Polish { get; set; }
+        [StringLength(64)]
+        public string USFrench { get; set; }
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+        [StringLength(64)]
+        public string Spanish { get; set; }
+        [StringLength(64)]
+        public string Italian { get; set; }
+        [StringLength(64)]
+        public string Chinese { get; set; }
+        [StringLength(64)]
+        public string Japanese { get; set; }
+        [StringLength(64)]
+        public string Greek { get; set; }
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+        [StringLength(64)]
+        public string Indian { get; set; }
+        [StringLength(64)]
+        public string Romanian { get; set; }
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+        [StringLength(255)]
+        public string Turkish { get; set; }
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,198 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// One row of the panel catalogue. It has the same column set as the other section tables, but
+    /// several numeric columns use different property types.
+    /// </summary>
+    public class INT_CorusPanels
+    {
+        [StringLength(255)]
+        public string? StandardName { get; set; }
+        
+        /// <summary>
+        /// SectionName is the key, so it must be unique and non-null for a row to be stored or
+        /// tracked.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string? SectionName { get; set; }
+        
+        public int? Standards { get; set; }
+        
+        public int? Reserved { get; set; }
+        
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+        
+        /// <summary>
+        /// The Column text must match the database column exactly. Changing it remaps the property,
+        /// while renaming the property itself does not.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+        
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+        
+        public int? Order { get; set; }
+        
+        public int? Points { get; set; }
+        
+        public string? SimpleSection { get; set; }
+        
+        public string? ExactSimpleSection { get; set; }
+        
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+        
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+        
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+        
+        /// <summary>
+        /// Mapped as int?, so this column holds only whole numbers. Switching it to double changes
+        /// the expected column type.
+        /// </summary>
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public int? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+        
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+        
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+        
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+        
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+        
+        /// <summary>
+        /// Avy is int? while Avz is double?. Code that reads both shear areas together has to
+        /// handle the two types.
+        /// </summary>
+        [Column("Avy = Shear area")]
+        public int? Avy___Shear_area { get; set; }
+        
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+        
+        /// <summary>
+        /// Wx, Wy sup and Wz inf are int? in this table. The Wy inf and Wz sup moduli next to them
+        /// are double?.
+        /// </summary>
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public int? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+        
+        [Column("Wy = y sup - elastic section modulus")]
+        public int? Wy___y_sup___elastic_section_modulus { get; set; }
+        
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+        
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+        
+        [Column("Wz = z inf - elastic section modulus")]
+        public int? Wz___z_inf___elastic_section_modulus { get; set; }
+        
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+        
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+        
+        /// <summary>
+        /// Iw is held as text of up to 255 characters, not as a number. Any arithmetic on it needs
+        /// parsing first, and the parse can fail.
+        /// </summary>
+        [Column("Iw = Sectorial moment of inertia")]
+        [StringLength(255)]
+        public string? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// Every display name in this table allows 255 characters. Values that fit here may not fit
+        /// tables that cap names at 64.
+        /// </summary>
+        [StringLength(255)]
+        public string? Deutsch { get; set; }
+        
+        [StringLength(255)]
+        public string? English { get; set; }
+        
+        [StringLength(255)]
+        public string? Nederlands { get; set; }
+        
+        [StringLength(255)]
+        public string? Francais { get; set; }
+        
+        [StringLength(255)]
+        public string? Cesky { get; set; }
+        
+        [StringLength(255)]
+        public string? Russian { get; set; }
+        
+        [StringLength(255)]
+        public string? Polish { get; set; }
+        
+        [StringLength(255)]
+        public string? USFrench { get; set; }
+        
+        [StringLength(255)]
+        public string? USEnglish { get; set; }
+        
+        [StringLength(255)]
+        public string? EnglishInternational { get; set; }
+        
+        [StringLength(255)]
+        public string? Spanish { get; set; }
+        
+        [StringLength(255)]
+        public string? Italian { get; set; }
+        
+        [StringLength(255)]
+        public string? Chinese { get; set; }
+        
+        [StringLength(255)]
+        public string? Japanese { get; set; }
+        
+        [StringLength(255)]
+        public string? Greek { get; set; }
+        
+        [StringLength(255)]
+        public string? SouthAfrica { get; set; }
+        
+        [StringLength(255)]
+        public string? Portuguese { get; set; }
+        
+        [StringLength(255)]
+        public string? Indian { get; set; }
+        
+        [StringLength(255)]
+        public string? Romanian { get; set; }
+        
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; }
+        
+        [StringLength(255)]
+        public string? Hungarian { get; set; }
+        
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; }
+        
+        [StringLength(255)]
+        public string? Bulgarian { get; set; }
+        
+        [StringLength(255)]
+        public string? Turkish { get; set; }
+        
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,195 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles {
+    /// <summary>
+    /// Maps one user-defined tread row. There is no Table attribute, so the table name follows the
+    /// context's convention. The columns match the technical profile classes, including their
+    /// language length limits.
+    /// </summary>
+    public class USR_Userdefinedtreads {
+        // Properties
+
+        [StringLength(255)]
+        public string? StandardName { get; set; } // Varchar (255)
+
+        /// <summary>
+        /// SectionName is the sole key, so it must be unique and present in every row.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; } // Varchar (255)
+
+        /// <summary>
+        /// Standards and Reserved may be null, and null is kept distinct from zero.
+        /// </summary>
+        public int? Standards { get; set; } // Integer
+        public int? Reserved { get; set; } // Integer
+
+        /// <summary>
+        /// Text over 15 characters fails StringLength validation.
+        /// </summary>
+        [StringLength(15)]
+        public string? OwnerText { get; set; } // Varchar (15)
+
+        /// <summary>
+        /// Each Column attribute holds the literal column name with its spaces and symbols. Edits
+        /// to that text change which column is read.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; } // Double
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; } // Double
+
+        public int? Order { get; set; } // Integer
+        public int? Points { get; set; } // Integer
+        public string? SimpleSection { get; set; } // Text (unspecified length)
+        public string? ExactSimpleSection { get; set; } // Text (unspecified length)
+
+        /// <summary>
+        /// All section values are nullable doubles. A missing value is null and must not be taken
+        /// as zero.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; } // Double
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; } // Double
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; } // Double
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; } // Double
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; } // Double
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; } // Double
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; } // Double
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; } // Double
+
+        /// <summary>
+        /// The two shear area columns share a description and differ only in their prefix.
+        /// </summary>
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; } // Double
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; } // Double
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; } // Double
+
+        /// <summary>
+        /// The sup and inf moduli are distinct columns, so keep each string paired with its
+        /// property.
+        /// </summary>
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; } // Double
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; } // Double
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; } // Double
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; } // Double
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; } // Double
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; } // Double
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; } // Double
+
+        [StringLength(64)]
+        public string? Deutsch { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? English { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Nederlands { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Francais { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Cesky { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Russian { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Polish { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? USFrench { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? USEnglish { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? EnglishInternational { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Spanish { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Italian { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Chinese { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Japanese { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Greek { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? SouthAfrica { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Portuguese { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Indian { get; set; } // Varchar (64)
+
+        [StringLength(64)]
+        public string? Romanian { get; set; } // Varchar (64)
+
+        /// <summary>
+        /// Names in this and the following five languages may be up to 255 characters long, while
+        /// the earlier ones allow only 64.
+        /// </summary>
+        [StringLength(255)]
+        public string? SpanishAmericas { get; set; } // Varchar (255)
+
+        [StringLength(255)]
+        public string? Hungarian { get; set; } // Varchar (255)
+
+        [StringLength(255)]
+        public string? TraditionalChinese { get; set; } // Varchar (255)
+
+        [StringLength(255)]
+        public string? Bulgarian { get; set; } // Varchar (255)
+
+        [StringLength(255)]
+        public string? Turkish { get; set; } // Varchar (255)
+
+        [StringLength(255)]
+        public string? BrazilPortuguese { get; set; } // Varchar (255)
+    }
+}

@@ -1,0 +1,700 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// This is the I-beam catalogue row. Every measured or derived value is a nullable double, so a
+    /// section may leave any dimension or property blank. Callers must handle null rather than
+    /// expect zero.
+    /// </summary>
+    public class EXT_China_IQ
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the primary key, so each section name may appear only once in this table,
+        /// and it is limited to 255 characters. Renaming a section changes its identity rather than
+        /// updating the row.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        /// <summary>
+        /// Owner text is capped at 15 characters, which is far shorter than the other text fields.
+        /// </summary>
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        /// <summary>
+        /// The bracketed column names contain spaces, brackets and symbols, so each property name
+        /// is a sanitised form and the Column attribute carries the real name. Editing either the
+        /// attribute text or the spelling will break the mapping.
+        /// </summary>
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("tg (t) Flange thickness")]
+        public double? tg__t__Flange_thickness { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        public double? r2 { get; set; }
+
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// The profile type is stored as a double, not an int. Comparisons must allow for a
+        /// floating value.
+        /// </summary>
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        /// <summary>
+        /// Columns with no Column attribute, such as H2, c and r2, map by the property name itself.
+        /// Renaming the property renames the column.
+        /// </summary>
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        public double? H4 { get; set; }
+
+        /// <summary>
+        /// "A = Sectional Area" is a separate column from "A(F) Area" above. The two are read
+        /// independently.
+        /// </summary>
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        /// <summary>
+        /// The sup and inf moduli of one axis differ only in their column names. Take care that
+        /// each property keeps its own name.
+        /// </summary>
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// The first nineteen language names allow up to 64 characters. The later ones, from
+        /// SpanishAmericas on, allow 255.
+        /// </summary>
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string English { get; set; }
+
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string Francais { get; set; }
+
+        [StringLength(64)]
+        public string Cesky { get; set; }
+
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        /// <summary>
+        /// From here on the localised names allow up to 255 characters, not 64.
+        /// </summary>
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+
+    /// <summary>
+    /// This is the equal-angle catalogue row. Its dimension set differs from the I-beam row: it has
+    /// no flange-thickness column but adds EX, EY, "ts (s)" and "H4 (Web slope)". The three classes
+    /// cannot share one column list.
+    /// </summary>
+    public class EXT_China_LE
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("r1 (r)")]
+        public double? r1__r_ { get; set; }
+
+        public double? r2 { get; set; }
+
+        /// <summary>
+        /// As in the unequal-angle record, "EX (ey)" and the plain EX column below are distinct
+        /// columns and both are kept.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// This is a plain EX column next to "EX (ey)"; the two are not the same column.
+        /// </summary>
+        public double? EX { get; set; }
+
+        public double? EY { get; set; }
+
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// This is a second web-thickness column, "ts (s)", beside "ts (s) Web thickness". Each
+        /// property reads its own column.
+        /// </summary>
+        [Column("ts (s)")]
+        public double? ts__s_ { get; set; }
+
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+
+        [Column("H4 (Web slope)")]
+        public double? H4__Web_slope_ { get; set; }
+
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string English { get; set; }
+
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string Francais { get; set; }
+
+        [StringLength(64)]
+        public string Cesky { get; set; }
+
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+
+    /// <summary>
+    /// This is the unequal-angle catalogue row. It matches the equal-angle layout except for the
+    /// "r1 ( r )" spelling and "tg (t)" in place of "ts (s)".
+    /// </summary>
+    public class EXT_China_LNE
+    {
+        [StringLength(255)]
+        public string StandardName { get; set; }
+
+        /// <summary>
+        /// The column name here is "r1 ( r )", with spaces inside the parentheses, unlike the "r1
+        /// (r)" column of the other two records. The property name also differs (r1___r__). Code
+        /// that handles all three records alike cannot assume one shared name for this member.
+        /// </summary>
+        [Key]
+        [StringLength(255)]
+        public string SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+
+        [Column("h (Profile height)")]
+        public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")]
+        public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")]
+        public double? ts__s__Web_thickness { get; set; }
+
+        [Column("r1 ( r )")]
+        public double? r1___r__ { get; set; }
+
+        public double? r2 { get; set; }
+
+        /// <summary>
+        /// The column is labelled "EX (ey)" and the next one "EY (ex)", so the letters in brackets
+        /// cross over. Keep the mapping exactly as written; swapping it to match would read the
+        /// other database column.
+        /// </summary>
+        [Column("EX (ey)")]
+        public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")]
+        public double? EY__ex_ { get; set; }
+
+        [Column("w1 (Flange holes)")]
+        public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")]
+        public double? w2__Flange_holes_ { get; set; }
+
+        [Column("w3 (Flange holes)")]
+        public double? w3__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")]
+        public double? A_F__Area { get; set; }
+
+        /// <summary>
+        /// This is a separate column from "EX (ey)" above, and both exist in this record. Mapping
+        /// them to one property would lose one of the two values.
+        /// </summary>
+        public double? EX { get; set; }
+
+        public double? EY { get; set; }
+
+        [Column("U (Lateral surface)")]
+        public double? U__Lateral_surface_ { get; set; }
+
+        [Column("G (weight per meter)")]
+        public double? G__weight_per_meter_ { get; set; }
+
+        /// <summary>
+        /// This record has no "tg (t) Flange thickness" column, only "tg (t)". A query written for
+        /// the I-beam record's flange-thickness property will not find it here.
+        /// </summary>
+        [Column("tg (t)")]
+        public double? tg__t_ { get; set; }
+
+        [Column("Profile type")]
+        public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")]
+        public double? H1__r3_ { get; set; }
+
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        [Column("H3 (Flange slope)")]
+        public double? H3__Flange_slope_ { get; set; }
+
+        [Column("H4 (Web slope)")]
+        public double? H4__Web_slope_ { get; set; }
+
+        [Column("A = Sectional Area")]
+        public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")]
+        public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")]
+        public double? Zg___z___Gravity_center { get; set; }
+
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")]
+        public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")]
+        public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")]
+        public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")]
+        public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")]
+        public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        [StringLength(64)]
+        public string Deutsch { get; set; }
+
+        [StringLength(64)]
+        public string English { get; set; }
+
+        [StringLength(64)]
+        public string Nederlands { get; set; }
+
+        [StringLength(64)]
+        public string Francais { get; set; }
+
+        [StringLength(64)]
+        public string Cesky { get; set; }
+
+        [StringLength(64)]
+        public string Russian { get; set; }
+
+        [StringLength(64)]
+        public string Polish { get; set; }
+
+        [StringLength(64)]
+        public string USFrench { get; set; }
+
+        [StringLength(64)]
+        public string USEnglish { get; set; }
+
+        [StringLength(64)]
+        public string EnglishInternational { get; set; }
+
+        [StringLength(64)]
+        public string Spanish { get; set; }
+
+        [StringLength(64)]
+        public string Italian { get; set; }
+
+        [StringLength(64)]
+        public string Chinese { get; set; }
+
+        [StringLength(64)]
+        public string Japanese { get; set; }
+
+        [StringLength(64)]
+        public string Greek { get; set; }
+
+        [StringLength(64)]
+        public string SouthAfrica { get; set; }
+
+        [StringLength(64)]
+        public string Portuguese { get; set; }
+
+        [StringLength(64)]
+        public string Indian { get; set; }
+
+        [StringLength(64)]
+        public string Romanian { get; set; }
+
+        [StringLength(255)]
+        public string SpanishAmericas { get; set; }
+
+        [StringLength(255)]
+        public string Hungarian { get; set; }
+
+        [StringLength(255)]
+        public string TraditionalChinese { get; set; }
+
+        [StringLength(255)]
+        public string Bulgarian { get; set; }
+
+        [StringLength(255)]
+        public string Turkish { get; set; }
+
+        [StringLength(255)]
+        public string BrazilPortuguese { get; set; }
+    }
+}

@@ -1,0 +1,52 @@
+using System.ComponentModel.DataAnnotations;using System.ComponentModel.DataAnnotations.Schema;
+namespace CalnoVo.ValvonixProfiles;public class zzzObsolete_EXT_Staba_GBE{[StringLength(255)]public string? StandardName{get;set;}
+/// <summary>
+/// SectionName is the key and has no '?', unlike the other strings. Loading a null or a duplicate
+/// name would break key lookup.
+/// </summary>
+[Key][StringLength(255)]public string SectionName{get;set;}public int?Standards{get;set;}
+public int?Reserved{get;set;}[StringLength(15)]public string?OwnerText{get;set;}
+/// <summary>
+/// The stored column names contain spaces and brackets, so each one needs Column. Renaming the
+/// property alone keeps the mapping, but editing the Column text points it at a different stored
+/// column.
+/// </summary>
+[Column("h (Profile height)")]public double?h__Profile_height_{get;set;}[Column("b (Profile width)")]public double?b__Profile_width_{get;set;}
+/// <summary>
+/// Unlike the Pfettenhalter table, flange thickness has its own full column name here and is not
+/// the bare "tg (t)".
+/// </summary>
+[Column("ts (s) Web thickness")]public double?ts__s__Web_thickness{get;set;}[Column("tg (t) Flange thickness")]public double?tg__t__Flange_thickness{get;set;}
+/// <summary>
+/// This table has no "EX (ez)" column. EY (ex) sits beside the radii, and EY1 is stored as "EY1
+/// (ex)" with a space, not "EY1(ex)".
+/// </summary>
+[Column("EY (ex)")]public double?EY__ex_{get;set;}[Column("r1 (r)")]public double?r1__r_{get;set;}public double?r2{get;set;}public double?r3{get;set;}
+[Column("H3 (Flange slope)")]public double?H3__Flange_slope_{get;set;}[Column("w1 (Flange holes)")]public double?w1__Flange_holes_{get;set;}
+[Column("A(F) Area")]public double?A_F__Area{get;set;}[Column("EX (ey)")]public double?EX__ey_{get;set;}[Column("EY1 (ex)")]public double?EY1__ex_{get;set;}
+[Column("U (Lateral surface)")]public double?U__Lateral_surface_{get;set;}[Column("G (weight per meter)")]public double?G__weight_per_meter_{get;set;}
+/// <summary>
+/// Profile type is stored as a double, not an int, so reading it as a whole-number code needs an
+/// explicit conversion.
+/// </summary>
+[Column("Profile type")]public double?Profile_type{get;set;}[Column("H1 (r3)")]public double?H1__r3_{get;set;}public double?H2{get;set;}
+/// <summary>
+/// This column name has a space after the bracket, and the property name keeps the extra underscore
+/// that comes from it.
+/// </summary>
+[Column("c ( Flange thickness)")]public double?c___Flange_thickness_{get;set;}[Column("w2 (Flange holes)")]public double?w2__Flange_holes_{get;set;}
+[Column("w3 (Flange holes)")]public double?w3__Flange_holes_{get;set;}[Column("A = Sectional Area")]public double?A___Sectional_Area{get;set;}
+[Column("Yg = y - Gravity center")]public double?Yg___y___Gravity_center{get;set;}[Column("Zg = z - Gravity center")]public double?Zg___z___Gravity_center{get;set;}
+[Column("Ix = x - Moment of inertia (at torsion)")]public double?Ix___x___Moment_of_inertia__at_torsion_{get;set;}[Column("Iy = y - Moment of inertia")]public double?Iy___y___Moment_of_inertia{get;set;}
+[Column("Iz = z - Moment of inertia")]public double?Iz___z___Moment_of_inertia{get;set;}[Column("Iyz = Centrifugal Moment")]public double?Iyz___Centrifugal_Moment{get;set;}
+[Column("Alpha = angle of main inertia axis")]public double?Alpha___angle_of_main_inertia_axis{get;set;}[Column("Avy = Shear area")]public double?Avy___Shear_area{get;set;}
+[Column("Avz = Shear area")]public double?Avz___Shear_area{get;set;}[Column("Wx = x - Elastic section modulus (at torsion)")]public double?Wx___x___Elastic_section_modulus__at_torsion_{get;set;}
+[Column("Wy = y sup - elastic section modulus")]public double?Wy___y_sup___elastic_section_modulus{get;set;}[Column("Wy = y inf - elastic section modulus")]public double?Wy___y_inf___elastic_section_modulus{get;set;}
+[Column("Wz = z sup - elastic section modulus")]public double?Wz___z_sup___elastic_section_modulus{get;set;}[Column("Wz = z inf - elastic section modulus")]public double?Wz___z_inf___elastic_section_modulus{get;set;}
+[Column("Wy-pl = y - plastic section modulus")]public double?Wy_pl___y___plastic_section_modulus{get;set;}[Column("Wz-pl = z - plastic section modulus")]public double?Wz_pl___z___plastic_section_modulus{get;set;}
+[Column("Iw = Sectorial moment of inertia")]public double?Iw___Sectorial_moment_of_inertia{get;set;}
+/// <summary>
+/// Display names up to Romanian are capped at 64 characters and the later languages at 255, the
+/// same split as in the other tables.
+/// </summary>
+[StringLength(64)]public string?Deutsch{get;set;}[StringLength(64)]public string?English{get;set;}[StringLength(64)]public string?Nederlands{get;set;}[StringLength(64)]public string?Francais{get;set;}[StringLength(64)]public string?Cesky{get;set;}[StringLength(64)]public string?Russian{get;set;}[StringLength(64)]public string?Polish{get;set;}[StringLength(64)]public string?USFrench{get;set;}[StringLength(64)]public string?USEnglish{get;set;}[StringLength(64)]public string?EnglishInternational{get;set;}[StringLength(64)]public string?Spanish{get;set;}[StringLength(64)]public string?Italian{get;set;}[StringLength(64)]public string?Chinese{get;set;}[StringLength(64)]public string?Japanese{get;set;}[StringLength(64)]public string?Greek{get;set;}[StringLength(64)]public string?SouthAfrica{get;set;}[StringLength(64)]public string?Portuguese{get;set;}[StringLength(64)]public string?Indian{get;set;}[StringLength(64)]public string?Romanian{get;set;}[StringLength(255)]public string?SpanishAmericas{get;set;}[StringLength(255)]public string?Hungarian{get;set;}[StringLength(255)]public string?TraditionalChinese{get;set;}[StringLength(255)]public string?Bulgarian{get;set;}[StringLength(255)]public string?Turkish{get;set;}[StringLength(255)]public string?BrazilPortuguese{get;set;}}

@@ -1,0 +1,197 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixProfiles
+{
+    /// <summary>
+    /// Each property maps to one column of a legacy catalogue table of equal angles. Where a
+    /// property has no Column attribute, the column is matched by the property name itself.
+    /// </summary>
+    public class zzzObsolete_EXT_AISC_Angle_equal
+    {
+        [StringLength(255)] public string? StandardName { get; set; }
+
+        /// <summary>
+        /// SectionName is the primary key, so each row is identified by its section name and two
+        /// rows should not share one. The key is declared as a nullable string and may hold up to
+        /// 255 characters.
+        /// </summary>
+        [Key] [StringLength(255)] public string? SectionName { get; set; }
+
+        public int? Standards { get; set; }
+
+        public int? Reserved { get; set; }
+
+        /// <summary>
+        /// OwnerText is limited to 15 characters, far shorter than the name columns, so longer
+        /// values will fail StringLength validation.
+        /// </summary>
+        [StringLength(15)] public string? OwnerText { get; set; }
+
+        /// <summary>
+        /// The Column attribute carries the exact database column name, including spaces and
+        /// brackets. Renaming the property is safe, but the attribute text must match the table
+        /// exactly.
+        /// </summary>
+        [Column("h (Profile height)")] public double? h__Profile_height_ { get; set; }
+
+        [Column("b (Profile width)")] public double? b__Profile_width_ { get; set; }
+
+        [Column("ts (s) Web thickness")] public double? ts__s__Web_thickness { get; set; }
+
+        [Column("r1 ( r )")] public double? r1___r__ { get; set; }
+
+        public double? r2 { get; set; }
+
+        /// <summary>
+        /// EX__ey_ and the plain EX further down are separate columns, and so are EY__ex_ and EY.
+        /// Keep both pairs apart when mapping values.
+        /// </summary>
+        [Column("EX (ey)")] public double? EX__ey_ { get; set; }
+
+        [Column("EY (ex)")] public double? EY__ex_ { get; set; }
+
+        [Column("w1 (Flange holes)")] public double? w1__Flange_holes_ { get; set; }
+
+        [Column("w2 (Flange holes)")] public double? w2__Flange_holes_ { get; set; }
+
+        [Column("w3 (Flange holes)")] public double? w3__Flange_holes_ { get; set; }
+
+        [Column("A(F) Area")] public double? A_F__Area { get; set; }
+
+        public double? EX { get; set; }
+
+        public double? EY { get; set; }
+
+        public double? U { get; set; }
+
+        /// <summary>
+        /// In this table the weight column is named just "G". The unequal-angle and channel tables
+        /// call it "G (kg per meter)", so code shared across the three classes cannot rely on one
+        /// property name for it.
+        /// </summary>
+        public double? G { get; set; }
+
+        [Column("ts (s)")] public double? ts__s_ { get; set; }
+
+        [Column("Profile type")] public double? Profile_type { get; set; }
+
+        [Column("H1 (r3)")] public double? H1__r3_ { get; set; }
+
+        public double? H2 { get; set; }
+
+        public double? c { get; set; }
+
+        [Column("H3 (Flange slope)")] public double? H3__Flange_slope_ { get; set; }
+
+        [Column("H4 (Web slope)")] public double? H4__Web_slope_ { get; set; }
+
+        [Column("A = Sectional Area")] public double? A___Sectional_Area { get; set; }
+
+        [Column("Yg = y - Gravity center")] public double? Yg___y___Gravity_center { get; set; }
+
+        [Column("Zg = z - Gravity center")] public double? Zg___z___Gravity_center { get; set; }
+
+        /// <summary>
+        /// Section properties from here on use names of the form "symbol = description". The
+        /// attribute string must be kept verbatim, including the spaces around "=".
+        /// </summary>
+        [Column("Ix = x - Moment of inertia (at torsion)")]
+        public double? Ix___x___Moment_of_inertia__at_torsion_ { get; set; }
+
+        [Column("Iy = y - Moment of inertia")] public double? Iy___y___Moment_of_inertia { get; set; }
+
+        [Column("Iz = z - Moment of inertia")] public double? Iz___z___Moment_of_inertia { get; set; }
+
+        [Column("Iyz = Centrifugal Moment")] public double? Iyz___Centrifugal_Moment { get; set; }
+
+        [Column("Alpha = angle of main inertia axis")]
+        public double? Alpha___angle_of_main_inertia_axis { get; set; }
+
+        [Column("Avy = Shear area")] public double? Avy___Shear_area { get; set; }
+
+        [Column("Avz = Shear area")] public double? Avz___Shear_area { get; set; }
+
+        [Column("Wx = x - Elastic section modulus (at torsion)")]
+        public double? Wx___x___Elastic_section_modulus__at_torsion_ { get; set; }
+
+        [Column("Wy = y sup - elastic section modulus")]
+        public double? Wy___y_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wy = y inf - elastic section modulus")]
+        public double? Wy___y_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z sup - elastic section modulus")]
+        public double? Wz___z_sup___elastic_section_modulus { get; set; }
+
+        [Column("Wz = z inf - elastic section modulus")]
+        public double? Wz___z_inf___elastic_section_modulus { get; set; }
+
+        [Column("Wy-pl = y - plastic section modulus")]
+        public double? Wy_pl___y___plastic_section_modulus { get; set; }
+
+        [Column("Wz-pl = z - plastic section modulus")]
+        public double? Wz_pl___z___plastic_section_modulus { get; set; }
+
+        [Column("Iw = Sectorial moment of inertia")]
+        public double? Iw___Sectorial_moment_of_inertia { get; set; }
+
+        /// <summary>
+        /// These are the section's display names in each language. The older language columns allow
+        /// up to 64 characters.
+        /// </summary>
+        [StringLength(64)] public string? Deutsch { get; set; }
+
+        [StringLength(64)] public string? English { get; set; }
+
+        [StringLength(64)] public string? Nederlands { get; set; }
+
+        [StringLength(64)] public string? Francais { get; set; }
+
+        [StringLength(64)] public string? Cesky { get; set; }
+
+        [StringLength(64)] public string? Russian { get; set; }
+
+        [StringLength(64)] public string? Polish { get; set; }
+
+        [StringLength(64)] public string? USFrench { get; set; }
+
+        [StringLength(64)] public string? USEnglish { get; set; }
+
+        [StringLength(64)] public string? EnglishInternational { get; set; }
+
+        [StringLength(64)] public string? Spanish { get; set; }
+
+        [StringLength(64)] public string? Italian { get; set; }
+
+        [StringLength(64)] public string? Chinese { get; set; }
+
+        [StringLength(64)] public string? Japanese { get; set; }
+
+        [StringLength(64)] public string? Greek { get; set; }
+
+        [StringLength(64)] public string? SouthAfrica { get; set; }
+
+        [StringLength(64)] public string? Portuguese { get; set; }
+
+        [StringLength(64)] public string? Indian { get; set; }
+
+        [StringLength(64)] public string? Romanian { get; set; }
+
+        /// <summary>
+        /// The language columns from SpanishAmericas onwards allow up to 255 characters. Text that
+        /// fits here may exceed 64 and fail validation if it is copied into an older column.
+        /// </summary>
+        [StringLength(255)] public string? SpanishAmericas { get; set; }
+
+        [StringLength(255)] public string? Hungarian { get; set; }
+
+        [StringLength(255)] public string? TraditionalChinese { get; set; }
+
+        [StringLength(255)] public string? Bulgarian { get; set; }
+
+        [StringLength(255)] public string? Turkish { get; set; }
+
+        [StringLength(255)] public string? BrazilPortuguese { get; set; }
+    }
+}

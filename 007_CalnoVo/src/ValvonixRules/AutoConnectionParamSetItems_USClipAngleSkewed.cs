@@ -1,0 +1,23 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixRules;
+
+/// <summary>
+/// One parameter row for a skewed clip angle; the caller assigns Key because database generation is
+/// off.
+/// </summary>
+public class AutoConnectionParamSetItems_USClipAngleSkewed
+{
+    [Key]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
+    public int Key { get; set; }
+    public int? ConfigKey { get; set; }
+    public int? FilerVersion { get; set; }
+    [StringLength(64)]
+    public string NameOnFiler { get; set; } = null!;
+    public int? ParamType { get; set; }
+    [StringLength(64)]
+    public string Value { get; set; } = null!;
+    public int? Override { get; set; }
+}

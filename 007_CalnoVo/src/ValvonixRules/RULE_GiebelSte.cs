@@ -1,0 +1,53 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixRules;
+
+public partial class RULE_GiebelSte
+{
+    /// <summary>
+    /// No key is generated, so inserts must set a unique value.
+    /// </summary>
+    [Key]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
+    public short Key { get; set; }
+
+    [StringLength(50)]
+    public string? Comment { get; set; }
+
+    [StringLength(128)]
+    public string? Section { get; set; }
+
+    [Column("Tie-Beam")]
+    [StringLength(128)]
+    public string? Tie_Beam { get; set; }
+
+    [Column("M (kNm)")]
+    public float? M__kNm_ { get; set; }
+
+    [Column("N (kN)")]
+    public float? N__kN_ { get; set; }
+
+    [Column("Q (kN)")]
+    public float? Q__kN_ { get; set; }
+
+    public float? PlateSide { get; set; }
+
+    public float? BoltDiameter { get; set; }
+
+    public float? InnerDistance { get; set; }
+
+    public float? EdgeDistance { get; set; }
+
+    public float? Width { get; set; }
+
+    /// <summary>
+    /// ColumnBeam is a float, unlike the string Tie_Beam.
+    /// </summary>
+    public float? ColumnBeam { get; set; }
+
+    public short? ChangeSide { get; set; }
+
+    [StringLength(15)]
+    public string? OwnerText { get; set; }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+
+namespace CalnoVo.ValvonixRules
+{
+    /// <summary>
+    /// Same columns and types as RULE_Stiffener_Standard; change both together.
+    /// </summary>
+    public class RULE_Stiffener_UCS
+    {
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public short Key { get; set; }
+        [StringLength(50)]
+        public string? Comment { get; set; }
+        [StringLength(128)]
+        public string? Section { get; set; }
+        /// <summary>
+        /// Explicit mapping keeps the property bound to a column name that is not a valid C#
+        /// identifier.
+        /// </summary>
+        [Column("M (kNm)")]
+        public float? M__kNm_ { get; set; }
+        [Column("N (kN)")]
+        public float? N__kN_ { get; set; }
+        [Column("Q (kN)")]
+        public float? Q__kN_ { get; set; }
+        public float? ThicknessStiffeners { get; set; }
+        public Int32? Type { get; set; }
+        public float? StiffHeight { get; set; }
+        public float? Gap { get; set; }
+        [StringLength(50)]
+        public string? Type1 { get; set; }
+        public float? StiffenerWidth { get; set; }
+        [StringLength(15)]
+        public string? NumberStiffener { get; set; }
+        public Int32? Chamfer { get; set; }
+        public float? Chamfersize { get; set; }
+        public float? Weld { get; set; }
+        public Int32? Portion { get; set; }
+        public Int32? Position { get; set; }
+        public Int32? MovePoint1 { get; set; }
+        public Int32? MovePoint2 { get; set; }
+        public Int32? MovePoint3 { get; set; }
+        public Int32? MovePoint4 { get; set; }
+        public float? Displacement { get; set; }
+        public Int32? Chamfer1 { get; set; }
+        public float? ChSide2 { get; set; }
+        public float? ChSide1 { get; set; }
+        [StringLength(15)]
+        public string? OwnerText { get; set; }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace CalnoVo.ValvonixRules
+{
+    /// <summary>
+    /// Rows are identified by Section; the property named Key is an ordinary column.
+    /// </summary>
+    public class RULE_WindBracing_RDAG1
+    {
+        [StringLength(50)]
+        public String Key { get; set; }
+        [Key]
+        public String Section { get; set; }
+        public double? Round { get; set; }
+        /// <summary>
+        /// The w1 to w5 values are plain column names, unlike RDSA1, where the same labels are
+        /// embedded in the mapped column names.
+        /// </summary>
+        public double? w1 { get; set; }
+        public double? w2 { get; set; }
+        public double? w3 { get; set; }
+        public double? w4 { get; set; }
+        public double? w5 { get; set; }
+        [StringLength(50)]
+        public String block { get; set; }
+        /// <summary>
+        /// Each part name is paired with an attribute column, and every text column is limited to
+        /// 50 characters.
+        /// </summary>
+        [StringLength(50)]
+        public String AttributBlock { get; set; }
+        [StringLength(50)]
+        public String Pad { get; set; }
+        [StringLength(50)]
+        public String AttributPad { get; set; }
+        [StringLength(50)]
+        public String Nut { get; set; }
+        [StringLength(50)]
+        public String AttributNut { get; set; }
+        public double? Thick_pad { get; set; }
+    }
+}

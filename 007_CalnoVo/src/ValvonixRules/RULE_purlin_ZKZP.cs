@@ -1,0 +1,42 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace CalnoVo.ValvonixRules;
+
+/// <summary>
+/// Like RULE_purlin_ZKPL plus a DistanceFootend column.
+/// </summary>
+public class RULE_purlin_ZKZP
+{
+    [Key]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
+    public Int16 Key { get; set; }
+    [StringLength(50)]
+    public String Comment { get; set; }
+    [StringLength(128)]
+    public String Section { get; set; }
+    [Column("Tie-Beam"), StringLength(128)]
+    public String Tie_Beam { get; set; }
+    [Column("Tie-Beam2"), StringLength(128)]
+    public String Tie_Beam2 { get; set; }
+    [Column("M (kNm)")]
+    public Single? M__kNm_ { get; set; }
+    [Column("N (kN)")]
+    public Single? N__kN_ { get; set; }
+    [Column("Q (kN)")]
+    public Single? Q__kN_ { get; set; }
+    public Single? PurlinShoeLength { get; set; }
+    public Single? ButtStrapLength { get; set; }
+    public Single? DistanceBoltColumns { get; set; }
+    public Single? RowDistance { get; set; }
+    public Single? DistanceRetainer { get; set; }
+    /// <summary>
+    /// The foot-end distance is the only column this table adds over ZKPL.
+    /// </summary>
+    public Single? DistanceFootend { get; set; }
+    public Single? DistanceButtStrap { get; set; }
+    [StringLength(50)]
+    public String OwnerText { get; set; }
+}

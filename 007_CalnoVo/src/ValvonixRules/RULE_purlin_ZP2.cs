@@ -1,0 +1,44 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+using Microsoft.EntityFrameworkCore;
+
+namespace CalnoVo.ValvonixRules;
+
+/// <summary>
+/// Two-tie-beam rule row like RULE_purlin_PL2 plus a DistanceFootend column.
+/// </summary>
+public class RULE_purlin_ZP2
+{
+    [Key]
+    [DatabaseGenerated(DatabaseGeneratedOption.None)]
+    public Int16 Key { get; set; }
+    [StringLength(50)]
+    public String Comment { get; set; }
+    [StringLength(128)]
+    public String Section { get; set; }
+    [Column("Tie-Beam"), StringLength(128)]
+    public String Tie_Beam { get; set; }
+    /// <summary>
+    /// The second tie-beam name, limited to 128 characters like the first.
+    /// </summary>
+    [Column("Tie-Beam2"), StringLength(128)]
+    public String Tie_Beam2 { get; set; }
+    [Column("M (kNm)")]
+    public Single? M__kNm_ { get; set; }
+    [Column("N (kN)")]
+    public Single? N__kN_ { get; set; }
+    [Column("Q (kN)")]
+    public Single? Q__kN_ { get; set; }
+    public Single? PurlinShoeLength { get; set; }
+    public Single? ConstructionOffset { get; set; }
+    public Single? DistanceBoltColumns { get; set; }
+    public Single? RowDistance { get; set; }
+    public Single? DistanceRetainer { get; set; }
+    /// <summary>
+    /// This column is the only difference from the PL2 table.
+    /// </summary>
+    public Single? DistanceFootend { get; set; }
+    [StringLength(50)]
+    public String OwnerText { get; set; }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixRules
+{
+    /// <summary>
+    /// Rule row for a single inset floor beam plate. It holds trim, plate position, edge distances
+    /// and weld size.
+    /// </summary>
+    public class UK2_TPT_FloorBeam_InsetSinglePl
+    {
+        /// <summary>
+        /// Not the primary key. The key is Inverted below.
+        /// </summary>
+        public Int16? Key { get; set; }
+
+        [StringLength(255)]
+        public String FloorBeam { get; set; }
+
+        [StringLength(255)]
+        public String Type { get; set; }
+
+        [StringLength(255)]
+        public String TrimBeam { get; set; }
+
+        public float? TrimDimBeam { get; set; }
+
+        [StringLength(255)]
+        public String PositionPlate { get; set; }
+
+        [StringLength(255)]
+        public String PlacingPlate { get; set; }
+
+        public float? ChamferPlate { get; set; }
+
+        public float? LapPlate { get; set; }
+
+        [StringLength(255)]
+        public String DIN { get; set; }
+
+        [StringLength(255)]
+        public String Material { get; set; }
+
+        /// <summary>
+        /// The bool primary key allows at most two rows, one for true and one for false.
+        /// </summary>
+        [Key]
+        public bool Inverted { get; set; }
+
+        public float? PltThk { get; set; }
+
+        public float? EndDistPl { get; set; }
+
+        /// <summary>
+        /// The edge distance kind is held as text beside the two numeric edge distances.
+        /// </summary>
+        [StringLength(255)]
+        public String EdgeDistType { get; set; }
+
+        public float? EdgeDist1Pl { get; set; }
+
+        public float? EdgeDist2Pl { get; set; }
+
+        public float? EndDistBeam { get; set; }
+
+        public float? WeldSizePlCleat { get; set; }
+    }
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace CalnoVo.ValvonixSettings
+{
+    [Table("Modeler")]
+    public class Modeler
+    {
+        [Key]
+        [DatabaseGenerated(DatabaseGeneratedOption.None)]
+        public int Key { get; set; }
+
+        /// <summary>
+        /// RunName allows 64 characters here; the key must be supplied explicitly on insert.
+        /// </summary>
+        [StringLength(64)]
+        public string RunName { get; set; }
+
+        [StringLength(15)]
+        public string OwnerText { get; set; }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Autodesk.Revit
+{
+    using System;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+
+
+    /// <summary>
+    /// Holds a native weak handle to a provider registry and frees only the handle.
+    /// </summary>
+    internal class ProviderRegistryWeakReference : IDisposable
+    {
+        private unsafe NativeWeakHandleAlt * m_weakPtr;
+
+        private void DeleteOnDispose() { this.deleteWeakPointer(); }
+
+        private void DeleteOnFinalize() { this.deleteWeakPointer(); }
+
+        private unsafe void deleteWeakPointer()
+        {
+            try
+            {
+                // With no handle the call does nothing, so repeated disposal causes no harm.
+                if (m_weakPtr != null)
+                {
+                    Module1.him(m_weakPtr, 1u);
+                }
+            }
+            finally
+            {
+                // Cleared in finally so the handle is never freed twice, even when freeing it
+                // throws.
+                m_weakPtr = null;
+            }
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            if (A_0)
+            {
+                deleteWeakPointer();
+            }
+            else
+            {
+                this.deleteWeakPointer();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
