@@ -227,7 +227,7 @@ namespace AnalyticalVolumes
 
         public int NextInDirection(int current, Direction dir)
         {
-            return _voxelCoordinatizer.ComputeOffsetVoxelId(_voxelCoordinatizer, current, dir.ToInt3(), onlyIfValidNeighbor: true);
+            return _voxelCoordinatizer.ComputeOffsetVoxelId(_voxelCoordinatizer, current, dir.ToInt3(), validate: true);
         }
         public bool IsVoxelIdValid(int voxelId)
         {

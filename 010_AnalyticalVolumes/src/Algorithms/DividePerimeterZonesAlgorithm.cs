@@ -8,7 +8,6 @@ using System.IO;
 
 using AnalyticalVolumes.Geometry;
 using AnalyticalVolumes.Interfaces;
-using AnalyticalVolumes.Parser;
 
 namespace AnalyticalVolumes.Algorithms
 {
@@ -436,7 +435,7 @@ namespace AnalyticalVolumes.Algorithms
 				newSpace.StoreVoxels(dividedSpace.VoxelIds);
 				totalVoxelCount += dividedSpace.NumVoxels;
 				foreach(int voxelId in newSpace.VoxelIds) {
-					vbs.SetSpaceId(voxelId, newSpace.Id, copyToBestFaceNeighbor: true);
+					vbs.SetSpaceId(voxelId, newSpace.Id, bReplace: true);
 				}
 			}
 			if(totalVoxelCount != originalSpaceVoxelCount) {

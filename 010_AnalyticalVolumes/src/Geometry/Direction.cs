@@ -1,4 +1,3 @@
-using AnalyticalVolumes.Voxels;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -47,14 +46,14 @@ namespace AnalyticalVolumes.Geometry
             HorizontalFacesAndEdges = new List<Direction>();
 
             // Iterates every combination of Move values; the counts below assume Move has three
-            // values including Zero, which gives 26 directions: 6 faces, 12 edges, 8 vertices.
+            // values including S, which gives 26 directions: 6 faces, 12 edges, 8 vertices.
             foreach (Move x in Enum.GetValues(typeof(Move)))
                 foreach (Move y in Enum.GetValues(typeof(Move)))
                     foreach (Move z in Enum.GetValues(typeof(Move)))
                     {
-                        Boolean b1 = (x != Move.Zero);
-                        Boolean b2 = (y != Move.Zero);
-                        Boolean b3 = (z != Move.Zero);
+                        Boolean b1 = (x != Move.S);
+                        Boolean b2 = (y != Move.S);
+                        Boolean b3 = (z != Move.S);
                         int num_non_zero =
                                 (b1 ? 1 : 0)
                               + (b2 ? 1 : 0)
@@ -75,7 +74,7 @@ namespace AnalyticalVolumes.Geometry
                                 // mutating it through Invert or SetValue changes it in both lists.
                                 Direction dir = new Direction(x, y, z);
                                 Faces.Add(dir);
-                                if (z == Move.Zero)
+                                if (z == Move.S)
                                     HorizontalFaces.Add(dir);
                             }
                             else
@@ -83,7 +82,7 @@ namespace AnalyticalVolumes.Geometry
                                 {
                                     Direction dir = new Direction(x, y, z);
                                     Edges.Add(dir);
-                                    if (z == Move.Zero)
+                                    if (z == Move.S)
                                         HorizontalEdges.Add(dir);
                                 }
                                 else

@@ -1,7 +1,6 @@
 using AnalyticalVolumes.Geometry;
 using AnalyticalVolumes.Interfaces;
 using AnalyticalVolumes.Visualizers;
-using AnalyticalVolumes.Voxels;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -175,7 +174,7 @@ namespace AnalyticalVolumes.ImportExport
         {
             // Load model from file into _model
             Model model;
-            ImportExport.Utils.FromXmlFile<Model>(out model, _fileName);
+            Utils.FromXmlFile<Model>(out model, _fileName);
             // The loaded model replaces the one given to the constructor.
             _model = model;
             // Runs the same import finish as an annotated import, so the loaded model goes through

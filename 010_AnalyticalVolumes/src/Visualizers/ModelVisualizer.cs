@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using AnalyticalVolumes.Geometry;
-using AnalyticalVolumes.Voxels;
 
 namespace AnalyticalVolumes.Visualizers
 {

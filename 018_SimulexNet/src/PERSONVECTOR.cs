@@ -1,0 +1,25 @@
+using System.Runtime.InteropServices;
+
+namespace SimulexNet
+{
+    /// <summary>
+    /// One position on a test route, filled by GetAndEndTestRouteVectors: x, y, z in metres,
+    /// then the heading angle.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct PERSONVECTOR
+    {
+        public float X;
+        public float Y;
+        public float Z;
+        public float Angle;
+
+        public PERSONVECTOR(float x, float y, float z, float angle)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+            Angle = angle;
+        }
+    }
+}
