@@ -438,9 +438,9 @@ namespace Autodesk.CoordinationModelDB
 
                 if (dirExists)
                 {
-                    // Reading the access control is done to make an inaccessible folder throw here
+                    // Reading the folder is done to make an inaccessible folder throw here
                     // rather than later.
-                    DirectorySecurity thisDirSec = Directory.GetAccessControl(result);
+                    string[] thisDirEntries = Directory.GetFileSystemEntries(result);
                 }
                 else
                 {
@@ -651,7 +651,7 @@ namespace Autodesk.CoordinationModelDB
                     {
                         newHandles.Add(handle);
                     }
-                    else
+                    else if (server.IsHandleInvalid || server.Handle.Id != handle.Id)
                     {
                         replacementPairs.Add(new Tuple<Element, NavisworksServer>(handle, server));
                     }

@@ -70,7 +70,7 @@ namespace Autodesk.CoordinationModelDB
         return null;
       }
 
-      if (!handle.IsANavisworksServerHandle(document))
+      if (!handle.Id.IsANavisworksServerHandle(document))
       {
         CoordinationModelDBApplication.WriteJournalComment("NavisworksServer.createServer() -> handleId is not a valid CoordinationModel handle!");
         return null;
