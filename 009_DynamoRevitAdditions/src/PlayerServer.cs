@@ -28,11 +28,10 @@ internal class PlayerServer
             Logger.reportError("Host client is not initialized");
         }
         var endpoint = new IPEndPoint(IPAddress.Loopback, 0);
-        _server = new WebSocketListener(endpoint, new WebSocketListenerOptions { SubProtocols = new[] { "text" } });
-        var rfc6455 = new WebSocketFactoryRfc6455(_server);
-        _server.Standards.RegisterStandard(rfc6455);
-        _server.Start();
-        AppProcess.Port = ((IPEndPoint)_server.LocalEndpoint).Port;
+        var rfc6455 = new WebSocketFactoryRfc6455();
+        _server = new WebSocketListener(endpoint, new WebSocketListenerOptions { SubProtocols = new[] { "text" }, Standards = { rfc6455 } });
+        _server.StartAsync().Wait();
+        AppProcess.Port = ((IPEndPoint)System.Linq.Enumerable.First(_server.LocalEndpoints)).Port;
         Logger.reportStatus("Mono Echo Server started at " + endpoint);
         IsRunning = true;
         var cancellation = new CancellationTokenSource();
@@ -90,7 +89,7 @@ internal class PlayerServer
             Logger.reportError("Error Handling connection: " + ex.GetBaseException().Message);
             try
             {
-                ws.Close();
+                ws.CloseAsync();
             }
             catch
             {
