@@ -11,6 +11,7 @@ using Autodesk.Revit.DB.Events;
 using Autodesk.Revit.UI.Events;
 using DesktopConnectorUtils;
 using Autodesk.DesktopConnector.API;
+using Result = Autodesk.Revit.UI.Result;
 
 namespace SiteLinker
 {

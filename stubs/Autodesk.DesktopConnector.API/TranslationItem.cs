@@ -1,0 +1,21 @@
+// Stand-in for the desktop connector client API: a request to translate an item into a viewer format.
+using System.Collections.Generic;
+
+namespace Autodesk.DesktopConnector.API
+{
+    public class TranslationItem
+    {
+        public ItemId ItemId { get; private set; }
+        public string Format { get; private set; }
+        public KeyValuePair<string, string>[] Options { get; private set; }
+        public string OutputPath { get; private set; }
+
+        public TranslationItem(ItemId itemId, string format, KeyValuePair<string, string>[] options, string outputPath)
+        {
+            ItemId = itemId;
+            Format = format;
+            Options = options;
+            OutputPath = outputPath;
+        }
+    }
+}
