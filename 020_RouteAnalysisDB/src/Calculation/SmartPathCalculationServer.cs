@@ -531,7 +531,7 @@ namespace RouteAnalysisDB.Calculation
 			if (isAdjusted) {
 				adjustedStartPoints.Add(startSimulexPoint);
 			} else if (!SimulexCache.GetAdjustedPoints(view, startSimulexPoint, out adjustedStartPoints)) {
-				adjustedStartPoints = Adjustment.AdjustPoint(startSimulexPoint, geometryLines);
+				adjustedStartPoints = Adjustment.AdjustPoint(startSimulexPoint, geometryLines, false);
 				SimulexCache.AddAdjustedPoints(view, startSimulexPoint, adjustedStartPoints);
 			}
 
@@ -556,7 +556,7 @@ namespace RouteAnalysisDB.Calculation
 				foreach (FPOINT3D asp in adjustedStartPoints) {
 					foreach (List<FPOINT3D> adjustedExitPoints in allAdjustedExits) {
 						if (!adjustedExitPoints.TrueForAll(aep =>
-							!GeomUtils.PointsAreTooClose(asp, aep, view.Document))) {
+							!GeomUtils.PointsAreTooClose(asp, aep, view.Document, view.Document.Application.ShortCurveTolerance))) {
 							startTooCloseToEnd = true;
 							break;
 						}
@@ -662,12 +662,12 @@ namespace RouteAnalysisDB.Calculation
 				// feet. This first pass is only an estimate made before the costly export.
 				XYZ maxOutlinePoint = new XYZ(outline.Max.U, outline.Max.V, 0) * view.Scale;
 				XYZ minOutlinePoint = new XYZ(outline.Min.U, outline.Min.V, 0) * view.Scale;
-				Outline computedViewOutline = new Outline(maxOutlinePoint, maxOutlinePoint);
-				computedViewOutline.AddPoint(minOutlinePoint);
+				Outline approximateViewOutline = new Outline(maxOutlinePoint, maxOutlinePoint);
+				approximateViewOutline.AddPoint(minOutlinePoint);
 				bool calculationAffectedByCrop;
 				double cropArea;
 				List<LINE> approximateGeomDummy = GetViewCropLines(view,
-				                                                   computedViewOutline,
+				                                                   approximateViewOutline,
 				                                                   requestedPathOutline,
 				                                                   startPoint,
 				                                                   endPoints,

@@ -1,0 +1,10 @@
+// Stand-in for the CAD host API: the way analysis vectors point.
+namespace Autodesk.Revit.DB.Analysis
+{
+    public enum AnalysisDisplayStyleVectorOrientation
+    {
+        ToAnchorPoint = 0,
+        FromAnchorPoint = 1,
+        Linear = 2
+    }
+}

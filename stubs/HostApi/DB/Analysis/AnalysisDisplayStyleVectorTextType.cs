@@ -1,0 +1,10 @@
+// Stand-in for the CAD host API: which text analysis vectors show.
+namespace Autodesk.Revit.DB.Analysis
+{
+    public enum AnalysisDisplayStyleVectorTextType
+    {
+        VectorTextNone = 0,
+        VectorTextShowAll = 1,
+        VectorTextShowMinMax = 2
+    }
+}

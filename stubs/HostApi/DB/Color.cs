@@ -1,0 +1,13 @@
+// Stand-in for the CAD host API: an RGB colour.
+namespace Autodesk.Revit.DB
+{
+    public class Color
+    {
+        public Color(byte red, byte green, byte blue) { Red = red; Green = green; Blue = blue; }
+
+        public byte Red { get; set; }
+        public byte Green { get; set; }
+        public byte Blue { get; set; }
+        public bool IsValid { get { return true; } }
+    }
+}

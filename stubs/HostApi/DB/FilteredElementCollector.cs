@@ -1,0 +1,75 @@
+// Stand-in for the CAD host API: collects a document's elements (all, those visible in a view, or a given
+// set) and narrows them with filters.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Autodesk.Revit.DB
+{
+    public class FilteredElementCollector : IEnumerable<Element>
+    {
+        private readonly Document m_document;
+        private IEnumerable<Element> m_elements;
+
+        public FilteredElementCollector(Document document)
+        {
+            m_document = document;
+            m_elements = document.HostElements;
+        }
+
+        /// <summary>Elements visible in the view: the model elements plus the view's own elements.</summary>
+        public FilteredElementCollector(Document document, ElementId viewId)
+        {
+            m_document = document;
+            View view = document.GetElement(viewId) as View;
+            if (view == null)
+                throw new Autodesk.Revit.Exceptions.ArgumentException("The id is not the id of a view.", "viewId");
+            m_elements = document.HostElements.Where(e => !(e is ElementType) && !(e is View) && (!e.ViewSpecific || e.OwnerViewId == viewId) && !view.IsElementHidden(e));
+        }
+
+        public FilteredElementCollector(Document document, ICollection<ElementId> elementIds)
+        {
+            m_document = document;
+            HashSet<ElementId> ids = new HashSet<ElementId>(elementIds);
+            m_elements = document.HostElements.Where(e => ids.Contains(e.Id));
+        }
+
+        private FilteredElementCollector Where(Func<Element, bool> predicate)
+        {
+            m_elements = m_elements.Where(predicate).ToList();
+            return this;
+        }
+
+        public FilteredElementCollector WherePasses(ElementFilter filter) { return Where(filter.PassesFilter); }
+        public FilteredElementCollector OfClass(Type type) { return WherePasses(new ElementClassFilter(type)); }
+        public FilteredElementCollector OfCategory(BuiltInCategory category) { return WherePasses(new ElementCategoryFilter(category)); }
+        public FilteredElementCollector OfCategoryId(ElementId categoryId) { return WherePasses(new ElementCategoryFilter(categoryId)); }
+        public FilteredElementCollector WhereElementIsElementType() { return WherePasses(new ElementIsElementTypeFilter()); }
+        public FilteredElementCollector WhereElementIsNotElementType() { return WherePasses(new ElementIsElementTypeFilter(true)); }
+        public FilteredElementCollector WhereElementIsViewIndependent() { return Where(e => !e.ViewSpecific); }
+        public FilteredElementCollector OwnedByView(ElementId viewId) { return Where(e => e.OwnerViewId == viewId); }
+        public FilteredElementCollector Excluding(ICollection<ElementId> idsToExclude) { return WherePasses(new ExclusionFilter(idsToExclude)); }
+
+        public FilteredElementCollector UnionWith(FilteredElementCollector other)
+        {
+            m_elements = m_elements.Union(other.m_elements).OrderBy(e => e.Id.Value).ToList();
+            return this;
+        }
+
+        public FilteredElementCollector IntersectWith(FilteredElementCollector other)
+        {
+            m_elements = m_elements.Intersect(other.m_elements).ToList();
+            return this;
+        }
+
+        public IList<Element> ToElements() { return m_elements.ToList(); }
+        public FilteredElementIterator GetElementIterator() { return new FilteredElementIterator(m_elements); }
+        public ICollection<ElementId> ToElementIds() { return m_elements.Select(e => e.Id).ToList(); }
+        public Element FirstElement() { return m_elements.FirstOrDefault(); }
+        public ElementId FirstElementId() { Element e = FirstElement(); return e != null ? e.Id : ElementId.InvalidElementId; }
+        public int GetElementCount() { return m_elements.Count(); }
+        public IEnumerator<Element> GetEnumerator() { return m_elements.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the CAD host API: DuctSystemType (values as the host numbers them).
+
+namespace Autodesk.Revit.DB.Mechanical
+{
+    public enum DuctSystemType
+    {
+        UndefinedSystemType = 0, SupplyAir = 1, ReturnAir = 2, ExhaustAir = 3
+    }
+}

@@ -1,0 +1,40 @@
+// Stand-in for the CAD host API (Autodesk.Revit.DB.Structure.StructuralSections): base of the parametric sections of structural framing types, holding
+// the section values (internal units). Enumerating a section yields the PropertyInfo of each of its public properties.
+// Host-only: the settable properties let an example or test play the host that fills a section.
+using System;
+using System.Collections;
+using System.Reflection;
+
+namespace Autodesk.Revit.DB.Structure.StructuralSections
+{
+  public abstract class StructuralSection : IEnumerable, IDisposable
+  {
+    public StructuralSectionGeneralShape StructuralSectionGeneralShape { get; protected set; }
+    public StructuralSectionShape StructuralSectionShape { get; protected set; }
+    public bool IsValidObject { get; private set; } = true;
+
+    public double SectionArea { get; set; }
+    public double Perimeter { get; set; }
+    public double NominalWeight { get; set; }
+    public double CentroidHorizontal { get; set; }
+    public double CentroidVertical { get; set; }
+    public double ShearAreaStrongAxis { get; set; }
+    public double ShearAreaWeakAxis { get; set; }
+    public double ElasticModulusStrongAxis { get; set; }
+    public double ElasticModulusWeakAxis { get; set; }
+    public double PlasticModulusStrongAxis { get; set; }
+    public double PlasticModulusWeakAxis { get; set; }
+    public double MomentOfInertiaStrongAxis { get; set; }
+    public double MomentOfInertiaWeakAxis { get; set; }
+
+    public IEnumerator GetEnumerator()
+    {
+      return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).GetEnumerator();
+    }
+
+    public void Dispose()
+    {
+      IsValidObject = false;
+    }
+  }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the CAD host API: visibility of a geometry object.
+namespace Autodesk.Revit.DB
+{
+    public enum Visibility
+    {
+        Visible = 0,
+        Invisible = 1,
+        VisibilityMask = 255
+    }
+}
