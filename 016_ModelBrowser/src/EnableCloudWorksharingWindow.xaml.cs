@@ -43,5 +43,13 @@ namespace ModelBrowser
             new ContextualHelp(ContextualHelpType.RcpUrl, ModelBrowser.Properties.Resources.String_EnableWorksharingHelpLinkResourceId).Launch();
             return true;
         }
+
+        /// <summary>
+        /// The help link opens the same help as F1.
+        /// </summary>
+        private void OnHelpClick(object sender, RoutedEventArgs e)
+        {
+            OnContextHelp();
+        }
     }
 }

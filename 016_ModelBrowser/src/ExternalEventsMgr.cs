@@ -3,8 +3,9 @@ using System.Linq;
 using System.Linq.Expressions;
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
+using ModelBrowser;
 
-namespace ModelBrowser
+namespace CEFRevitUtils.APIHandlers
 {
     /// <summary>
     /// Runs one queued worker at a time on Revit's API thread; a handler stays busy from a
@@ -17,11 +18,11 @@ namespace ModelBrowser
         public IExternalEventWorker Worker { get; set; } = null;
         public bool InUsing => Worker != null;
 
-        public ExternalEventHandler()
+        public ExternalEventHandler(bool journalable = false)
         {
             // ExternalEvent.Create needs a valid Revit API context, so handlers must be built from
             // one, such as add-in startup.
-            m_event = ExternalEvent.Create(this);
+            m_event = journalable ? ExternalEvent.CreateJournalable(this) : ExternalEvent.Create(this);
             Worker = null;
         }
 
@@ -87,11 +88,11 @@ namespace ModelBrowser
         /// <summary>
         /// Must run before Execute, since an empty pool makes the index lookup throw.
         /// </summary>
-        public void RegisterHandlers()
+        public void RegisterHandlers(bool journalable = false)
         {
             for (var i = 0; i < HandlerPoolCount; i++)
             {
-                m_handlerPool.Add(new ExternalEventHandler());
+                m_handlerPool.Add(new ExternalEventHandler(journalable));
             }
         }
 

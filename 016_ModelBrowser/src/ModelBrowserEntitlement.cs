@@ -1,4 +1,4 @@
-using ModelBrowser.Entitlement;
+using Entitlement;
 using System;
 using System.Diagnostics;
 using System.Windows;

@@ -9,14 +9,14 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using Autodesk.Revit.SSONET;
-using ModelBrowser.CEFRevitUtils.APIHandlers;
-using ModelBrowser.Entitlement;
+using CEFRevitUtils.APIHandlers;
+using Entitlement;
 using Autodesk.Revit.DB.Visual;
 using Autodesk.Revit.DB.Events;
 using Autodesk.Revit.DB.Collaborate.Interface;
 using ModelBrowser.WorksharingUI;
 using ModelBrowser.WorksharingUI.Utils;
-using ModelBrowser.CEFRevitUtils;
+using CEFRevitUtils;
 
 using System.Security.Cryptography;
 using System.Text;
@@ -135,7 +135,7 @@ namespace ModelBrowser
         public Result OnShutdown(UIControlledApplication uiApp)
         {
             OpenModelObserver.unregisterSingleton();
-            ModelBrowser.CEFRevitUtils.APIHandlers.ExternalEventsManager.Instance.Destroy();
+            CEFRevitUtils.APIHandlers.ExternalEventsManager.Instance.Destroy();
 
             Autodesk.Revit.AdWebServicesBase adWSBase = Autodesk.Revit.AdWebServicesBase.GetInstance();
             if (adWSBase != null)

@@ -5,7 +5,7 @@ using System.Windows.Threading;
 
 using CefSharp;
 
-namespace ModelBrowser.CefHandlers
+namespace CEFRevitUtils.CEFHandlers
 {
     public class CefBrowserProcessHandler : IBrowserProcessHandler, IDisposable
     {

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using CefSharp;
 
-namespace ModelBrowser.CefHandlers
+namespace CEFRevitUtils.CEFHandlers
 {
     class DragHandler : IDragHandler
     {

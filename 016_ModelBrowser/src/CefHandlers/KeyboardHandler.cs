@@ -1,7 +1,7 @@
 using System;
 using CefSharp;
 
-namespace ModelBrowser.CefHandlers
+namespace CEFRevitUtils.CEFHandlers
 {
     class KeyboardHandler : IKeyboardHandler
     {

@@ -4,12 +4,18 @@ using System.Windows;
 using System.Windows.Controls;
 
 using CefSharp;
+using ModelBrowser;
 
-namespace ModelBrowser.CefHandlers
+namespace CEFRevitUtils.CEFHandlers
 {
     class RequestHandler : IRequestHandler
     {
         private string resourceFolderUri = new Uri(Utility.GetAssemblyFolder()).AbsoluteUri;
+
+        public RequestHandler(string resourceFolderUri)
+        {
+            this.resourceFolderUri = resourceFolderUri;
+        }
 
         public bool GetAuthCredentials(IWebBrowser browserControl, IBrowser browser, IFrame frame, bool isProxy, string host, int port, string realm, string scheme, IAuthCallback callback)
         {

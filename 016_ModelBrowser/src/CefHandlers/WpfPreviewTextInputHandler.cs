@@ -2,7 +2,7 @@ using CefSharp.Wpf;
 using System;
 using System.Windows.Input;
 
-namespace ModelBrowser.CefHandlers
+namespace CEFRevitUtils.CEFHandlers
 {
     public class WpfPreviewTextInputHandler
     {

@@ -15,6 +15,7 @@ using ModelBrowser.WorksharingUI.Utils;
 using ModelBrowser.Worksharing;
 using Autodesk.Revit.UI.Events;
 using Autodesk.Revit.DB.Events;
+using Visibility = System.Windows.Visibility;
 
 namespace ModelBrowser.WorksharingUI
 {
@@ -155,6 +156,14 @@ namespace ModelBrowser.WorksharingUI
 
             helpObj.Launch();
             return true;
+        }
+
+        /// <summary>
+        /// The help link opens the same help as F1.
+        /// </summary>
+        private void OnHelpClick(object sender, RoutedEventArgs e)
+        {
+            OnContextHelp();
         }
 
         /// <summary>
