@@ -6,7 +6,6 @@ using Revit.IFC.Common.Enums;
 using RvtAS_IFC;
 using EbInstanceModel;
 using IFC2X3;
-using ASObjectsMgd;
 
 namespace RvtAS_IFC.Converters
 {

@@ -4,7 +4,6 @@ using Revit.IFC.Common.Enums;
 using RvtAS_IFC;
 using EbInstanceModel;
 using IFC2X3;
-using ASGeometryMgd;
 
 namespace RvtAS_IFC.Converters
 {

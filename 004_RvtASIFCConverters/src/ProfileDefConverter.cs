@@ -4,7 +4,6 @@ using Autodesk.Revit.DB.IFC;
 
 using Revit.IFC.Common.Enums;
 using Revit.IFC.Common.Utility;
-using RvtASExchange.ExportUtils;
 
 namespace RvtAS_IFC.Converters
 {

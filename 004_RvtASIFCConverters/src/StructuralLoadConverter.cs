@@ -1,11 +1,9 @@
 using Autodesk.Revit.DB.IFC;
 
-using AS.ADN.IFC2X3.ExceptionHandling;
 
 using Revit.IFC.Common.Enums;
 using Revit.IFC.Common.Utility;
 
-using CommonExceptionHandling = AS.ADN.Common.ExceptionHandling;
 
 namespace RvtAS_IFC.Converters
 {

@@ -14,7 +14,7 @@ namespace RvtAS_IFC.Converters
         /// Each value may expand into several IFCData items; all of them are flattened into one
         /// list in order. A null or empty list leaves the attribute unset.
         /// </summary>
-        public static void SetMultipleIfcValue(IFCAnyHandle handle, string handleAttrName, List<IfcValue> values)
+        public static void SetMultipleIfcValue(this IFCAnyHandle handle, string handleAttrName, List<IfcValue> values)
         {
             if (values != null && values.Count > 0)
             {
@@ -32,7 +32,7 @@ namespace RvtAS_IFC.Converters
             return;
         }
 
-        public static void SetSingleIfcValue(IFCAnyHandle handle, string handleAttrName, IfcValue value)
+        public static void SetSingleIfcValue(this IFCAnyHandle handle, string handleAttrName, IfcValue value)
         {
             bool isArrayAttr = false;
             List<IFCData> data = value.ToIFCData(out isArrayAttr);

@@ -1,7 +1,6 @@
 // ADS Modeler 
 using Autodesk.RenreDex.Geometry;
 using Autodesk.RenreDex.Modeler;
-using Autodesk.RenreDex.Runtime;
 
 
 

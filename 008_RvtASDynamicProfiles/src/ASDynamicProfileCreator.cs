@@ -1,10 +1,4 @@
 using System;
-using Autodesk.RenreDex.ASDBConnection;
-using Autodesk.RenreDex.ASLocalizationInterface;
-using Autodesk.RenreDex.DotNetRoots.Connections;
-using Autodesk.RenreDex.DotNetRoots.Units;
-using Autodesk.RenreDex.ModelManager;
-using Autodesk.RenreDex.Modelling;
 using Autodesk.RenreDex.Profiles;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure.StructuralSections;

@@ -7,13 +7,14 @@ namespace Autodesk.Revit.DB.IFC
     public class IFCFile
     {
         private readonly List<IFCAnyHandle> m_instances = new List<IFCAnyHandle>();
+        private int m_lastId;
 
         /// <summary>Host-only: the exporter creates the file before calling external exporters.</summary>
         public IFCFile() { }
 
         public IFCAnyHandle CreateInstance(string typeName)
         {
-            var h = new IFCAnyHandle(this, typeName, m_instances.Count + 1);
+            var h = new IFCAnyHandle(this, typeName, ++m_lastId);
             m_instances.Add(h);
             return h;
         }

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAnnotationFillArea entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcAnnotationFillArea : IfcGeometricRepresentationItem
+    {
+        public IfcCurve OuterBoundary { get; set; }
+        public List<IfcCurve> InnerBoundaries { get; set; } = new List<IfcCurve>();
+    }
+}

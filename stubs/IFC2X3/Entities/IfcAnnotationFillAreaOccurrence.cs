@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAnnotationFillAreaOccurrence entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcAnnotationFillAreaOccurrence : IfcAnnotationOccurrence
+    {
+        public IfcPoint FillStyleTarget { get; set; }
+        public IfcGlobalOrLocalEnum GlobalOrLocal { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAnnotationSurface entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcAnnotationSurface : IfcGeometricRepresentationItem
+    {
+        public IfcGeometricRepresentationItem Item { get; set; }
+        public IfcTextureCoordinate TextureCoordinates { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcChamferEdgeFeature entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcChamferEdgeFeature : IfcEdgeFeature
+    {
+        public IfcPositiveLengthMeasure Width { get; set; }
+        public IfcPositiveLengthMeasure Height { get; set; }
+    }
+}

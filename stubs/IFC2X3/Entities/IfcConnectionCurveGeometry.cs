@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcConnectionCurveGeometry entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcConnectionCurveGeometry : IfcConnectionGeometry
+    {
+        public IfcCurveOrEdgeCurve CurveOnRelatingElement { get; set; }
+        public IfcCurveOrEdgeCurve CurveOnRelatedElement { get; set; }
+    }
+}

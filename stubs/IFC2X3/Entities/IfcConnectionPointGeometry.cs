@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcConnectionPointGeometry entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcConnectionPointGeometry : IfcConnectionGeometry
+    {
+        public IfcPointOrVertexPoint PointOnRelatingElement { get; set; }
+        public IfcPointOrVertexPoint PointOnRelatedElement { get; set; }
+    }
+}

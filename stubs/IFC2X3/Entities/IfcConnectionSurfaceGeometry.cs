@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcConnectionSurfaceGeometry entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcConnectionSurfaceGeometry : IfcConnectionGeometry
+    {
+        public IfcSurfaceOrFaceSurface SurfaceOnRelatingElement { get; set; }
+        public IfcSurfaceOrFaceSurface SurfaceOnRelatedElement { get; set; }
+    }
+}

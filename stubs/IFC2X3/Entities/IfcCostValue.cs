@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcCostValue entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcCostValue : IfcAppliedValue
+    {
+        public IfcLabel CostType { get; set; }
+        public IfcText Condition { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcCsgPrimitive3D entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcCsgPrimitive3D : IfcGeometricRepresentationItem
+    {
+        public IfcAxis2Placement3D Position { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcCurveStyleFont entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcCurveStyleFont : EbInstanceModel.P21Instance
+    {
+        public IfcLabel Name { get; set; }
+        public List<IfcCurveStyleFontPattern> PatternList { get; set; } = new List<IfcCurveStyleFontPattern>();
+    }
+}

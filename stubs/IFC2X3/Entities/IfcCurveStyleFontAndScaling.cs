@@ -1,0 +1,12 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcCurveStyleFontAndScaling entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcCurveStyleFontAndScaling : EbInstanceModel.P21Instance
+    {
+        public IfcLabel Name { get; set; }
+        public IfcCurveStyleFontSelect CurveFont { get; set; }
+        public IfcPositiveRatioMeasure CurveFontScaling { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcEdgeCurve entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcEdgeCurve : IfcEdge
+    {
+        public IfcCurve EdgeGeometry { get; set; }
+        public EbInstanceModel.BOOLEAN SameSense { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcExtrudedAreaSolid entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcExtrudedAreaSolid : IfcSweptAreaSolid
+    {
+        public IfcDirection ExtrudedDirection { get; set; }
+        public IfcPositiveLengthMeasure Depth { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcFaceBound entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcFaceBound : IfcTopologicalRepresentationItem
+    {
+        public IfcLoop Bound { get; set; }
+        public EbInstanceModel.BOOLEAN Orientation { get; set; }
+    }
+}

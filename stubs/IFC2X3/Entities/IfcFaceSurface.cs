@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcFaceSurface entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcFaceSurface : IfcFace
+    {
+        public IfcSurface FaceSurface { get; set; }
+        public EbInstanceModel.BOOLEAN SameSense { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcGridPlacement entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcGridPlacement : IfcObjectPlacement
+    {
+        public IfcVirtualGridIntersection PlacementLocation { get; set; }
+        public IfcVirtualGridIntersection PlacementRefDirection { get; set; }
+    }
+}

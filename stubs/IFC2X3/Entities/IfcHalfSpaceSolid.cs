@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcHalfSpaceSolid entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcHalfSpaceSolid : IfcGeometricRepresentationItem
+    {
+        public IfcSurface BaseSurface { get; set; }
+        public EbInstanceModel.BOOLEAN AgreementFlag { get; set; }
+    }
+}

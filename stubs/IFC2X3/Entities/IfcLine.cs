@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcLine entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcLine : IfcCurve
+    {
+        public IfcCartesianPoint Pnt { get; set; }
+        public IfcVector Dir { get; set; }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcOffsetCurve3D entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcOffsetCurve3D : IfcCurve
+    {
+        public IfcCurve BasisCurve { get; set; }
+        public IfcLengthMeasure Distance { get; set; }
+        public EbInstanceModel.LOGICAL SelfIntersect { get; set; }
+        public IfcDirection RefDirection { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcParameterizedProfileDef entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcParameterizedProfileDef : IfcProfileDef
+    {
+        public IfcAxis2Placement2D Position { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcPhysicalQuantity entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcPhysicalQuantity : EbInstanceModel.P21Instance
+    {
+        public IfcLabel Name { get; set; }
+        public IfcText Description { get; set; }
+        public List<IfcPhysicalComplexQuantity> PartOfComplex { get; set; } = new List<IfcPhysicalComplexQuantity>();
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcPile entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcPile : IfcBuildingElement
+    {
+        public IfcPileTypeEnum PredefinedType { get; set; }
+        public IfcPileConstructionEnum ConstructionType { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcPlateType entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcPlateType : IfcBuildingElementType
+    {
+        public IfcPlateTypeEnum PredefinedType { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcPointOnCurve entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcPointOnCurve : IfcPoint
+    {
+        public IfcCurve BasisCurve { get; set; }
+        public IfcParameterValue PointParameter { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcProduct entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcProduct : IfcObject
+    {
+        public IfcObjectPlacement ObjectPlacement { get; set; }
+        public IfcProductRepresentation Representation { get; set; }
+        public List<IfcRelAssignsToProduct> ReferencedBy { get; set; } = new List<IfcRelAssignsToProduct>();
+    }
+}

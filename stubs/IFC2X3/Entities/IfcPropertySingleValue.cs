@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcPropertySingleValue entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcPropertySingleValue : IfcSimpleProperty
+    {
+        public IfcValue NominalValue { get; set; }
+        public IfcUnit Unit { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRelAssignsToProcess entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcRelAssignsToProcess : IfcRelAssigns
+    {
+        public IfcProcess RelatingProcess { get; set; }
+        public IfcMeasureWithUnit QuantityInProcess { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRelConnectsPortToElement entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcRelConnectsPortToElement : IfcRelConnects
+    {
+        public IfcPort RelatingPort { get; set; }
+        public IfcElement RelatedElement { get; set; }
+    }
+}

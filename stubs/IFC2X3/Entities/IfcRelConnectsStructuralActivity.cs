@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRelConnectsStructuralActivity entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcRelConnectsStructuralActivity : IfcRelConnects
+    {
+        public IfcStructuralActivityAssignmentSelect RelatingElement { get; set; }
+        public IfcStructuralActivity RelatedStructuralActivity { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcStructuralAction entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcStructuralAction : IfcStructuralActivity
+    {
+        public EbInstanceModel.BOOLEAN DestabilizingLoad { get; set; }
+        public IfcStructuralReaction CausedBy { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcStructuralActivity entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcStructuralActivity : IfcProduct
+    {
+        public IfcStructuralLoad AppliedLoad { get; set; }
+        public IfcGlobalOrLocalEnum GlobalOrLocal { get; set; }
+        public IfcRelConnectsStructuralActivity AssignedToStructuralItem { get; set; }
+    }
+}

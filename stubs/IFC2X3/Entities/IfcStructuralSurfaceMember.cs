@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcStructuralSurfaceMember entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcStructuralSurfaceMember : IfcStructuralMember
+    {
+        public IfcStructuralSurfaceTypeEnum PredefinedType { get; set; }
+        public IfcPositiveLengthMeasure Thickness { get; set; }
+    }
+}

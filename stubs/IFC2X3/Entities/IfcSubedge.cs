@@ -1,0 +1,10 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcSubedge entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcSubedge : IfcEdge
+    {
+        public IfcEdge ParentEdge { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcSweptAreaSolid entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcSweptAreaSolid : IfcSolidModel
+    {
+        public IfcProfileDef SweptArea { get; set; }
+        public IfcAxis2Placement3D Position { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcSweptSurface entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcSweptSurface : IfcSurface
+    {
+        public IfcProfileDef SweptCurve { get; set; }
+        public IfcAxis2Placement3D Position { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcVector entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcVector : IfcGeometricRepresentationItem
+    {
+        public IfcDirection Orientation { get; set; }
+        public IfcLengthMeasure Magnitude { get; set; }
+    }
+}

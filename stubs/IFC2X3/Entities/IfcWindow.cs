@@ -1,0 +1,11 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcWindow entity (explicit attributes, EXPRESS inheritance kept).
+using System.Collections.Generic;
+
+namespace IFC2X3
+{
+    public class IfcWindow : IfcBuildingElement
+    {
+        public IfcPositiveLengthMeasure OverallHeight { get; set; }
+        public IfcPositiveLengthMeasure OverallWidth { get; set; }
+    }
+}

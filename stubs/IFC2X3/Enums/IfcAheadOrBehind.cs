@@ -1,0 +1,15 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAheadOrBehind enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcAheadOrBehind : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcAheadOrBehind(string name) { ename = name; }
+
+        public static readonly IfcAheadOrBehind AHEAD = new IfcAheadOrBehind("AHEAD");
+        public static readonly IfcAheadOrBehind BEHIND = new IfcAheadOrBehind("BEHIND");
+
+        public override string ToString() { return ename; }
+    }
+}

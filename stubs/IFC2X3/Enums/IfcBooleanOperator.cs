@@ -1,0 +1,16 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcBooleanOperator enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcBooleanOperator : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcBooleanOperator(string name) { ename = name; }
+
+        public static readonly IfcBooleanOperator UNION = new IfcBooleanOperator("UNION");
+        public static readonly IfcBooleanOperator INTERSECTION = new IfcBooleanOperator("INTERSECTION");
+        public static readonly IfcBooleanOperator DIFFERENCE = new IfcBooleanOperator("DIFFERENCE");
+
+        public override string ToString() { return ename; }
+    }
+}

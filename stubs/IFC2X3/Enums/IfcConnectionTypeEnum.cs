@@ -1,0 +1,17 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcConnectionTypeEnum enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcConnectionTypeEnum : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcConnectionTypeEnum(string name) { ename = name; }
+
+        public static readonly IfcConnectionTypeEnum ATPATH = new IfcConnectionTypeEnum("ATPATH");
+        public static readonly IfcConnectionTypeEnum ATSTART = new IfcConnectionTypeEnum("ATSTART");
+        public static readonly IfcConnectionTypeEnum ATEND = new IfcConnectionTypeEnum("ATEND");
+        public static readonly IfcConnectionTypeEnum NOTDEFINED = new IfcConnectionTypeEnum("NOTDEFINED");
+
+        public override string ToString() { return ename; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcDirectionSenseEnum enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcDirectionSenseEnum : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcDirectionSenseEnum(string name) { ename = name; }
+
+        public static readonly IfcDirectionSenseEnum POSITIVE = new IfcDirectionSenseEnum("POSITIVE");
+        public static readonly IfcDirectionSenseEnum NEGATIVE = new IfcDirectionSenseEnum("NEGATIVE");
+
+        public override string ToString() { return ename; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcElementCompositionEnum enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcElementCompositionEnum : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcElementCompositionEnum(string name) { ename = name; }
+
+        public static readonly IfcElementCompositionEnum COMPLEX = new IfcElementCompositionEnum("COMPLEX");
+        public static readonly IfcElementCompositionEnum ELEMENT = new IfcElementCompositionEnum("ELEMENT");
+        public static readonly IfcElementCompositionEnum PARTIAL = new IfcElementCompositionEnum("PARTIAL");
+
+        public override string ToString() { return ename; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcFlowDirectionEnum enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcFlowDirectionEnum : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcFlowDirectionEnum(string name) { ename = name; }
+
+        public static readonly IfcFlowDirectionEnum SOURCE = new IfcFlowDirectionEnum("SOURCE");
+        public static readonly IfcFlowDirectionEnum SINK = new IfcFlowDirectionEnum("SINK");
+        public static readonly IfcFlowDirectionEnum SOURCEANDSINK = new IfcFlowDirectionEnum("SOURCEANDSINK");
+        public static readonly IfcFlowDirectionEnum NOTDEFINED = new IfcFlowDirectionEnum("NOTDEFINED");
+
+        public override string ToString() { return ename; }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcLayerSetDirectionEnum enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcLayerSetDirectionEnum : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcLayerSetDirectionEnum(string name) { ename = name; }
+
+        public static readonly IfcLayerSetDirectionEnum AXIS1 = new IfcLayerSetDirectionEnum("AXIS1");
+        public static readonly IfcLayerSetDirectionEnum AXIS2 = new IfcLayerSetDirectionEnum("AXIS2");
+        public static readonly IfcLayerSetDirectionEnum AXIS3 = new IfcLayerSetDirectionEnum("AXIS3");
+
+        public override string ToString() { return ename; }
+    }
+}

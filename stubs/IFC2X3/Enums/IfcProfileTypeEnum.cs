@@ -1,0 +1,15 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcProfileTypeEnum enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcProfileTypeEnum : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcProfileTypeEnum(string name) { ename = name; }
+
+        public static readonly IfcProfileTypeEnum CURVE = new IfcProfileTypeEnum("CURVE");
+        public static readonly IfcProfileTypeEnum AREA = new IfcProfileTypeEnum("AREA");
+
+        public override string ToString() { return ename; }
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcProjectedOrTrueLengthEnum enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcProjectedOrTrueLengthEnum : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcProjectedOrTrueLengthEnum(string name) { ename = name; }
+
+        public static readonly IfcProjectedOrTrueLengthEnum PROJECTED_LENGTH = new IfcProjectedOrTrueLengthEnum("PROJECTED_LENGTH");
+        public static readonly IfcProjectedOrTrueLengthEnum TRUE_LENGTH = new IfcProjectedOrTrueLengthEnum("TRUE_LENGTH");
+
+        public override string ToString() { return ename; }
+    }
+}

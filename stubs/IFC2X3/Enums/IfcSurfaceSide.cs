@@ -1,0 +1,16 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcSurfaceSide enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcSurfaceSide : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcSurfaceSide(string name) { ename = name; }
+
+        public static readonly IfcSurfaceSide POSITIVE = new IfcSurfaceSide("POSITIVE");
+        public static readonly IfcSurfaceSide NEGATIVE = new IfcSurfaceSide("NEGATIVE");
+        public static readonly IfcSurfaceSide BOTH = new IfcSurfaceSide("BOTH");
+
+        public override string ToString() { return ename; }
+    }
+}

@@ -1,0 +1,17 @@
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTextPath enumeration; the value name is kept in the field "ename".
+namespace IFC2X3
+{
+    public class IfcTextPath : EbInstanceModel.BaseType
+    {
+        private readonly string ename;
+
+        public IfcTextPath(string name) { ename = name; }
+
+        public static readonly IfcTextPath LEFT = new IfcTextPath("LEFT");
+        public static readonly IfcTextPath RIGHT = new IfcTextPath("RIGHT");
+        public static readonly IfcTextPath UP = new IfcTextPath("UP");
+        public static readonly IfcTextPath DOWN = new IfcTextPath("DOWN");
+
+        public override string ToString() { return ename; }
+    }
+}
