@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using System.IO;
-using Autodesk.RenreDex.Core;
 using System.Globalization;
 using System.Text;
 using Autodesk.RenreDex.ASSettings;

@@ -116,7 +116,7 @@ namespace ASRepositorySQLSrv
         }
         /// <summary>
         /// The ID is the plain concatenation of thread ID, database name and project index. For
-        /// example, thread 7, ValvonixBase and index "2" give "7ValvonixBase2". When the project index
+        /// example, thread 7, kBase and index "2" give "7kBase2". When the project index
         /// parameter is absent, TryGetValue sets it to null and it adds nothing.
         /// </summary>
         public static string GetContextId<T>(Dictionary<string, string> contextParams)

@@ -18,28 +18,28 @@ namespace ASRepositorySQLSrv
 
         /// <summary>
         /// Built once when the singleton is created, so DatabaseFolderPath is read only then and
-        /// must end with a path separator. ValvonixDetailProcesses, ValvonixReports and ValvonixTemp start
+        /// must end with a path separator. kDetailsCurrent, kReports and kCurrentProject start
         /// with no file name until SetConnectionString provides one.
         /// </summary>
         private Dictionary<eDatabase, string> dbConnStrings = new Dictionary<eDatabase, string>()
         {
-            { eDatabase.ValvonixBase, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixBase.mdf" },
-            { eDatabase.ValvonixSettings, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixSettings.mdf" },
-            { eDatabase.IxroZo, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "IxroZo.mdf" },
-            { eDatabase.ValvonixBitmaps, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixBitmaps.mdf" },
-            { eDatabase.ValvonixDetails, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixDetails.mdf" },
-            { eDatabase.ValvonixDetailProcesses, defaultConnStringTemplate },
-            { eDatabase.ValvonixDetailsBase, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixDetailsBase.mdf" },
-            { eDatabase.ValvonixGratings, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixGratings.mdf" },
-            { eDatabase.ValvonixJointsCalculation, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixJointsCalculation.mdf" },
-            { eDatabase.ValvonixKernelEnvironment, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixKernelEnvironment.mdf" },
-            { eDatabase.ValvonixProfiles, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixProfiles.mdf" },
-            { eDatabase.ValvonixReports, defaultConnStringTemplate },
-            { eDatabase.ValvonixRules, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixRules.mdf" },
-            { eDatabase.ALDENORMapping, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ALDENORMapping.mdf" },
-            { eDatabase.ValvonixAddIn, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixAddIn.mdf" },
-            { eDatabase.ValvonixProject, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixProject.mdf" },
-            { eDatabase.ValvonixTemp, defaultConnStringTemplate }
+            { eDatabase.kBase, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixBase.mdf" },
+            { eDatabase.kSettings, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixSettings.mdf" },
+            { eDatabase.kPrompts, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "IxroZo.mdf" },
+            { eDatabase.kBitmaps, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixBitmaps.mdf" },
+            { eDatabase.kDetails, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixDetails.mdf" },
+            { eDatabase.kDetailsCurrent, defaultConnStringTemplate },
+            { eDatabase.kDetailsBase, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixDetailsBase.mdf" },
+            { eDatabase.kGratings, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixGratings.mdf" },
+            { eDatabase.kJointsCalculation, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixJointsCalculation.mdf" },
+            { eDatabase.kKernelEnvironment, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixKernelEnvironment.mdf" },
+            { eDatabase.kProfiles, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixProfiles.mdf" },
+            { eDatabase.kReports, defaultConnStringTemplate },
+            { eDatabase.kRules, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixRules.mdf" },
+            { eDatabase.kALDENORMapping, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ALDENORMapping.mdf" },
+            { eDatabase.kAddin, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixAddIn.mdf" },
+            { eDatabase.kProject, defaultConnStringTemplate + RepositorySettings.Instance.DatabaseFolderPath + "ValvonixProject.mdf" },
+            { eDatabase.kCurrentProject, defaultConnStringTemplate }
         };
 
         #endregion
@@ -48,8 +48,7 @@ namespace ASRepositorySQLSrv
 
         private SQLSrvConfiguration()
         {
-            //Attention : registering the connector
-            DbProviderFactories.RegisterFactory("System.Data.SqlClient", System.Data.SqlClient.SqlClientFactory.Instance);
+            // The SqlClient factory is registered by the framework's machine configuration.
             dbFactory = DbProviderFactories.GetFactory("System.Data.SqlClient");
         }
 
@@ -226,7 +225,7 @@ namespace ASRepositorySQLSrv
                 {
                     foreach (string collType in connectionString.Split(';'))
                     {
-                        if (collType.Contains('='))
+                        if (collType.Contains("="))
                         {
                             if (collType.IndexOf("server", 0, StringComparison.InvariantCultureIgnoreCase) > -1 ||
                              collType.IndexOf("data source", 0, StringComparison.InvariantCultureIgnoreCase) > -1)

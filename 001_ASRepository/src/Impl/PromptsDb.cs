@@ -39,7 +39,7 @@ namespace ASRepository.Impl
         {
             // Registers the tables of the localization database, including version and error
             // message tables. Only these types are mapped by this context.
-            modelBuilder.Entity<ASVersion>();
+            modelBuilder.Entity<CalnoVo.IxroZo.ASVersion>();
             modelBuilder.Entity<ErrorClasses>();
             modelBuilder.Entity<ErrorMessages>();
             modelBuilder.Entity<ErrorTypes>();

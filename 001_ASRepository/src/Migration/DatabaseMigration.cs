@@ -1,5 +1,4 @@
 using ASRepository.Localization;
-using ASSettings;
 using System.Diagnostics;
 using System.IO;
 

@@ -1,11 +1,5 @@
-using ASDataObjects.Common;
-using ASDataObjects.LockingAttributes;
-using ASDataObjects._3DParametricEditor;
-using ASDataObjects.ASDataObjects;
-using ASDataObjects.AuxilliaryMethods;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.ComponentModel.DataAnnotations;
-using ASDataObjects.SectionLibrary;
 namespace CalnoVo.ValvonixProfiles
 {
     /// <summary>

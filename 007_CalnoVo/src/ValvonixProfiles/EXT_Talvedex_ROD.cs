@@ -2,7 +2,6 @@ using Microsoft.EntityFrameworkCore;
 using System;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using ValvonixSchema = ASDataObjects.Schema.Valvonix;
 
 namespace CalnoVo.ValvonixProfiles
 {

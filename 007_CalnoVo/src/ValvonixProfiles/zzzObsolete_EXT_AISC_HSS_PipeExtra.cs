@@ -1,4 +1,3 @@
-using ASDatabaseConnector;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 #pragma warning disable CS1591

@@ -13,7 +13,7 @@ namespace CalnoVo.ValvonixRules
             // Both collections start empty so a new condition can be enumerated or filled before
             // it is saved.
             AutoConnectionInputObjectCondItems = new HashSet<AutoConnectionInputObjectCondItem>();
-            AutoConnectionInputObjectCondItems1 = new HashSet<AutoConnectionInputObjectCondItems1>();
+            AutoConnectionInputObjectCondItems1 = new HashSet<AutoConnectionInputObjectCondItem>();
         }
 
         [System.ComponentModel.DataAnnotations.Key]
@@ -43,6 +43,6 @@ namespace CalnoVo.ValvonixRules
         public virtual AutoConnectionGeomConditionsBaseMainMemberConn AutoConnectionGeomConditionsBaseMainMemberConn { get; set; }
         public virtual AutoConnectionGeomConditionsBaseRelPos AutoConnectionGeomConditionsBaseRelPos { get; set; }
         public virtual ICollection<AutoConnectionInputObjectCondItem> AutoConnectionInputObjectCondItems { get; set; }
-        public virtual ICollection<AutoConnectionInputObjectCondItems1> AutoConnectionInputObjectCondItems1 { get; set; }
+        public virtual ICollection<AutoConnectionInputObjectCondItem> AutoConnectionInputObjectCondItems1 { get; set; }
     }
 }

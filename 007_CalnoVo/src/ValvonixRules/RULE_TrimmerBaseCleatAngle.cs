@@ -1,4 +1,3 @@
-using CalnoVo.Data;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Data.Entity.Infrastructure;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Threading.Tasks;
+using ASRepository;
+using ASRepository.Impl;
+using ASRepositorySQLSrv;
+using Xunit;
+
+public class ContextTests
+{
+    [Fact]
+    public void ModelOfEveryDatabaseBuildsAndContextsAreSharedByCount()
+    {
+        // No EF6 provider runs here: each context's model is built for the SQL Server manifest.
+        var dbs = Enumerable.Range(0, (int)eDatabase.kCount).Select(i => (eDatabase)i).ToList();
+        var models = new DbCompiledModel[dbs.Count];
+        Parallel.For(0, dbs.Count, i =>
+        {
+            // Not disposed: disposing reads the change tracker, which would need the server.
+            ASDbContext ctx = ASDbContext.Create(dbs[i], new SqlConnection(), null);
+            if (ctx == null) return;
+            var builder = new DbModelBuilder(DbModelBuilderVersion.Latest);
+            ctx.BuildModel(builder);
+            models[i] = builder.Build(new DbProviderInfo("System.Data.SqlClient", "2008")).Compile();
+        });
+        Assert.Equal(new[] { "kReports" }, dbs.Where(db => models[(int)db] == null).Select(db => db.ToString()));
+
+        foreach (var db in dbs.Where(db => models[(int)db] != null))
+            DatabaseCompiledModelCache.baseModels[new DatabaseCompiledModelCacheKey(eLanguageID.kEnglishUS, db)] = models[(int)db];
+        var none = new Dictionary<string, string>();
+        var project2 = new Dictionary<string, string> { { RepositoryContextParameters.AS_CONTEXT_PROJECT_IDX, "2" } };
+
+        var mgr = DatabaseContextManager.Instance;
+        IRepositoryContext a = mgr.GetContext<CalnoVo.ValvonixBitmaps.Sign>(none);
+        Assert.Same(a, mgr.GetContext<CalnoVo.ValvonixBitmaps.BitmapIndex>(none));
+        Assert.Equal("BitmapsDb", a.Context<CalnoVo.ValvonixBitmaps.Sign>().GetType().Name);
+        IRepositoryContext current = mgr.GetContext<CalnoVo.ValvonixProject.Report>(none);
+        IRepositoryContext other = mgr.GetContext<CalnoVo.ValvonixProject.Report>(project2);
+        Assert.NotSame(current, other);
+        Assert.EndsWith("kCurrentProject", current.ID);
+        Assert.EndsWith("kProject2", other.ID);
+        IRepositoryContext elsewhere = null;
+        var t = new System.Threading.Thread(() => elsewhere = mgr.GetContext<CalnoVo.ValvonixBitmaps.Sign>(none));
+        t.Start(); t.Join();
+        Assert.NotSame(a, elsewhere);
+
+        Assert.Equal(1, mgr.ReleaseRepo(a.ID));
+        Assert.Equal(0, mgr.ReleaseRepo(a.ID));
+        Assert.Equal(-1, mgr.ReleaseRepo(a.ID));
+        Assert.NotSame(a, mgr.GetContext<CalnoVo.ValvonixBitmaps.Sign>(none));
+    }
+}
