@@ -163,3 +163,13 @@ namespace System.Windows.Media.Animation
         public Storyboard Storyboard { get; set; }
     }
 }
+
+namespace System.Windows.Data
+{
+    /// <summary>A binding's value converter, as bindings call it.</summary>
+    public interface IValueConverter
+    {
+        object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture);
+        object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture);
+    }
+}

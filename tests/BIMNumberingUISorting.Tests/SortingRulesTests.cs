@@ -1,6 +1,4 @@
-using System;
 using System.Linq;
-using DependencyObject = System.Windows.DependencyObject;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure;
@@ -9,21 +7,6 @@ using Xunit;
 
 namespace BIMNumberingUISorting.Tests
 {
-    /// <summary>
-    /// Skipped where DependencyObject.Equals is not implemented (Mono's WindowsBase throws
-    /// NotImplementedException), since finding or removing a field in a collection calls it.
-    /// </summary>
-    public sealed class DependencyObjectEqualsFactAttribute : FactAttribute
-    {
-        private class Probe : DependencyObject { }
-
-        public DependencyObjectEqualsFactAttribute()
-        {
-            try { new Probe().Equals(null); }
-            catch (NotImplementedException) { Skip = "DependencyObject.Equals is not implemented on this runtime (Mono)."; }
-        }
-    }
-
     public class SortingRulesTests
     {
         private static Document MakeDocument()
@@ -54,7 +37,7 @@ namespace BIMNumberingUISorting.Tests
             Assert.False(doc.IsModifiable);
         }
 
-        [DependencyObjectEqualsFact]
+        [Fact]
         public void Fields_move_between_available_and_sorting_lists_one_sorting_field_at_a_time()
         {
             SchemaSortingRulesViewModel rebar = new ReinfSortingRulesViewModel(MakeDocument()).SchemaRulesList[0];
@@ -71,7 +54,7 @@ namespace BIMNumberingUISorting.Tests
             Assert.Same(typeName, rebar.AvailableFields.Last());
         }
 
-        [DependencyObjectEqualsFact]
+        [Fact]
         public void Move_commands_keep_the_block_order_and_stop_at_the_ends()
         {
             SchemaSortingRulesViewModel rebar = new ReinfSortingRulesViewModel(MakeDocument()).SchemaRulesList[0];

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace RouteAnalysisUI.Tests
 {
-    /// <summary>Skipped where WPF's PresentationFramework (home of IValueConverter) is absent, as under Mono.</summary>
+    /// <summary>Skipped where no PresentationFramework (home of IValueConverter) loads: neither WPF nor the Mono shell copied next to the tests.</summary>
     public sealed class WpfFactAttribute : FactAttribute
     {
         public WpfFactAttribute()
@@ -18,6 +18,9 @@ namespace RouteAnalysisUI.Tests
         }
     }
 
+    // RouteAnalysisSettingsBinding keeps the edited document in a static field: tests that construct a
+    // binding share one collection so they do not run in parallel and overwrite each other's document.
+    [Collection("Settings document")]
     public class LengthUnitConverterTests
     {
         [WpfFact]

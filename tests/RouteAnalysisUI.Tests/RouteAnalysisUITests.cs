@@ -10,6 +10,7 @@ using Xunit;
 
 namespace RouteAnalysisUI.Tests
 {
+    [Collection("Settings document")]
     public class RouteAnalysisUITests
     {
         [Fact]
