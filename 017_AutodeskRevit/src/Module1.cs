@@ -1,7 +1,7 @@
 internal partial class Module1 {
     /// <summary>
     /// Decides what a Unwrap* helper does when the managed value is null. With no conversion
-    /// parameter it returns false and the native target keeps its previous value. With AllowNull it
+    /// parameter it returns false and the native target keeps its previous value. With UseDefaultIfNull it
     /// returns true and the caller writes null. With any other option it throws
     /// ArgumentNullExceptionProxy, tagged with the header, line and function passed in. Those three
     /// arguments only identify the throw site; they never affect the result.
@@ -12,7 +12,7 @@ internal partial class Module1 {
         if ((object)convParam == null) {
             return false;
         }
-        if (convParam.Option == ManagedProxyToNativeOption.AllowNull) {
+        if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull) {
             return true;
         }
         throw new Autodesk.Revit.Proxy.Exceptions.ArgumentNullExceptionProxy(new Autodesk.Revit.Proxy.Exceptions.FunctionIdProxy(header, line, function), convParam.ArgName, convParam.ToString());

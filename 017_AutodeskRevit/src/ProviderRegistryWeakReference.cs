@@ -16,6 +16,31 @@ namespace Autodesk.Revit
 
         private void DeleteOnFinalize() { this.deleteWeakPointer(); }
 
+        /// <summary>
+        /// Replaces any existing handle; a null object yields a handle that refers to nothing.
+        /// </summary>
+        internal unsafe void assign(StructuralConnectionsProviderRegistry * pObject)
+        {
+            deleteWeakPointer();
+            NativeWeakHandleAlt * newHandle = (NativeWeakHandleAlt *) Module1.@new(8UL);
+            if ((IntPtr) newHandle != IntPtr.Zero)
+            {
+                Module1.imu((ProxyLink *)newHandle, (IntPtr) pObject != IntPtr.Zero ? Module1.imt((ReferenceableClass *)pObject) : null);
+            }
+            m_weakPtr = newHandle;
+        }
+
+        /// <summary>
+        /// Both checks throw rather than return a pointer that is stale or empty.
+        /// </summary>
+        internal unsafe StructuralConnectionsProviderRegistry * getValidPtr()
+        {
+            Module1.validateManagedInstance((void *)m_weakPtr);
+            StructuralConnectionsProviderRegistry * validPtr = (StructuralConnectionsProviderRegistry *) Module1.ims((ProxyLink *)m_weakPtr);
+            Module1.validateNativeInstance((void *)validPtr);
+            return validPtr;
+        }
+
         private unsafe void deleteWeakPointer()
         {
             try

@@ -16,6 +16,31 @@ namespace Autodesk.Revit
 
         private void DeleteOnFinalize() { this.deleteWeakPointer(); }
 
+        /// <summary>
+        /// Replaces any existing handle; a null object yields a handle that refers to nothing.
+        /// </summary>
+        internal unsafe void assign(SteelElementCell * pObject)
+        {
+            deleteWeakPointer();
+            NativeWeakHandle * newHandle = (NativeWeakHandle *) Module1.@new(8UL);
+            if ((IntPtr) newHandle != IntPtr.Zero)
+            {
+                Module1.imu((ProxyLink *)newHandle, (IntPtr) pObject != IntPtr.Zero ? Module1.imt((ReferenceableClass *)pObject) : null);
+            }
+            m_weakPtr = newHandle;
+        }
+
+        /// <summary>
+        /// Both checks throw rather than return a pointer that is stale or empty.
+        /// </summary>
+        internal unsafe SteelElementCell * getValidPtr()
+        {
+            Module1.validateManagedInstance((void *)m_weakPtr);
+            SteelElementCell * validPtr = (SteelElementCell *) Module1.ims((ProxyLink *)m_weakPtr);
+            Module1.validateNativeInstance((void *)validPtr);
+            return validPtr;
+        }
+
         private unsafe void deleteWeakPointer()
         {
             try

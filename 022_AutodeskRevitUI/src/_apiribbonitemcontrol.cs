@@ -25,6 +25,12 @@ namespace Autodesk.Revit.UI
     /// </summary>
     public class PushButton : RibbonButton
     {
+        internal PushButton(Autodesk.Windows.RibbonButton item, string parentId)
+          : base(item, parentId)
+        {
+            m_ItemType = RibbonItemType.PushButton;
+        }
+
         internal Autodesk.Windows.RibbonButton getRibbonButton()
         {
             return getRibbonItem() as Autodesk.Windows.RibbonButton;

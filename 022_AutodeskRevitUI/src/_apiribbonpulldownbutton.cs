@@ -41,6 +41,14 @@ namespace Autodesk.Revit.UI
             return getRibbonItem() as RibbonSplitButton;
         }
 
+        /// <summary>
+        /// Gets the push buttons added to the pulldown.
+        /// </summary>
+        public IList<PushButton> GetItems()
+        {
+            return new List<PushButton>(m_ItemsNameDictionary.Values);
+        }
+
         internal void verifyNameExclusive(string newItemName)
         {
             // Names must be unique within one pulldown.
@@ -56,6 +64,14 @@ namespace Autodesk.Revit.UI
     /// </summary>
     public class PulldownButtonData : ButtonData
     {
+        /// <summary>
+        /// Constructs an instance of the pulldown button creation object.
+        /// </summary>
+        public PulldownButtonData(string name, string text)
+            : base(name, text)
+        {
+        }
+
         /// <summary>
         /// Internal function, create the pulldown button.
         /// </summary>

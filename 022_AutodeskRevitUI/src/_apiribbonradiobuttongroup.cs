@@ -50,6 +50,14 @@ namespace Autodesk.Revit.UI
     public class RadioButtonGroupData : RibbonItemData
     {
         /// <summary>
+        /// Constructs an instance of the radio button group creation object.
+        /// </summary>
+        public RadioButtonGroupData(string name)
+            : base(name)
+        {
+        }
+
+        /// <summary>
         /// internal function, create radio button group. 
         /// </summary>
         /// <param name="radioButtonGroupData">The data used to create the radio button group.</param>

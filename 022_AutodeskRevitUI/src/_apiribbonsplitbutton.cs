@@ -53,6 +53,14 @@ namespace Autodesk.Revit.UI
     public class SplitButtonData : PulldownButtonData
     {
         /// <summary>
+        /// Constructs an instance of the split button creation object.
+        /// </summary>
+        public SplitButtonData(string name, string text)
+            : base(name, text)
+        {
+        }
+
+        /// <summary>
         /// Internal function, create the split button.
         /// </summary>
         /// <param name="splitButtonData">The initialization parameters required to create a single split button object.</param>

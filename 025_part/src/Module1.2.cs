@@ -20,7 +20,7 @@ internal partial class Module1
            ManagedProxyToNativeParameter convParam)
   {
     // There are three outcomes for a null wrapper. With a null convParam, the call returns and the
-    // output slot is left untouched. With Allow_Null, the slot is set to null. With any other
+    // output slot is left untouched. With UseDefaultIfNull, the slot is set to null. With any other
     // option, an ArgumentNullExceptionProxy is thrown naming convParam.ArgName.
     if (managedObj == null)
     {
@@ -30,7 +30,7 @@ internal partial class Module1
         // convParam must initialise it themselves.
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         // Writing null here tells the native side explicitly that no object was supplied.
@@ -62,14 +62,14 @@ internal partial class Module1
            ManagedProxyToNativeParameter convParam)
   {
     // The rules match the transform converter. A null convParam leaves the slot untouched,
-    // Allow_Null writes null, and any other option throws with the argument name.
+    // UseDefaultIfNull writes null, and any other option throws with the argument name.
     if (managedObj == null)
     {
       if (convParam == null)
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -123,11 +123,11 @@ internal partial class Module1
            uint* nativeObj,
            ManagedProxyToNativeParameter convParam)
   {
-    // This converter writes a color value rather than a pointer. With Allow_Null, a null wrapper
+    // This converter writes a color value rather than a pointer. With UseDefaultIfNull, a null wrapper
     // leaves the target value untouched instead of zeroing it.
     if (managedObj == null)
     {
-      if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         return;
       }
@@ -184,7 +184,7 @@ internal partial class Module1
            GeoSite** nativeObj,
            ManagedProxyToNativeParameter convParam)
   {
-    // With a null wrapper, only Allow_Null writes null to the slot. A null convParam returns
+    // With a null wrapper, only UseDefaultIfNull writes null to the slot. A null convParam returns
     // without writing, and any other option throws.
     if (managedObj == null)
     {
@@ -192,7 +192,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -218,7 +218,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *(nativeObj) = null;
         return;
@@ -271,7 +271,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -353,7 +353,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *(nativeObj) = null;
         return;
@@ -397,7 +397,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -443,7 +443,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -468,7 +468,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -493,7 +493,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -518,7 +518,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -588,7 +588,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -641,7 +641,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -765,7 +765,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -928,7 +928,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;
@@ -963,7 +963,7 @@ internal partial class Module1
       {
         return;
       }
-      else if (convParam.Option == ManagedProxyToNativeOption.Allow_Null)
+      else if (convParam.Option == ManagedProxyToNativeOption.UseDefaultIfNull)
       {
         *nativeObj = null;
         return;

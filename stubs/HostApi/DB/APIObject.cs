@@ -1,5 +1,4 @@
-// Stand-in for the CAD host API: the base of the host's API objects. Disposing runs
-// Dispose(true) once and marks the object as disposed.
+// Stand-in for the CAD host API: the base of the host's API objects, disposable.
 namespace Autodesk.Revit.DB
 {
     using System;
@@ -18,19 +17,12 @@ namespace Autodesk.Revit.DB
             m_proxy = proxy;
         }
 
-        public bool IsDisposed { get; private set; }
-
         protected virtual void Dispose(bool disposing)
         {
-            IsDisposed = true;
         }
 
         public void Dispose()
         {
-            if (IsDisposed)
-            {
-                return;
-            }
             Dispose(true);
             GC.SuppressFinalize(this);
         }

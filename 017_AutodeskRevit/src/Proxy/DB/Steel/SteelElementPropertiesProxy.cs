@@ -15,6 +15,18 @@ internal class SteelElementPropertiesProxy : Autodesk.Revit.Proxy.DB.APIObjectPr
 
   protected unsafe SteelElementCell* m_pOwnedObject;
 
+  /// <summary>
+  /// An owned object is held directly; otherwise it is reached through the weak reference.
+  /// </summary>
+  internal unsafe SteelElementPropertiesProxy(SteelElementCell* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+  {
+    this.m_wpRefObject = new SteelElementWeakReference();
+    if (owned)
+      this.m_pOwnedObject = @object;
+    else
+      this.m_wpRefObject.assign(@object);
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
   {

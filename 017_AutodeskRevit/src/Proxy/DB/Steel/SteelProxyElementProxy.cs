@@ -8,6 +8,11 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal class SteelProxyElementProxy : Autodesk.Revit.Proxy.DB.ElementProxy
 {
+  internal unsafe SteelProxyElementProxy(SteelProxyElement* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((Element*) @object, owned)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

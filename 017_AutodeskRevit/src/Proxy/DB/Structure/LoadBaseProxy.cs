@@ -9,6 +9,11 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal class LoadBaseProxy : Autodesk.Revit.Proxy.DB.ElementProxy
 {
+  internal unsafe LoadBaseProxy(LoadBase* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((Element*) @object, owned)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

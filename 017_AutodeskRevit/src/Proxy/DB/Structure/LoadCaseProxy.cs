@@ -8,6 +8,11 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal class LoadCaseProxy : Autodesk.Revit.Proxy.DB.ElementProxy
 {
+  internal unsafe LoadCaseProxy(LoadCase* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((Element*) @object, owned)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

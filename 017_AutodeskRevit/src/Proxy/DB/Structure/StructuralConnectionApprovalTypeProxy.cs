@@ -9,6 +9,11 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal class StructuralConnectionApprovalTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypeProxy
 {
+  internal unsafe StructuralConnectionApprovalTypeProxy(StructuralConnectionApprovalType* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((ElementType*) @object, owned)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

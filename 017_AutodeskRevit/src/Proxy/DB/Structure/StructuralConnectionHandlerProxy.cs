@@ -9,6 +9,16 @@ using System.Runtime.InteropServices;
 internal class StructuralConnectionHandlerProxy : 
   Autodesk.Revit.Proxy.DB.ElementProxy
 {
+  internal unsafe StructuralConnectionHandlerProxy(StructuralConnectionHandler* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((Element*) @object, owned)
+  {
+  }
+
+  internal unsafe StructuralConnectionHandler* getNativeObjectAsStructuralConnectionHandler()
+  {
+    return (StructuralConnectionHandler*) this.getNativeObjectAsElement();
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

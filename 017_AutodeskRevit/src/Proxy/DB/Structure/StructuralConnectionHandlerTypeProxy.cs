@@ -10,6 +10,11 @@ using System.Runtime.InteropServices;
 internal class StructuralConnectionHandlerTypeProxy : 
   Autodesk.Revit.Proxy.DB.ElementTypeProxy
 {
+  internal unsafe StructuralConnectionHandlerTypeProxy(StructuralConnectionHandlerType* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((ElementType*) @object, owned)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

@@ -8,6 +8,11 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal class StructuralConnectionTypeProxy : Autodesk.Revit.Proxy.DB.ElementTypeProxy
 {
+  internal unsafe StructuralConnectionTypeProxy(StructuralConnectionType* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((ElementType*) @object, owned)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

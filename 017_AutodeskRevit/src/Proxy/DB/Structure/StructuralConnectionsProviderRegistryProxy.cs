@@ -15,6 +15,18 @@ internal class StructuralConnectionsProviderRegistryProxy : System.IDisposable
 
   protected unsafe StructuralConnectionsProviderRegistry* m_pOwnedObject;
 
+  /// <summary>
+  /// An owned object is held directly; otherwise it is reached through the weak reference.
+  /// </summary>
+  internal unsafe StructuralConnectionsProviderRegistryProxy(StructuralConnectionsProviderRegistry* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+  {
+    this.m_wpRefObject = new ProviderRegistryWeakReference();
+    if (owned)
+      this.m_pOwnedObject = @object;
+    else
+      this.m_wpRefObject.assign(@object);
+  }
+
   private void ReleaseOnDispose() => this.ReleaseUnmanagedResources(true);
 
   private void ReleaseOnFinalize() => this.ReleaseUnmanagedResources(false);

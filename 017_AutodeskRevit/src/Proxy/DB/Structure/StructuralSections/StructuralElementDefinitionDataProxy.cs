@@ -15,6 +15,18 @@ internal class StructuralElementDefinitionDataProxy : System.IDisposable
 
   protected unsafe StructuralElementDefinitionData* m_pOwnedObject;
 
+  /// <summary>
+  /// An owned object is held directly; otherwise it is reached through the weak reference.
+  /// </summary>
+  internal unsafe StructuralElementDefinitionDataProxy(StructuralElementDefinitionData* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+  {
+    this.m_wpRefObject = new ElementDefinitionWeakReference();
+    if (owned)
+      this.m_pOwnedObject = @object;
+    else
+      this.m_wpRefObject.assign(@object);
+  }
+
   private void ReleaseOnDispose() => this.ReleaseUnmanagedResources(true);
 
   private void ReleaseOnFinalize() => this.ReleaseUnmanagedResources(false);

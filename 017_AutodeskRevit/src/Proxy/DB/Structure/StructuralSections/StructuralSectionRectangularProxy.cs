@@ -9,6 +9,18 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal class StructuralSectionRectangularProxy : StructuralSectionProxy
 {
+  internal unsafe StructuralSectionRectangularProxy(
+    StructuralSectionRectangular* @object,
+    [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((StructuralSection*) @object, owned)
+  {
+  }
+
+  internal unsafe StructuralSectionRectangularProxy(StructuralSectionRectangular* @object)
+    : base((StructuralSection*) @object)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

@@ -8,6 +8,11 @@ using System.Runtime.InteropServices;
 /// </summary>
 internal class StructuralSectionRoundProxy : StructuralSectionProxy
 {
+  internal unsafe StructuralSectionRoundProxy(StructuralSectionRound* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
+    : base((StructuralSection*) @object, owned)
+  {
+  }
+
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
     [MarshalAs(UnmanagedType.U1)] bool A_0)

@@ -1,0 +1,25 @@
+// Declaration of host code: the managed proxy the host keeps over its native Grid.
+// Only the members the host internals here call; the native object itself lives in the host.
+namespace Autodesk.Revit.Proxy.DB
+{
+    internal class GridProxy
+    {
+        private readonly unsafe void* m_pNativeObject;
+
+        private readonly bool m_owned;
+
+        /// <summary>
+        /// owned tells whether the proxy is responsible for releasing the native object.
+        /// </summary>
+        internal unsafe GridProxy(global::Grid* @object, bool owned)
+        {
+            m_pNativeObject = @object;
+            m_owned = owned;
+        }
+
+        internal unsafe global::Grid* getNativeObjectAsGrid()
+        {
+            return (global::Grid*)m_pNativeObject;
+        }
+    }
+}

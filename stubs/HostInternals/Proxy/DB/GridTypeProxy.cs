@@ -1,0 +1,20 @@
+// Declaration of host code: the managed proxy the host keeps over its native GridAttributes.
+// Only the members the host internals here call; the native object itself lives in the host.
+namespace Autodesk.Revit.Proxy.DB
+{
+    internal class GridTypeProxy
+    {
+        private readonly unsafe void* m_pNativeObject;
+
+        private readonly bool m_owned;
+
+        /// <summary>
+        /// owned tells whether the proxy is responsible for releasing the native object.
+        /// </summary>
+        internal unsafe GridTypeProxy(global::GridAttributes* @object, bool owned)
+        {
+            m_pNativeObject = @object;
+            m_owned = owned;
+        }
+    }
+}

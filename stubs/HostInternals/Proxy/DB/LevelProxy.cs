@@ -1,0 +1,25 @@
+// Declaration of host code: the managed proxy the host keeps over its native Level.
+// Only the members the host internals here call; the native object itself lives in the host.
+namespace Autodesk.Revit.Proxy.DB
+{
+    internal class LevelProxy
+    {
+        private readonly unsafe void* m_pNativeObject;
+
+        private readonly bool m_owned;
+
+        /// <summary>
+        /// owned tells whether the proxy is responsible for releasing the native object.
+        /// </summary>
+        internal unsafe LevelProxy(global::Level* @object, bool owned)
+        {
+            m_pNativeObject = @object;
+            m_owned = owned;
+        }
+
+        internal unsafe global::Level* getNativeObjectAsLevel()
+        {
+            return (global::Level*)m_pNativeObject;
+        }
+    }
+}

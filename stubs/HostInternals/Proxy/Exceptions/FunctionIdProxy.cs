@@ -1,0 +1,20 @@
+// Declaration of host code: identifies the native function (source file, line, function name) that
+// reports a proxy exception.
+namespace Autodesk.Revit.Proxy.Exceptions
+{
+    internal class FunctionIdProxy
+    {
+        internal FunctionIdProxy(string file, int line, string function)
+        {
+            File = file;
+            Line = line;
+            Function = function;
+        }
+
+        internal string File { get; }
+
+        internal int Line { get; }
+
+        internal string Function { get; }
+    }
+}
