@@ -2012,7 +2012,7 @@ namespace CEAResultsCtrlLibrary
                 {
                     return;
                 }
-                var style = isCompareMode ? DashBoardSettingResult.ReportStyle.Compare : DashBoardSettingResult.ReportStyle.Single;
+                var style = isCompareMode ? DashBoardSettingResult.ReportStyle.compareReport : DashBoardSettingResult.ReportStyle.singleReport;
                 picName = dashboardSettingResult.GetPicNameByChartID(chartId, style);
                 path = GetPathway(projName, runName) + m_dirSeparator
                     + picName.Substring(0, picName.LastIndexOf('.')) + "_export" + ".png";
@@ -3775,10 +3775,10 @@ namespace CEAResultsCtrlLibrary
                     }
                 }
 
-                using (var accessAuthority = new CEAResultsCtrlLibrary.Obsaria.AccessAuthority())
+                using (var accessAuthority = new EnergyAnalysis.Helpers.AccessAuthority())
                 {
                     string url = string.Format("{0}/oAuth/OAuthRedirect", ObsariaServerURL);
-                    CEAResultsCtrlLibrary.Obsaria.AccessAuthority.RequestParams parameters = new CEAResultsCtrlLibrary.Obsaria.AccessAuthority.RequestParams();
+                    EnergyAnalysis.Helpers.AccessAuthority.RequestParams parameters = new EnergyAnalysis.Helpers.AccessAuthority.RequestParams();
                     parameters.oauth_redirect_url = HttpUtility.UrlEncode(HttpUtility.UrlEncode(gbsEditDashboardUrl));
 
                     if (!accessAuthority.SignInlineGet(ref url, parameters))
@@ -4134,10 +4134,10 @@ namespace CEAResultsCtrlLibrary
                     }
                 }
 
-                using (var accessAuthority = new CEAResultsCtrlLibrary.Obsaria.AccessAuthority())
+                using (var accessAuthority = new EnergyAnalysis.Helpers.AccessAuthority())
                 {
                     string uri = string.Format("{0}/oAuth/OAuthRedirect", ObsariaServerURL);
-                    CEAResultsCtrlLibrary.Obsaria.AccessAuthority.RequestParams parameters = new CEAResultsCtrlLibrary.Obsaria.AccessAuthority.RequestParams();
+                    EnergyAnalysis.Helpers.AccessAuthority.RequestParams parameters = new EnergyAnalysis.Helpers.AccessAuthority.RequestParams();
                     parameters.oauth_redirect_url = HttpUtility.UrlEncode(HttpUtility.UrlEncode(url));
 
                     if (!accessAuthority.SignInlineGet(ref uri, parameters))

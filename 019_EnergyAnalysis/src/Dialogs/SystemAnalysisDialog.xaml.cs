@@ -112,7 +112,7 @@ namespace EnergyAnalysis.Dialogs
         {
             if (string.IsNullOrEmpty(m_prevPath))
             {
-                displayError(Resources.StringSystemsAnalysis, Resources.StringInvalidPath);
+                displayError(Properties.Resources.StringSystemsAnalysis, Properties.Resources.StringInvalidPath);
                 return;
             }
 
@@ -196,7 +196,7 @@ namespace EnergyAnalysis.Dialogs
             }
             catch (Exception ex)
             {
-                displayError(Resources.StringAnalysisCancelled, ex.Message);
+                displayError(Properties.Resources.StringAnalysisCancelled, ex.Message);
                 // An empty string tells the caller the error has already been shown and the run
                 // must stop.
                 return string.Empty;
@@ -288,17 +288,17 @@ namespace EnergyAnalysis.Dialogs
             }
             catch (InvalidOperationException ex)
             {
-                displayError(Resources.StringAnalysisCancelled, Resources.StringNetworkConnectionError, ex.Message);
+                displayError(Properties.Resources.StringAnalysisCancelled, Properties.Resources.StringNetworkConnectionError, ex.Message);
                 return string.Empty;
             }
             catch (ArgumentsInconsistentException)
             {
-                displayError(Resources.StringAnalysisCancelled, Resources.StringDownloadWeatherError);
+                displayError(Properties.Resources.StringAnalysisCancelled, Properties.Resources.StringDownloadWeatherError);
                 return string.Empty;
             }
             catch (ApplicationException ex)
             {
-                displayError(Resources.StringAnalysisCancelled, ex.Message);
+                displayError(Properties.Resources.StringAnalysisCancelled, ex.Message);
                 return string.Empty;
             }
 
@@ -329,7 +329,7 @@ namespace EnergyAnalysis.Dialogs
             {
                 ValidationError error = be.ValidationError;
                 string errorMsg = (string)error.ErrorContent;
-                displayError(Resources.StringInvalidSetting, errorMsg);
+                displayError(Properties.Resources.StringInvalidSetting, errorMsg);
                 ReportName.Focus();
                 return false;
             }
@@ -376,7 +376,7 @@ namespace EnergyAnalysis.Dialogs
             {
                 // This should not happen because the simulation name list displays only
                 // valid simulation names
-                displayError(Resources.StringAnalysisCancelled, Resources.StringMissingWorkflows);
+                displayError(Properties.Resources.StringAnalysisCancelled, Properties.Resources.StringMissingWorkflows);
                 return;
             }
 
@@ -384,13 +384,13 @@ namespace EnergyAnalysis.Dialogs
             string workflowFilePath = workflows[m_prevName];
             if (string.IsNullOrEmpty(workflowFilePath))
             {
-                displayError(Resources.StringAnalysisCancelled, Resources.StringMissingWorkflow);
+                displayError(Properties.Resources.StringAnalysisCancelled, Properties.Resources.StringMissingWorkflow);
                 return;
             }
 
             if (!File.Exists(workflowFilePath))
             {
-                displayError(Resources.StringAnalysisCancelled, Resources.StringMissingWorkflow, workflowFilePath);
+                displayError(Properties.Resources.StringAnalysisCancelled, Properties.Resources.StringMissingWorkflow, workflowFilePath);
                 return;
             }
 
@@ -416,7 +416,7 @@ namespace EnergyAnalysis.Dialogs
             }
             catch (Autodesk.Revit.Exceptions.ArgumentException ex)
             {
-                displayError(Resources.StringAnalysisCancelled, ex.Message);
+                displayError(Properties.Resources.StringAnalysisCancelled, ex.Message);
             }
         }
 

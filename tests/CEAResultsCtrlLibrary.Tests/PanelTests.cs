@@ -1,0 +1,187 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using CEACustomizedCtrls;
+using CEAResultsCtrlLibrary;
+using Xunit;
+
+namespace CEAResultsCtrlLibrary.Tests
+{
+    public class PanelTests
+    {
+        private static MultiSelectTreeview Open(string cache, string user, bool replaying)
+        {
+            Host.Ui(() =>
+            {
+                Host.Api.JournalReplaying(replaying);
+                Host.Api.SetCustomerSupportString(null);
+                Host.Api.SetUserIdentity(user, "token", "", "secret");
+                Host.Api.SetSessionInvariants(cache, "http://127.0.0.1/", 1033);
+                ((CEAResultsCtrl)Host.Api).RefreshTreeList();
+            });
+            return Host.Find<MultiSelectTreeview>("treeViewProjects");
+        }
+
+        [Fact]
+        public void Panel_lists_projects_and_runs_of_the_cache_newest_run_first_other_users_in_italics()
+        {
+            string cache = Host.Cache("Office Tower/Run 1/alice/2024-03-01T10:00:00", "Office Tower/Run 2/alice/2024-03-05T09:00:00",
+                "School/Baseline/bob/2024-02-11T14:00:00");
+            Directory.CreateDirectory(Path.Combine(cache, "Empty")); // no runs: not listed
+            Directory.CreateDirectory(Path.Combine(cache, "Library", "Templates"));
+            File.WriteAllText(Path.Combine(cache, "Library", "resTag"), ""); // a resource folder: not listed
+
+            var tree = Open(cache, "alice", true);
+
+            string[] listed = Host.Ui(() => tree.Nodes.Cast<TreeNode>().Select(n => n.Text + ":"
+                + string.Join(",", n.Nodes.Cast<TreeNode>().Select(r => r.Text)) + (n.NodeFont != null && n.NodeFont.Italic ? ":italic" : "")).ToArray());
+            Assert.Equal(new[] { "Office Tower:Run 2,Run 1", "School:Baseline:italic" }, listed);
+        }
+
+        [Fact]
+        public void Delete_and_rename_are_offered_only_for_the_projects_own_user()
+        {
+            string cache = Host.Cache("Office Tower/Run 1/alice/2024-03-01T10:00:00", "Office Tower/Run 2/alice/2024-03-05T09:00:00",
+                "School/Baseline/bob/2024-02-11T14:00:00");
+            var tree = Open(cache, "alice", true);
+            Func<string, bool> enabled = name => Host.Ui(() => Host.MenuItem(name).Enabled);
+
+            Host.Ui(() => { tree.SelectedNodes = new List<TreeNode> { tree.Nodes["School"] }; });
+            Assert.False(enabled("ToolStripMenuItem_delete"));
+            Assert.False(enabled("contextMenuItemRename"));
+
+            Host.Ui(() => { tree.SelectedNodes = new List<TreeNode> { tree.Nodes["Office Tower"].Nodes["Run 1"] }; });
+            Assert.True(enabled("ToolStripMenuItem_delete"));
+            Assert.True(enabled("contextMenuItemRename"));
+
+            Host.Ui(() => Host.MenuItem("ToolStripMenuItem_delete").PerformClick()); // the replay answers the confirmation with Yes
+            Assert.False(Directory.Exists(Path.Combine(cache, "Office Tower", "Run 1")));
+            Assert.True(Directory.Exists(Path.Combine(cache, "Office Tower", "Run 2")));
+            Assert.Equal(new[] { "Run 2" }, Host.Ui(() => tree.Nodes["Office Tower"].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
+        }
+
+        /// <summary>Asks for a run; when the terms-of-use dialog comes up the "user" clicks the given button.</summary>
+        private static Tuple<string, bool, bool> InitializeRun(string button)
+        {
+            bool rejected = false, shown = false;
+            IAsyncResult ar = Host.Window.BeginInvoke(new Func<string>(() => Host.Api.initializeGBSAnalysisRun(out rejected)));
+            while (!ar.AsyncWaitHandle.WaitOne(200))
+                Host.Ui(() =>
+                {
+                    var dialog = Application.OpenForms.OfType<CEATermsOfUseDialog>().FirstOrDefault();
+                    if (dialog == null) return;
+                    shown = true;
+                    ((Button)dialog.Controls.Find(button, true).Single()).PerformClick();
+                });
+            string project = (string)Host.Window.EndInvoke(ar);
+            return Tuple.Create(project, rejected, shown);
+        }
+
+        [Fact]
+        public void Terms_of_use_gate_stops_a_run_until_accepted_and_keeps_the_answer_per_version()
+        {
+            string cache = Host.Cache("Office Tower/Run 1/alice/2024-03-01T10:00:00");
+            Open(cache, "alice", false);
+            Host.Ui(() => Host.Api.SetPIRevitFileName("Office Tower.rvt"));
+
+            Assert.Equal(Tuple.Create("", true, true), InitializeRun("m_buttonReject"));
+            Assert.Equal(Tuple.Create("Office Tower", false, true), InitializeRun("m_buttonAccept"));
+            Assert.Equal(Tuple.Create("Office Tower", false, false), InitializeRun("m_buttonAccept")); // stored: not asked again
+            string stored = File.ReadAllText(new[] { Path.Combine(cache, "RecommitmentLevels.xml"), cache + "\\RecommitmentLevels.xml" }.First(File.Exists));
+            Assert.Contains("<Version>1.0</Version>", stored);
+            Assert.Contains("<IsRecommitmentAccepted>true</IsRecommitmentAccepted>", stored);
+
+            // With a customer-support text the gate is not shown; a journal replay counts as accepted.
+            Open(Host.Cache("School/Baseline/bob/2024-02-11T14:00:00"), "alice", false);
+            Host.Ui(() => Host.Api.SetCustomerSupportString("Call support"));
+            Assert.Equal(Tuple.Create("Office Tower", false, false), InitializeRun("m_buttonReject"));
+            Open(Host.Cache("School/Baseline/bob/2024-02-11T14:00:00"), "alice", true);
+            Assert.Equal(Tuple.Create("Office Tower", false, false), InitializeRun("m_buttonReject"));
+        }
+
+        [Fact]
+        public void Run_request_goes_through_to_generate_insight_and_an_error_answer_is_reported()
+        {
+            string gbxml = Path.Combine(Path.GetTempPath(), "cea-" + Guid.NewGuid().ToString("N") + ".gbxml");
+            File.WriteAllText(gbxml, "<gbXML/>");
+            Host.Ui(() =>
+            {
+                Host.Api.JournalReplaying(true); // message boxes answered as in a replay
+                Host.Api.SetPIWeatherStation("53158_2004");
+                Host.Api.SetBAProjectAddress("1 Main St");
+            });
+
+            Host.Service.Answer(200, "{\"RunId\":1,\"ModelId\":812}");
+            Assert.Equal(812, Host.Ui(() => Host.Api.RequestGBSAnalysisRun("*|7|Office Tower|Run 3|0|-1|tok-1|" + gbxml)));
+            string body = Host.Service.Bodies.Take();
+            Assert.Contains("Office Tower", body);
+            Assert.Contains("1 Main St", body);
+            Assert.Contains("53158", body);
+            Assert.Contains("tok-1", body);
+
+            Host.Service.Answer(400, "{\"message\":\"Weather station unknown\"}");
+            Assert.Equal(-1, Host.Ui(() => Host.Api.RequestGBSAnalysisRun("*|7|Office Tower|Run 4|0|-1|tok-1|" + gbxml)));
+            Host.Service.Bodies.Take();
+            Assert.Equal(-1, Host.Ui(() => Host.Api.RequestGBSAnalysisRun(gbxml))); // not a run request: nothing is sent
+            string none;
+            Assert.False(Host.Service.Bodies.TryTake(out none, 300));
+        }
+
+        private class SettingPanel : AnalysisSettingPanel
+        {
+            public void LeaveIt() { OnLeave(EventArgs.Empty); }
+        }
+
+        [Fact]
+        public void Analysis_setting_panel_reads_and_writes_setting_result_xml()
+        {
+            string file = Path.Combine(Host.Cache(), "settingResult.xml");
+            File.WriteAllText(file, Host.SettingResult.Replace("headerPic=\"\" footerPic=\"\" isNewFile=\"no\">", "headerPic=\"/reports/head.png\" footerPic=\"\" isNewFile=\"no\">"));
+            string header = Host.Ui(() =>
+            {
+                Host.Api.JournalReplaying(true); // the missing picture's message is answered as in a replay
+                var panel = new SettingPanel { Dock = DockStyle.Fill };
+                Host.Window.Controls.Add(panel);
+                panel.BringToFront();
+                panel.SetResultFileName(file);
+                string read = panel.Controls.Find("textBoxHeaderPicLoc", true).Single().Text;
+                ((Button)panel.Controls.Find("button_noHeader", true).Single()).PerformClick();
+                panel.Controls.Find("dragDropListview_chartsList", true).Single().Controls.Find("tableLayout_checkBoxList", true).Single()
+                    .Controls.OfType<CheckBox>().First(c => c.Text == "Monthly Heating Load").Checked = false;
+                panel.LeaveIt();
+                Host.Window.Controls.Remove(panel);
+                return read;
+            });
+            Assert.Equal("/reports/head.png", header);
+            var xml = System.Xml.Linq.XDocument.Load(file);
+            Assert.Equal("", xml.Root.Element("SingleAnalysisSetting").Attribute("headerPic").Value);
+            Assert.Equal(new[] { "Energy Use Intensity:True", "Monthly Heating Load:False", "Annual Carbon Emissions:True" },
+                xml.Root.Element("SingleAnalysisSetting").Element("Charts").Elements("Chart").Select(c => c.Attribute("chartName").Value + ":" + c.Attribute("visible").Value));
+        }
+
+        [Fact]
+        public void Report_mail_goes_to_the_smtp_server_over_tls_and_a_bad_address_sends_nothing()
+        {
+            var sink = new SmtpSink();
+            ServicePointManager.ServerCertificateValidationCallback = (s, c, ch, e) => true; // the sink's self-signed certificate
+            Host.Ui(() =>
+            {
+                Host.Api.JournalReplaying(true); // the "mail was sent" box is answered as in a replay
+                DashboardCommonUtilities.SendEmailInHTMLFormatWithSMTPClient("alice@example.com", "bob@example.com", "Energy report",
+                    "<b>EUI 120</b>", null, "127.0.0.1", sink.Port, "alice", "pw");
+            });
+            string mail;
+            Assert.True(sink.Mails.TryTake(out mail, 10000));
+            Assert.Contains("Subject: Energy report", mail);
+            Assert.Contains("bob@example.com", mail);
+            Assert.Contains("EUI 120", mail);
+
+            var second = new SmtpSink();
+            Host.Ui(() => DashboardCommonUtilities.SendEmailInHTMLFormatWithSMTPClient("not an address", "bob@example.com", "x", "y", null, "127.0.0.1", second.Port, "a", "b"));
+            Assert.False(second.Mails.TryTake(out mail, 500));
+        }
+    }
+}
