@@ -173,3 +173,15 @@ namespace System.Windows.Data
         object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture);
     }
 }
+
+namespace System.Windows.Controls
+{
+    /// <summary>A list view (a window's named field; nothing is shown).</summary>
+    public class ListView : Control { }
+}
+
+namespace System.Windows.Controls
+{
+    /// <summary>A text box (a window's named field; nothing is shown).</summary>
+    public class TextBox : Control { public string Text { get; set; } }
+}

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 using System.Web;
 using Autodesk.Revit;
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.Analysis;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using Autodesk.Revit.UI;
 using EnergyAnalysis;
@@ -166,6 +167,32 @@ namespace EnergyAnalysis.Tests
                 Assert.Contains("Process.Start", ex.StackTrace);
                 Assert.Contains("ShowInsight360.Show", ex.StackTrace);
             }
+        }
+
+        [Fact]
+        public void Systems_analysis_command_stops_without_masses_then_creates_the_energy_model_before_the_dialog()
+        {
+            EnergyDataSettings settings = EnergyDataSettings.GetFromDocument(Host.Doc);
+            using (var t = new Transaction(Host.Doc, "mode"))
+            {
+                t.Start();
+                settings.AnalysisType = AnalysisMode.ConceptualMasses;
+                t.Commit();
+            }
+            Assert.True(Host.UiApp.RunCommand(Host.SystemsAnalysis));
+            Assert.Contains(TaskDialog.HostShown, s => s.Contains(EnergyAnalysis.Properties.Resources.StringNoMassingElement));
+            Assert.Null(EnergyAnalysisDetailModel.GetMainEnergyAnalysisDetailModel(Host.Doc));
+
+            using (var t = new Transaction(Host.Doc, "mode"))
+            {
+                t.Start();
+                settings.AnalysisType = AnalysisMode.BuildingElements;
+                t.Commit();
+            }
+            TaskDialog.HostAnswers.Enqueue(TaskDialogResult.CommandLink1);
+            // The model is created, then the WPF dialog is reached: it cannot open on this machine.
+            Assert.Throws<NotSupportedException>(() => Host.UiApp.RunCommand(Host.SystemsAnalysis));
+            Assert.NotNull(EnergyAnalysisDetailModel.GetMainEnergyAnalysisDetailModel(Host.Doc));
         }
 
         [Fact]
