@@ -27,7 +27,7 @@ namespace ModelBrowser.Tests
         public HostFixture()
         {
             UIApp = new UIApplication(App);
-            AddIn = new HostAddInLoader(UIApp).LoadManifest(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ModelBrowser.addin")).Single();
+            AddIn = new HostAddInLoader(UIApp).LoadManifest(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ModelBrowser.addin")).First();
         }
 
         public HostInterop Interop
