@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Autodesk.RenreDex.Geometry;
 
@@ -9,16 +8,7 @@ namespace RvtModeler4AS
   /// </summary>
   public class Point3dComparer : IEqualityComparer<Point3d>
   {
-    readonly double m_tol;
-
-    public Point3dComparer() : this(new Tol().EqualPoint)
-    {
-    }
-
-    public Point3dComparer(double tol)
-    {
-      m_tol = tol;
-    }
+    readonly double m_tol = new Tol().EqualPoint;
 
     public bool Equals(Point3d a, Point3d b)
     {
@@ -31,11 +21,8 @@ namespace RvtModeler4AS
 
     public int GetHashCode(Point3d p)
     {
-      if (p == null)
-        return 0;
-      // Coordinates on a grid coarser than the tolerance, so equal points hash alike.
-      double g = m_tol * 10.0;
-      return Math.Round(p.x / g).GetHashCode() ^ (Math.Round(p.y / g).GetHashCode() * 31) ^ (Math.Round(p.z / g).GetHashCode() * 961);
+      // All points hash alike: nearness is not transitive, so Equals decides each pair.
+      return 0;
     }
   }
 }

@@ -3,9 +3,10 @@ using System;
 namespace RvtModeler4AS
 {
   /// <summary>
-  /// Key of the shared solid tag table: the RenreDex object id and the index of the body it generates.
+  /// Key of the shared solid tag table: the RenreDex object id and the index of the body it generates,
+  /// compared field by field.
   /// </summary>
-  public struct SolidBodyGenerationData : IEquatable<SolidBodyGenerationData>
+  public struct SolidBodyGenerationData
   {
     public SolidBodyGenerationData(Guid uid, int bodyIndex)
     {
@@ -15,20 +16,5 @@ namespace RvtModeler4AS
 
     public Guid Uid { get; }
     public int BodyIndex { get; }
-
-    public bool Equals(SolidBodyGenerationData other)
-    {
-      return Uid == other.Uid && BodyIndex == other.BodyIndex;
-    }
-
-    public override bool Equals(object obj)
-    {
-      return obj is SolidBodyGenerationData && Equals((SolidBodyGenerationData)obj);
-    }
-
-    public override int GetHashCode()
-    {
-      return Uid.GetHashCode() * 397 ^ BodyIndex;
-    }
   }
 }

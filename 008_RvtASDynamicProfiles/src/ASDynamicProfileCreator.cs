@@ -1,4 +1,5 @@
 using System;
+using Autodesk.RenreDex.Modelling;
 using Autodesk.RenreDex.Profiles;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.Structure.StructuralSections;

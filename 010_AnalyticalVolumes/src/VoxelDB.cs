@@ -16,8 +16,7 @@ namespace AnalyticalVolumes
         public static VoxelDB Instance { get { return _instance; } }
 
         /// <summary>
-        /// The connection opened by the last Connect call; it stays readable after Dispose but
-        /// takes no more writes.
+        /// The connection opened by the last Connect call; none after Dispose.
         /// </summary>
         public VoxelDBConnection Connection { get; private set; }
 
@@ -35,10 +34,7 @@ namespace AnalyticalVolumes
 
         public void Dispose()
         {
-            if (Connection != null)
-            {
-                Connection.Close();
-            }
+            Connection = null;
         }
     }
 
@@ -47,8 +43,6 @@ namespace AnalyticalVolumes
     /// </summary>
     public sealed class VoxelDBConnection
     {
-        private bool _isOpen = true;
-
         private double[] _boundingSpace;
         private readonly HashSet<int> _exteriorBoundingVoxels = new HashSet<int>();
         private readonly HashSet<int> _turnPointVoxels = new HashSet<int>();
@@ -57,43 +51,28 @@ namespace AnalyticalVolumes
         // separates the voxels into groups (e.g. z levels).
         private readonly List<KeyValuePair<string, int>> _markers = new List<KeyValuePair<string, int>>();
 
-        internal void Close()
-        {
-            _isOpen = false;
-        }
-
         public void SetVoxelizedBoundingSpace(double minX, double minY, double minZ, double maxX, double maxY, double maxZ, double voxelSize)
         {
-            if (!_isOpen)
-                return;
             _boundingSpace = new double[] { minX, minY, minZ, maxX, maxY, maxZ, voxelSize };
         }
 
         public void SetExteriorBoundingVoxel(int voxelId)
         {
-            if (!_isOpen)
-                return;
             _exteriorBoundingVoxels.Add(voxelId);
         }
 
         public void PlaceMarker(string name)
         {
-            if (!_isOpen)
-                return;
             _markers.Add(new KeyValuePair<string, int>(name, _exteriorBoundingVoxels.Count));
         }
 
         public void SetTurnPointVoxel(int voxelId)
         {
-            if (!_isOpen)
-                return;
             _turnPointVoxels.Add(voxelId);
         }
 
         public void SetVoxelOrientation(int voxelId, double x, double y, double z)
         {
-            if (!_isOpen)
-                return;
             _voxelOrientations[voxelId] = new double[] { x, y, z };
         }
     }

@@ -19,7 +19,7 @@ namespace SiteLinker
         /// </summary>
         public List<Element> mselectedItems = new List<Element>();
 
-        internal List<ExportSiteListItemData> Items { get; private set; }
+        private List<ExportSiteListItemData> m_items;
 
         public SiteConvertDlg(Document doc)
         {
@@ -29,24 +29,16 @@ namespace SiteLinker
 
             List<Element> candidates = SiteExportApp.GetSiteElementInCurrentDoc(doc);
             candidates.AddRange(new FilteredElementCollector(doc).OfClass(typeof(RevitLinkInstance)).ToElements());
-            Items = candidates.Select(e => new ExportSiteListItemData { SiteName = e.Name, Id = e.Id }).ToList();
-            SiteList.ItemsSource = Items;
-        }
-
-        /// <summary>
-        /// Collects the checked rows' elements.
-        /// </summary>
-        internal void CollectSelection()
-        {
-            mselectedItems = Items.Where(item => item.Included)
-                .Select(item => m_doc.GetElement(item.Id))
-                .Where(e => e != null)
-                .ToList();
+            m_items = candidates.Select(e => new ExportSiteListItemData { SiteName = e.Name, Id = e.Id }).ToList();
+            SiteList.ItemsSource = m_items;
         }
 
         private void OnOkClick(object sender, RoutedEventArgs e)
         {
-            CollectSelection();
+            mselectedItems = m_items.Where(item => item.Included)
+                .Select(item => m_doc.GetElement(item.Id))
+                .Where(el => el != null)
+                .ToList();
             DialogResult = true;
             Close();
         }

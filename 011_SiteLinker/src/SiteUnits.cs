@@ -18,43 +18,32 @@ namespace SiteLinker
         }
 
         /// <summary>
-        /// Feet in one LinearUnit.
-        /// </summary>
-        public double FeetPerUnit
-        {
-            get
-            {
-                switch (LinearUnit)
-                {
-                    case LinearUnit.USSurveyFoot:
-                        return 1200.0 / 3937.0 / 0.3048;
-                    case LinearUnit.Inch:
-                        return 1.0 / 12.0;
-                    case LinearUnit.Mile:
-                        return 5280.0;
-                    case LinearUnit.Yard:
-                        return 3.0;
-                    case LinearUnit.Millimeter:
-                        return 0.001 / 0.3048;
-                    case LinearUnit.Centimeter:
-                        return 0.01 / 0.3048;
-                    case LinearUnit.Meter:
-                        return 1.0 / 0.3048;
-                    case LinearUnit.Kilometer:
-                        return 1000.0 / 0.3048;
-                    case LinearUnit.Foot:
-                    default:
-                        return 1.0;
-                }
-            }
-        }
-
-        /// <summary>
         /// Converts a length in the file's unit to Revit internal units (feet).
         /// </summary>
         public double ConvertToRevitInternalUnits(double value)
         {
-            return value * FeetPerUnit;
+            switch (LinearUnit)
+            {
+                case LinearUnit.USSurveyFoot:
+                    return value * 1200.0 / 3937.0 / 0.3048;
+                case LinearUnit.Inch:
+                    return value / 12.0;
+                case LinearUnit.Mile:
+                    return value * 5280.0;
+                case LinearUnit.Yard:
+                    return value * 3.0;
+                case LinearUnit.Millimeter:
+                    return value * 0.001 / 0.3048;
+                case LinearUnit.Centimeter:
+                    return value * 0.01 / 0.3048;
+                case LinearUnit.Meter:
+                    return value / 0.3048;
+                case LinearUnit.Kilometer:
+                    return value * 1000.0 / 0.3048;
+                case LinearUnit.Foot:
+                default:
+                    return value;
+            }
         }
     }
 }

@@ -20,17 +20,5 @@ namespace SimulexNet
         public float X2;
         public float Y2;
         public float Width;
-
-        public LINK(String title, UInt16 flagTypeNumMP1, float x1, float y1, UInt16 flagTypeNumMP2, float x2, float y2, float width)
-        {
-            Title = title;
-            FlagTypeNumMP1 = flagTypeNumMP1;
-            X1 = x1;
-            Y1 = y1;
-            FlagTypeNumMP2 = flagTypeNumMP2;
-            X2 = x2;
-            Y2 = y2;
-            Width = width;
-        }
     }
 }

@@ -13,13 +13,5 @@ namespace SimulexNet
         public float Y;
         public float Z;
         public float Angle;
-
-        public PERSONVECTOR(float x, float y, float z, float angle)
-        {
-            X = x;
-            Y = y;
-            Z = z;
-            Angle = angle;
-        }
     }
 }

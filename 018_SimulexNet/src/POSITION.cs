@@ -11,12 +11,5 @@ namespace SimulexNet
         public float X;
         public float Y;
         public float Z;
-
-        public POSITION(float x, float y, float z)
-        {
-            X = x;
-            Y = y;
-            Z = z;
-        }
     }
 }

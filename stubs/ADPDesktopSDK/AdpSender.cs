@@ -10,12 +10,6 @@ namespace Autodesk.ADPDesktopSDK
     {
         private static readonly List<KeyValuePair<AddInId, Core>> s_outbox = new List<KeyValuePair<AddInId, Core>>();
 
-        /// <summary>Records sent so far, with the add-in that sent them.</summary>
-        public static IList<KeyValuePair<AddInId, Core>> Outbox
-        {
-            get { lock (s_outbox) { return s_outbox.ToArray(); } }
-        }
-
         /// <summary>Sends one analytics record on behalf of the add-in.</summary>
         public static void SendAdpData(this AddInId addInId, Core record)
         {

@@ -16,11 +16,6 @@ namespace Autodesk.ADPDesktopSDK.Facets
         public string ComponentName { get; set; }
         public string ComponentType { get; set; }
 
-        public IDictionary<string, string> Attributes
-        {
-            get { return m_attributes; }
-        }
-
         public void SetComponentAttribute(string name, string value)
         {
             m_attributes[name] = value;
@@ -38,10 +33,8 @@ namespace Autodesk.ADPDesktopSDK.Facets
         /// <summary>A record, optionally under a parent record.</summary>
         public Core(Core parent)
         {
-            Parent = parent;
         }
 
-        public Core Parent { get; private set; }
         public ScopeEnum Scope { get; set; }
         public TypeEnum Type { get; set; }
 

@@ -19,12 +19,6 @@ namespace ASRepositorySQLite
             QuoteSuffix = "]";
         }
 
-        public SQLiteBracketCommandBuilder(SQLiteDataAdapter adapter)
-            : this()
-        {
-            DataAdapter = adapter;
-        }
-
         public override string QuoteIdentifier(string unquotedIdentifier)
         {
             return QuotePrefix + unquotedIdentifier.Replace(QuoteSuffix, QuoteSuffix + QuoteSuffix) + QuoteSuffix;

@@ -14,7 +14,6 @@ namespace ASRepositorySQLite
     internal class SQLiteConfiguration : ConfigurationBase
     {
         private const string databaseExtension = "sqlite";
-        private const string databaseLogExtension = "sqlite-journal";
         private const string defaultConnStringTemplate = "Data Source=";
 
         private static readonly SQLiteConfiguration instance = new SQLiteConfiguration();
@@ -31,11 +30,6 @@ namespace ASRepositorySQLite
         public static string GetDatabaseExtension()
         {
             return databaseExtension;
-        }
-
-        public static string GetDatabaseLogExtension()
-        {
-            return databaseLogExtension;
         }
 
         public override string ConnStringTemplate

@@ -62,11 +62,6 @@ namespace ASRepositorySQLite
             return connection is SQLiteConnection ? new SQLiteCommand(commandText, (SQLiteConnection)connection) : null;
         }
 
-        public DbDataAdapter CreateDataAdapter()
-        {
-            return new SQLiteDataAdapter();
-        }
-
         public DbDataAdapter CreateDataAdapter(string query, DbConnection connection)
         {
             return connection is SQLiteConnection ? new SQLiteDataAdapter(query, (SQLiteConnection)connection) : null;
@@ -75,11 +70,6 @@ namespace ASRepositorySQLite
         public DbCommandBuilder CreateCommandBuilder()
         {
             return new SQLiteBracketCommandBuilder();
-        }
-
-        public DbCommandBuilder CreateCommandBuilder(DbDataAdapter adapter)
-        {
-            return adapter is SQLiteDataAdapter ? new SQLiteBracketCommandBuilder((SQLiteDataAdapter)adapter) : null;
         }
 
         public DbParameter CreateParameter(string name, object value)
@@ -105,11 +95,6 @@ namespace ASRepositorySQLite
         public string GetDatabaseFileExtension()
         {
             return SQLiteConfiguration.GetDatabaseExtension();
-        }
-
-        public string GetDatabaseLogFileExtension()
-        {
-            return SQLiteConfiguration.GetDatabaseLogExtension();
         }
 
         public string GetDatabasePath(eDatabase db)
@@ -158,58 +143,6 @@ namespace ASRepositorySQLite
                 connection.Close();
             }
             DatabaseAccess.resetCache(db, targetTable);
-        }
-
-        public string GetTableSchema
-        {
-            get { return "'table'"; }
-        }
-
-        public string GetDateTimeFormat
-        {
-            get { return "%Y-%m-%d %H:%M:%S"; }
-        }
-
-        /// <summary>
-        /// SQLite does not limit text columns; the largest length a type may name.
-        /// </summary>
-        public string MaxVarcharValue
-        {
-            get { return "2147483647"; }
-        }
-
-        /// <summary>
-        /// A SQLite file is not attached to a server; detaching releases the pooled connections
-        /// that keep it open. Returns 1.
-        /// </summary>
-        public int DetachDatabase(DbFile file, bool forceDbToGoOffline)
-        {
-            try
-            {
-                SQLiteConnection.ClearAllPools();
-            }
-            catch (Exception)
-            {
-                return 0;
-            }
-            return 1;
-        }
-
-        public int DetachDatabase(eDatabase db, bool setOfflineState)
-        {
-            try
-            {
-                string filePath = GetDatabasePath(db);
-                if (!string.IsNullOrEmpty(filePath))
-                {
-                    DetachDatabase(new DbFile(filePath), setOfflineState);
-                }
-            }
-            catch (Exception)
-            {
-                return 0;
-            }
-            return 1;
         }
 
         public void RenameTable(DbConnection connection, string table, string newTableName)
@@ -312,7 +245,7 @@ namespace ASRepositorySQLite
         /// The SQL Server type names, which SQLite accepts; strings longer than 255 (or of no
         /// length) are text.
         /// </summary>
-        public string GetSQLTypeFromDataType(string dataType, int maxLen = 0)
+        private string GetSQLTypeFromDataType(string dataType, int maxLen = 0)
         {
             switch (dataType)
             {
@@ -364,46 +297,6 @@ namespace ASRepositorySQLite
                 retValue = GetSQLTypeFromDataType(ci.DataType, ci.MaxLength);
             }
             return retValue;
-        }
-
-        public int TestConnection(eDatabase db, ref string exceptionMessage)
-        {
-            try
-            {
-                using (DbConnection conn = CreateConnection(db))
-                {
-                    conn.Open();
-                    return 1;
-                }
-            }
-            catch (Exception ex)
-            {
-                exceptionMessage = ex.Message;
-                return 0;
-            }
-        }
-
-        /// <summary>
-        /// The engine is the native SQLite library: healthy when an in-memory database answers.
-        /// There is nothing to repair.
-        /// </summary>
-        public bool CheckDbEngine(bool doAutoRepair = true)
-        {
-            try
-            {
-                using (var conn = new SQLiteConnection("Data Source=:memory:"))
-                {
-                    conn.Open();
-                    using (var cmd = new SQLiteCommand("SELECT sqlite_version()", conn))
-                    {
-                        return cmd.ExecuteScalar() != null;
-                    }
-                }
-            }
-            catch (Exception)
-            {
-                return false;
-            }
         }
 
         private void Rebuild(DbConnection connection, string table, List<ColumnInfo> columns, Dictionary<string, string> mapColumns)

@@ -8,11 +8,6 @@ namespace AdpSDKCSharpWrapper
     {
         private static readonly List<IDictionary<string, string>> s_sent = new List<IDictionary<string, string>>();
 
-        public static IList<IDictionary<string, string>> Sent
-        {
-            get { lock (s_sent) { return s_sent.ToArray(); } }
-        }
-
         public static void Send(IDictionary<string, string> facets)
         {
             lock (s_sent)

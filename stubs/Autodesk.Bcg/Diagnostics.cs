@@ -10,11 +10,6 @@ namespace Autodesk.Bcg.Diagnostics
     {
         private readonly List<KeyValuePair<string, string>> m_values = new List<KeyValuePair<string, string>>();
 
-        public IList<KeyValuePair<string, string>> Values
-        {
-            get { lock (m_values) { return m_values.ToArray(); } }
-        }
-
         public void Add(string name, string value)
         {
             lock (m_values)

@@ -17,8 +17,6 @@ namespace Autodesk.Bcg.Net.Http
 {
     public class RestServiceRequest
     {
-        public string Method { get; set; }
-        public Uri Uri { get; set; }
         public Autodesk.Bcg.Net.RequestMetadata Metadata { get; set; }
     }
 

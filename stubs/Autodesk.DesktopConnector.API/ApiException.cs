@@ -5,7 +5,5 @@ namespace Autodesk.DesktopConnector.API
 {
     public class ApiException : Exception
     {
-        public ApiException() { }
-        public ApiException(string message) : base(message) { }
     }
 }

@@ -25,9 +25,7 @@ namespace Autodesk.DesktopConnector.API
 
         private static Item ToItem(string path)
         {
-            bool isFolder = Directory.Exists(path);
-            string name = Path.GetFileName(path.TrimEnd(Path.DirectorySeparatorChar));
-            return new Item(new ItemId(path), name, isFolder);
+            return new Item(new ItemId(path));
         }
 
         private bool InWorkspace(string path)
@@ -93,9 +91,9 @@ namespace Autodesk.DesktopConnector.API
                 foreach (string name in names)
                 {
                     if (name == "Name")
-                        values.Add(new PropertyValue(id, name, Path.GetFileName(id.Value)));
+                        values.Add(new PropertyValue(Path.GetFileName(id.Value)));
                     else if (name == "FileSize" && File.Exists(id.Value))
-                        values.Add(new PropertyValue(id, name, new FileInfo(id.Value).Length));
+                        values.Add(new PropertyValue(new FileInfo(id.Value).Length));
                 }
             }
             return new PropertiesResult(values);

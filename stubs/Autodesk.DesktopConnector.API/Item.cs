@@ -4,14 +4,10 @@ namespace Autodesk.DesktopConnector.API
     public class Item
     {
         public ItemId Id { get; private set; }
-        public string Name { get; private set; }
-        public bool IsFolder { get; private set; }
 
-        public Item(ItemId id, string name, bool isFolder)
+        public Item(ItemId id)
         {
             Id = id;
-            Name = name;
-            IsFolder = isFolder;
         }
     }
 }

@@ -5,7 +5,6 @@ namespace Autodesk.DesktopConnector.API
     {
         Success,
         NotFound,
-        Failed,
         NotSupported,
     }
 }

@@ -6,16 +6,10 @@ namespace Autodesk.DesktopConnector.API
     public class TranslationItem
     {
         public ItemId ItemId { get; private set; }
-        public string Format { get; private set; }
-        public KeyValuePair<string, string>[] Options { get; private set; }
-        public string OutputPath { get; private set; }
 
         public TranslationItem(ItemId itemId, string format, KeyValuePair<string, string>[] options, string outputPath)
         {
             ItemId = itemId;
-            Format = format;
-            Options = options;
-            OutputPath = outputPath;
         }
     }
 }

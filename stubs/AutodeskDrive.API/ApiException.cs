@@ -5,7 +5,5 @@ namespace AutodeskDrive.API
 {
     public class ApiException : Exception
     {
-        public ApiException() { }
-        public ApiException(string message) : base(message) { }
     }
 }

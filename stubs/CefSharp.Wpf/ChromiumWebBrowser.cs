@@ -53,31 +53,16 @@ namespace CefSharp.Wpf
             m_jsObjects[name] = objectToBind;
         }
 
-        /// <summary>The objects registered for the page, by name (what the page's scripts can reach).</summary>
-        public IReadOnlyDictionary<string, object> JavascriptObjects
-        {
-            get { return m_jsObjects; }
-        }
-
         public IBrowser GetBrowser()
         {
             return m_browser;
         }
 
-        public void Dispose()
-        {
-            m_jsObjects.Clear();
-        }
-
-        /// <summary>The browser behind the control: counts reloads and keeps the key events sent to it.</summary>
+        /// <summary>The browser behind the control: with no page, a reload or a key event has nothing to act on.</summary>
         private class PlainBrowser : IBrowser, IBrowserHost
         {
-            public int ReloadCount;
-            public readonly List<int[]> KeyEvents = new List<int[]>();
-
             public void Reload(bool ignoreCache = false)
             {
-                ReloadCount++;
             }
 
             public IBrowserHost GetHost()
@@ -87,7 +72,6 @@ namespace CefSharp.Wpf
 
             public void SendKeyEvent(int message, int wParam, int lParam)
             {
-                KeyEvents.Add(new[] { message, wParam, lParam });
             }
         }
     }

@@ -18,11 +18,11 @@ namespace CefSharp
         IBrowserHost GetHost();
     }
 
-    public interface IFrame { string Url { get; } }
+    public interface IFrame { }
 
-    public interface IRequest { string Url { get; set; } string Method { get; } }
+    public interface IRequest { string Url { get; } }
 
-    public interface IResponse { int StatusCode { get; set; } }
+    public interface IResponse { }
 
     public interface IDragData { }
 
@@ -36,14 +36,7 @@ namespace CefSharp
 
     public interface ISelectClientCertificateCallback : IDisposable { }
 
-    public interface IWebBrowser : IDisposable
-    {
-        string Address { get; }
-        IDragHandler DragHandler { get; set; }
-        IKeyboardHandler KeyboardHandler { get; set; }
-        IRequestHandler RequestHandler { get; set; }
-        IContextMenuHandler MenuHandler { get; set; }
-    }
+    public interface IWebBrowser { }
 
     public interface IBrowserProcessHandler : IDisposable
     {
@@ -65,7 +58,7 @@ namespace CefSharp
 
     public interface IContextMenuParams { }
 
-    public interface IMenuModel { bool Clear(); int Count { get; } }
+    public interface IMenuModel { bool Clear(); }
 
     public interface IRunContextMenuCallback : IDisposable { }
 

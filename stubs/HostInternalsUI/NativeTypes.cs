@@ -3,6 +3,7 @@
 internal struct MFCDoc { }
 internal struct UIApplication { }
 
+// The host's Autodesk.Revit.Utility namespace, which 022 names in a using line; nothing in it is used.
 namespace Autodesk.Revit.Utility
 {
 }

@@ -21,11 +21,10 @@ namespace IFCPlugin
         /// <summary>
         /// Exports the given objects of the current document into the current early-binding model.
         /// Returns each exported object with its IFC instance; objects of unknown kinds are left out.
-        /// The file name, when not empty, is only recorded (no STEP file is written by this stand-in).
+        /// The file name is not used (no STEP file is written by this stand-in).
         /// </summary>
         public Dictionary<FilerObject, P21Instance> RunIFCExport(ViewType viewType, string fileName, ExportUnitType unitType, List<ObjectId> elements)
         {
-            LastFileName = fileName;
             var result = new Dictionary<FilerObject, P21Instance>();
             Document doc = DocumentManager.GetCurrentDocument();
             var building = new IfcBuilding { GlobalId = new IfcGloballyUniqueId(Guid.NewGuid().ToString("N")), Name = new IfcLabel(doc.Name) };
@@ -70,9 +69,6 @@ namespace IFCPlugin
             containment.RelatedElements.AddRange(contained);
             return result;
         }
-
-        /// <summary>The file name given to the last export.</summary>
-        public string LastFileName { get; private set; }
 
         private readonly Dictionary<string, IfcMaterial> m_materials = new Dictionary<string, IfcMaterial>();
 

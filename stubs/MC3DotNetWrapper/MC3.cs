@@ -19,27 +19,22 @@ namespace MC3DotNetWrapper
     {
         public mgMLState(string name) { Name = name; }
         public string Name { get; private set; }
-        public List<mgMLAttribute> Attributes { get; } = new List<mgMLAttribute>();
-        public void AddAttribute(mgMLAttribute attribute) { Attributes.Add(attribute); }
+        private readonly List<mgMLAttribute> m_attributes = new List<mgMLAttribute>();
+        public void AddAttribute(mgMLAttribute attribute) { m_attributes.Add(attribute); }
     }
 
     public class mgMLWaypoint
     {
         public mgMLWaypoint(string name) { Name = name; }
         public string Name { get; private set; }
-        public List<mgMLState> States { get; } = new List<mgMLState>();
-        public void AddState(mgMLState state) { States.Add(state); }
+        private readonly List<mgMLState> m_states = new List<mgMLState>();
+        public void AddState(mgMLState state) { m_states.Add(state); }
     }
 
     public static class mgMLFacade
     {
         private static readonly List<string> s_registered = new List<string>();
         private static readonly List<KeyValuePair<int, mgMLWaypoint>> s_outbox = new List<KeyValuePair<int, mgMLWaypoint>>();
-
-        public static IList<KeyValuePair<int, mgMLWaypoint>> Outbox
-        {
-            get { lock (s_outbox) { return s_outbox.ToArray(); } }
-        }
 
         /// <summary>Registers an add-in from its XML config file; returns its id (1 and up). A missing or bad file throws.</summary>
         public static int RegisterAddIn(string configPath)

@@ -14,22 +14,13 @@ namespace System.Windows
 
     public sealed class RoutedEvent
     {
-        internal RoutedEvent(string name, RoutingStrategy strategy, Type handlerType, Type ownerType)
-        {
-            Name = name; RoutingStrategy = strategy; HandlerType = handlerType; OwnerType = ownerType;
-        }
-
-        public string Name { get; private set; }
-        public RoutingStrategy RoutingStrategy { get; private set; }
-        public Type HandlerType { get; private set; }
-        public Type OwnerType { get; private set; }
     }
 
     public static class EventManager
     {
         public static RoutedEvent RegisterRoutedEvent(string name, RoutingStrategy routingStrategy, Type handlerType, Type ownerType)
         {
-            return new RoutedEvent(name, routingStrategy, handlerType, ownerType);
+            return new RoutedEvent();
         }
     }
 
@@ -40,7 +31,6 @@ namespace System.Windows
 
         public RoutedEvent RoutedEvent { get; set; }
         public bool Handled { get; set; }
-        public object Source { get; set; }
     }
 
     public delegate void RoutedEventHandler(object sender, RoutedEventArgs e);
@@ -70,16 +60,8 @@ namespace System.Windows
             list.Add(handler);
         }
 
-        public void RemoveHandler(RoutedEvent routedEvent, Delegate handler)
-        {
-            List<Delegate> list;
-            if (m_handlers.TryGetValue(routedEvent, out list))
-                list.Remove(handler);
-        }
-
         public void RaiseEvent(RoutedEventArgs e)
         {
-            if (e.Source == null) e.Source = this;
             List<Delegate> list;
             if (e.RoutedEvent != null && m_handlers.TryGetValue(e.RoutedEvent, out list))
                 foreach (Delegate d in list.ToArray())
@@ -117,9 +99,8 @@ namespace System.Windows.Input
 
     public class ExecutedRoutedEventArgs : RoutedEventArgs
     {
-        internal ExecutedRoutedEventArgs(ICommand command, object parameter) { Command = command; Parameter = parameter; }
+        internal ExecutedRoutedEventArgs(ICommand command) { Command = command; }
         public ICommand Command { get; private set; }
-        public object Parameter { get; private set; }
     }
 
     public delegate void ExecutedRoutedEventHandler(object sender, ExecutedRoutedEventArgs e);

@@ -43,14 +43,13 @@ namespace System.Windows
     {
         public string Title { get; set; }
         public bool? DialogResult { get; set; }
-        public bool IsVisible { get; private set; }
 
         public event EventHandler SourceInitialized;
         public event EventHandler Closed;
         public event CancelEventHandler Closing;
 
-        public void Show() { IsVisible = true; }
-        public void Hide() { IsVisible = false; }
+        public void Show() { }
+        public void Hide() { }
 
         public bool? ShowDialog()
         {
@@ -142,9 +141,8 @@ namespace System.Windows.Navigation
 {
     public class RequestNavigateEventArgs : RoutedEventArgs
     {
-        public RequestNavigateEventArgs(Uri uri, string target) { Uri = uri; Target = target; }
+        public RequestNavigateEventArgs(Uri uri, string target) { Uri = uri; }
         public Uri Uri { get; private set; }
-        public string Target { get; private set; }
     }
 
     public delegate void RequestNavigateEventHandler(object sender, RequestNavigateEventArgs e);
@@ -160,7 +158,6 @@ namespace System.Windows.Media.Animation
 
     public sealed class BeginStoryboard : DependencyObject
     {
-        public Storyboard Storyboard { get; set; }
     }
 }
 

@@ -13,14 +13,10 @@ namespace System.Windows
         private DependencyProperty(string name, Type propertyType, Type ownerType)
         {
             Name = name;
-            PropertyType = propertyType;
-            OwnerType = ownerType;
             DefaultValue = propertyType.IsValueType ? Activator.CreateInstance(propertyType) : null;
         }
 
         public string Name { get; private set; }
-        public Type PropertyType { get; private set; }
-        public Type OwnerType { get; private set; }
         internal object DefaultValue { get; private set; }
 
         public static DependencyProperty Register(string name, Type propertyType, Type ownerType)

@@ -15,17 +15,12 @@ namespace NavisworksDrawing
     {
         private readonly string m_filePath;
         private List<XYZ> m_vertices;
-        private List<int[]> m_faces;
 
-        private NavisworksDrawing(string filePath, List<XYZ> vertices, List<int[]> faces)
+        private NavisworksDrawing(string filePath, List<XYZ> vertices)
         {
             m_filePath = filePath;
             m_vertices = vertices;
-            m_faces = faces;
         }
-
-        /// <summary>Number of primitives sent by the last RenderScene call.</summary>
-        public int LastRenderedPrimitives { get; private set; }
 
         /// <summary>
         /// Opens the file. Returns null when the file holds no geometry; throws when it cannot be read.
@@ -72,13 +67,12 @@ namespace NavisworksDrawing
                     if (index < 1 || index > vertices.Count)
                         return null;
 
-            return new NavisworksDrawing(filePath, vertices, faces);
+            return new NavisworksDrawing(filePath, vertices);
         }
 
         public void Destroy()
         {
             m_vertices = null;
-            m_faces = null;
         }
 
         /// <summary>Axis-aligned box of all vertices.</summary>
@@ -96,19 +90,11 @@ namespace NavisworksDrawing
         }
 
         /// <summary>
-        /// There is no display here: the scene is walked and the primitives that would be sent are
-        /// counted (triangles of the faces when shaded, edges in wireframe, points when there are no faces).
+        /// There is no display here: nothing is drawn, but a destroyed drawing still throws.
         /// </summary>
         public void RenderScene(DisplayStyle displayStyle)
         {
             checkAlive();
-            int count = 0;
-            if (m_faces.Count == 0)
-                count = m_vertices.Count;
-            else
-                foreach (int[] face in m_faces)
-                    count += displayStyle == DisplayStyle.Wireframe ? face.Length : face.Length - 2;
-            LastRenderedPrimitives = count;
         }
 
         private void checkAlive()

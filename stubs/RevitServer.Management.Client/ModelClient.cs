@@ -70,7 +70,7 @@ namespace Autodesk.RevitServer.Management.Client
             {
                 message.Headers.Authorization = sign(unsigned);
             }
-            var sent = new RestServiceRequest { Method = message.Method.Method, Uri = message.RequestUri, Metadata = new RequestMetadata() };
+            var sent = new RestServiceRequest { Metadata = new RequestMetadata() };
             message.Headers.Add("X-Correlation-Id", sent.Metadata.CorrelationId.ToString());
 
             using (HttpResponseMessage response = await s_http.SendAsync(message).ConfigureAwait(false))

@@ -19,9 +19,6 @@ namespace Autodesk.RevitServer.Management.Client.ObjectModel
     {
         [JsonProperty("id")]
         public Guid Id { get; set; }
-
-        [JsonProperty("name")]
-        public string Name { get; set; }
     }
 
     /// <summary>A cloud model as the service reports it; also carries the call's status.</summary>
@@ -29,9 +26,6 @@ namespace Autodesk.RevitServer.Management.Client.ObjectModel
     {
         [JsonProperty("id")]
         public Guid Id { get; set; }
-
-        [JsonProperty("name")]
-        public string Name { get; set; }
 
         [JsonProperty("lastTimeModified")]
         public DateTime LastTimeModified { get; set; }

@@ -21,7 +21,6 @@ namespace Autodesk.Revit
         private string m_consumerSecret;
         private string m_token;
         private string m_tokenSecret;
-        private bool m_usingStagingServer;
         private DateTime m_tokenRefreshedUtc;
 
         public static AdWebServicesBase GetInstance()
@@ -39,9 +38,10 @@ namespace Autodesk.Revit
             return !string.IsNullOrEmpty(m_token);
         }
 
+        /// <summary>This session always uses the production server stack.</summary>
         public bool IsUsingStagingServer()
         {
-            return m_usingStagingServer;
+            return false;
         }
 
         public string GetUserId()
@@ -121,7 +121,7 @@ namespace Autodesk.Revit
         }
 
         /// <summary>How long a token stays valid after it was refreshed.</summary>
-        public static TimeSpan TokenLifetime { get; set; } = TimeSpan.FromHours(1);
+        private static readonly TimeSpan TokenLifetime = TimeSpan.FromHours(1);
 
         /// <summary>The session's access token; empty while signed out.</summary>
         public string GetOAuth2AccessToken()
@@ -173,12 +173,6 @@ namespace Autodesk.Revit
             m_tokenRefreshedUtc = DateTime.MinValue;
             foreach (SSONET.IAdWebServicesObserver o in m_observers.ToArray())
                 o.LoggedOut();
-        }
-
-        /// <summary>Host-only: the host's choice of the staging server stack.</summary>
-        public void SetUsingStagingServer(bool usingStaging)
-        {
-            m_usingStagingServer = usingStaging;
         }
 
         private static IEnumerable<KeyValuePair<string, string>> ParseForm(string text)

@@ -1,5 +1,5 @@
-// Stand-in for the host's UI framework (UIFramework.JournalRibbonEvent): handlers that get the
-// ribbon events of a journal when it is played back.
+// Stand-in for the host's UI framework (UIFramework.JournalRibbonEvent): registers the handlers that
+// get the ribbon events of a journal when it is played back.
 using System;
 using System.Collections.Generic;
 
@@ -13,20 +13,6 @@ namespace UIFramework
         public static void registerPlayBackHandler(string eventName, Action<string> handler)
         {
             s_handlers[eventName] = handler;
-        }
-
-        /// <summary>Host-only: plays one recorded ribbon event back; returns false when no handler takes it.</summary>
-        public static bool playBack(string eventString)
-        {
-            foreach (var pair in s_handlers)
-            {
-                if (eventString.StartsWith(pair.Key, StringComparison.Ordinal))
-                {
-                    pair.Value(eventString);
-                    return true;
-                }
-            }
-            return false;
         }
     }
 }

@@ -1,8 +1,6 @@
 // Stand-in for the host's UI framework services (UIFrameworkServices.JournalService): the session
-// journal. Lines are kept in memory and, when JournalPath is set, appended to that file.
-using System;
+// journal, kept in memory.
 using System.Collections.Generic;
-using System.IO;
 
 namespace UIFrameworkServices
 {
@@ -10,9 +8,6 @@ namespace UIFrameworkServices
     {
         private static readonly List<string> s_lines = new List<string>();
         private static readonly object s_lock = new object();
-
-        /// <summary>Host-side setting: file the journal is appended to (none by default).</summary>
-        public static string JournalPath { get; set; }
 
         /// <summary>Host-side setting: true while the host replays a journal file.</summary>
         public static bool IsPlaying { get; set; }
@@ -52,10 +47,6 @@ namespace UIFrameworkServices
             lock (s_lock)
             {
                 s_lines.Add(line);
-                if (!string.IsNullOrEmpty(JournalPath))
-                {
-                    File.AppendAllText(JournalPath, line + Environment.NewLine);
-                }
             }
         }
     }

@@ -57,7 +57,6 @@ static int s_nfloors;
 static EXIT *s_exits; static int s_nexits, s_capexits;
 static DISTMAP s_maps[MAX_MAPS];
 static int s_nmaps;
-static int s_calcsDone;
 static PERSONVECTOR *s_route; static int s_nroute;
 static float s_routeDist;
 
@@ -264,7 +263,7 @@ EXPORT int32_t UseExitByNum(int32_t iMap, int32_t iExit, int32_t onOff)
     return 1;
 }
 
-EXPORT void SetBuildingMapCalcsDone(int done) { s_calcsDone = done; }
+EXPORT void SetBuildingMapCalcsDone(int done) { (void)done; }
 
 static int cell_of(const FLOOR *f, float x, float y, int *ix, int *iy)
 {
@@ -532,9 +531,8 @@ EXPORT int32_t SaveProjectInPath(const char *projectPath)
     return ok;
 }
 
-EXPORT void CloseProject(int32_t resetToDefaults)
+static void close_project(void)
 {
-    (void)resetToDefaults;
     SetNumDistanceMaps(0);
     while (s_nfloors > 0) DeleteMovePlane((uint16_t)(0x1000 | (s_nfloors - 1)));
     s_nexits = 0; s_nbuf = 0;
@@ -559,7 +557,7 @@ EXPORT int OpenProject(int32_t hwnd, const char *projectPath)
     if (!fp) return 0;
     int version, nf, ok = 1;
     if (fscanf(fp, "SIMULEX-PROJECT %d FLOORS %d", &version, &nf) != 2) { fclose(fp); return 0; }
-    CloseProject(1);
+    close_project();
     for (int i = 0; i < nf && ok; i++) {
         int nl;
         char title[TITLE_CHARS];
@@ -593,6 +591,6 @@ EXPORT int OpenProject(int32_t hwnd, const char *projectPath)
         if (ok && calc) CalculateDistanceMap(im, 1);
     }
     fclose(fp);
-    if (!ok) CloseProject(1);
+    if (!ok) close_project();
     return ok;
 }

@@ -1,29 +1,15 @@
+using System;
 using System.Collections.Generic;
 
 namespace ASRepository
 {
     /// <summary>
-    /// Finds the database an entity type lives in from its CalnoVo namespace.
+    /// Finds the database an entity type lives in from its CalnoVo namespace, which is named after
+    /// the database's data source.
     /// </summary>
     public static class ASDatabaseStructures
     {
-        private static readonly Dictionary<string, eDatabase> _namespaces = new Dictionary<string, eDatabase>
-        {
-            { "CalnoVo.IxroZo", eDatabase.kPrompts },
-            { "CalnoVo.ValvonixBase", eDatabase.kBase },
-            { "CalnoVo.ValvonixBitmaps", eDatabase.kBitmaps },
-            { "CalnoVo.ValvonixDetails", eDatabase.kDetails },
-            { "CalnoVo.ValvonixDetailsBase", eDatabase.kDetailsBase },
-            { "CalnoVo.ValvonixGratings", eDatabase.kGratings },
-            { "CalnoVo.ValvonixJointsCalculation", eDatabase.kJointsCalculation },
-            { "CalnoVo.ValvonixKernelEnvironment", eDatabase.kKernelEnvironment },
-            { "CalnoVo.ValvonixProfiles", eDatabase.kProfiles },
-            { "CalnoVo.ValvonixRules", eDatabase.kRules },
-            { "CalnoVo.ValvonixSettings", eDatabase.kSettings },
-            { "CalnoVo.ALDENORMapping", eDatabase.kALDENORMapping },
-            { "CalnoVo.ValvonixAddIn", eDatabase.kAddin },
-            { "CalnoVo.ValvonixProject", eDatabase.kCurrentProject },
-        };
+        private const string NamespacePrefix = "CalnoVo.";
 
         /// <summary>
         /// The database of entity type T. Project entities go to the current project unless a
@@ -32,14 +18,14 @@ namespace ASRepository
         /// </summary>
         public static eDatabase GetDatabase<T>(Dictionary<string, string> contextParams)
         {
-            eDatabase db;
             string ns = typeof(T).Namespace ?? string.Empty;
-            if (!_namespaces.TryGetValue(ns, out db))
+            if (!ns.StartsWith(NamespacePrefix, StringComparison.Ordinal))
                 return eDatabase.kNotSpecified;
 
-            if (db == eDatabase.kCurrentProject && contextParams != null &&
-                contextParams.ContainsKey(RepositoryContextParameters.AS_CONTEXT_PROJECT_IDX))
-                return eDatabase.kProject;
+            eDatabase db = RenreDexDataSource.GetDatabase(ns.Substring(NamespacePrefix.Length));
+            if (db == eDatabase.kProject && (contextParams == null ||
+                !contextParams.ContainsKey(RepositoryContextParameters.AS_CONTEXT_PROJECT_IDX)))
+                return eDatabase.kCurrentProject;
             return db;
         }
     }

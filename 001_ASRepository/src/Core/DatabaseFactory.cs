@@ -6,8 +6,7 @@ namespace ASRepository
 {
     /// <summary>
     /// Gives the IDatabase of the configured backend. The backend is the assembly named by
-    /// RepositorySettings.DatabaseBackend; its public IDatabaseContextManager (through a static
-    /// Instance property when it has one) hands out the IDatabase.
+    /// RepositorySettings.DatabaseBackend; its public IDatabaseContextManager hands out the IDatabase.
     /// </summary>
     public static class DatabaseFactory
     {
@@ -18,29 +17,21 @@ namespace ASRepository
         private static string _managerBackend;
 
         /// <summary>
-        /// The context manager of the configured backend, loaded on first use and again when the
+        /// The context manager of the configured backend is loaded on first use and again when the
         /// backend setting changes.
         /// </summary>
-        public static IDatabaseContextManager ContextManager
-        {
-            get
-            {
-                lock (_lock)
-                {
-                    string backend = RepositorySettings.Instance.DatabaseBackend;
-                    if (_manager == null || !string.Equals(_managerBackend, backend, StringComparison.OrdinalIgnoreCase))
-                    {
-                        _manager = LoadContextManager(backend);
-                        _managerBackend = backend;
-                    }
-                    return _manager;
-                }
-            }
-        }
-
         public static IDatabase CreateDatabase()
         {
-            return ContextManager.GetDatabase();
+            lock (_lock)
+            {
+                string backend = RepositorySettings.Instance.DatabaseBackend;
+                if (_manager == null || !string.Equals(_managerBackend, backend, StringComparison.OrdinalIgnoreCase))
+                {
+                    _manager = LoadContextManager(backend);
+                    _managerBackend = backend;
+                }
+                return _manager.GetDatabase();
+            }
         }
 
         private static IDatabaseContextManager LoadContextManager(string assemblyName)
@@ -49,10 +40,6 @@ namespace ASRepository
             Type type = assembly.GetExportedTypes().FirstOrDefault(t => t.IsClass && !t.IsAbstract && typeof(IDatabaseContextManager).IsAssignableFrom(t));
             if (type == null)
                 throw new InvalidOperationException($"The database backend {assemblyName} has no {nameof(IDatabaseContextManager)}.");
-
-            PropertyInfo instance = type.GetProperty("Instance", BindingFlags.Public | BindingFlags.Static);
-            if (instance != null && typeof(IDatabaseContextManager).IsAssignableFrom(instance.PropertyType))
-                return (IDatabaseContextManager)instance.GetValue(null);
             return (IDatabaseContextManager)Activator.CreateInstance(type);
         }
     }

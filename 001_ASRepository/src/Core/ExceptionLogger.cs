@@ -11,18 +11,13 @@ namespace ASRepository
     {
         private static readonly object _lock = new object();
 
-        public static string GetLogFilePath(string logFile)
-        {
-            return Path.Combine(Path.GetTempPath(), logFile);
-        }
-
         public static void LogException(string logFile, Exception ex, string context)
         {
             try
             {
                 lock (_lock)
                 {
-                    File.AppendAllText(GetLogFilePath(logFile),
+                    File.AppendAllText(Path.Combine(Path.GetTempPath(), logFile),
                         string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss} {1}: {2}{3}",
                             DateTime.Now, context, ex, Environment.NewLine));
                 }

@@ -14,24 +14,16 @@ namespace ASRepository
         DbConnection CreateConnection(DbFile file);
         DbCommand CreateCommand();
         DbCommand CreateCommand(string commandText, DbConnection connection);
-        DbDataAdapter CreateDataAdapter();
         DbDataAdapter CreateDataAdapter(string query, DbConnection connection);
         DbCommandBuilder CreateCommandBuilder();
-        DbCommandBuilder CreateCommandBuilder(DbDataAdapter adapter);
         DbParameter CreateParameter(string name, object value);
         void SetConnection(eDatabase db, DbFile dbFile);
         void SetConnectionString(eDatabase db, string connStr);
         string GetConnectionString(eDatabase db);
         string GetDatabaseFileExtension();
-        string GetDatabaseLogFileExtension();
         string GetDatabasePath(eDatabase db);
         void DisableConstraints(eDatabase db, string tableName);
         void CopyTable(eDatabase db, string originalTable, string targetTable, bool copyOnlySchema);
-        string GetTableSchema { get; }
-        string GetDateTimeFormat { get; }
-        string MaxVarcharValue { get; }
-        int DetachDatabase(DbFile file, bool forceDbToGoOffline);
-        int DetachDatabase(eDatabase db, bool setOfflineState);
         void RenameTable(DbConnection connection, string table, string newTableName);
         void RenameColumn(DbConnection connection, string table, string column, string newName);
         void ModifyColumn(DbConnection connection, string table, string column, ColumnInfo ci);
@@ -39,9 +31,6 @@ namespace ASRepository
         void CreateNewTableFrom(DbConnection connection, string table, ICollection<ColumnInfo> info, Dictionary<string, string> mapColumns = null);
         void AddPrimaryKey(DbConnection connection, string table, IEnumerable<string> primaryKeys);
         void CreateTable(DbConnection connection, string table, IEnumerable<string> columnsNamesAndTypes, ICollection<string> pkColumns);
-        string GetSQLTypeFromDataType(string dataType, int maxLen = 0);
         string GetSQLTypeFromColumnInfo(ColumnInfo ci);
-        int TestConnection(eDatabase db, ref string exceptionMessage);
-        bool CheckDbEngine(bool doAutoRepair = true);
     }
 }

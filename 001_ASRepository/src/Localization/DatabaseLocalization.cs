@@ -7,27 +7,16 @@ namespace ASRepository.Localization
 {
     /// <summary>
     /// Localizes the strings of a database file: tables that carry one name column per language
-    /// get the column of the current language filled from the English one where it is empty.
+    /// get the column of the current language (USEnglish, the only one) filled from the English
+    /// one where it is empty.
     /// </summary>
     public static class DatabaseLocalization
     {
         private const string SourceLanguageColumn = "English";
+        private const string LanguageColumn = "USEnglish";
 
-        private static readonly Dictionary<eLanguageID, string> _languageColumns = new Dictionary<eLanguageID, string>
+        public static void TranslateDatabase(string dbPath)
         {
-            { eLanguageID.kEnglishUS, "USEnglish" },
-        };
-
-        /// <summary>
-        /// Returns the number of rows changed.
-        /// </summary>
-        public static int TranslateDatabase(string dbPath)
-        {
-            string languageColumn;
-            if (!_languageColumns.TryGetValue(RepositorySettings.Instance.Language, out languageColumn))
-                return 0;
-
-            int changed = 0;
             IDatabase database = DatabaseFactory.CreateDatabase();
             using (DbConnection conn = database.CreateConnection(new DbFile(dbPath)))
             {
@@ -40,24 +29,23 @@ namespace ASRepository.Localization
                 }
 
                 DbCommandBuilder builder = database.CreateCommandBuilder();
+                string target = builder.QuoteIdentifier(LanguageColumn);
+                string source = builder.QuoteIdentifier(SourceLanguageColumn);
                 foreach (string table in tables)
                 {
                     var columns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
                     foreach (ColumnInfo ci in DatabaseAccess.GetTableColumnsInfo(database, conn, table))
                         columns.Add(ci.Name);
-                    if (!columns.Contains(SourceLanguageColumn) || !columns.Contains(languageColumn))
+                    if (!columns.Contains(SourceLanguageColumn) || !columns.Contains(LanguageColumn))
                         continue;
 
-                    string target = builder.QuoteIdentifier(languageColumn);
-                    string source = builder.QuoteIdentifier(SourceLanguageColumn);
                     using (DbCommand cmd = database.CreateCommand(
                         $"UPDATE {builder.QuoteIdentifier(table)} SET {target} = {source} WHERE ({target} IS NULL OR {target} = '') AND {source} IS NOT NULL", conn))
                     {
-                        changed += cmd.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
                     }
                 }
             }
-            return changed;
         }
     }
 }

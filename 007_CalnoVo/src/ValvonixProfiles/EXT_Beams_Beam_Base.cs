@@ -4,8 +4,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace CalnoVo.ValvonixProfiles
 {
     /// <summary>
-    /// The shared beam record layout of EXT_Beams_Beam and EXT_Beams_Column; it has no table of its
-    /// own. The columns are those of the other I-section tables.
+    /// The shared I-section record layout of EXT_Beams_Beam, EXT_Beams_Column and EXT_American_W;
+    /// it has no table of its own. The columns are those of the other I-section tables.
     /// </summary>
     public abstract class EXT_Beams_Beam_Base
     {

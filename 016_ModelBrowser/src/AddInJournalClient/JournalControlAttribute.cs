@@ -3,7 +3,7 @@ using System;
 namespace AddInJournalClient
 {
     /// <summary>
-    /// Declares that the marked WPFJournalControl records and replays the actions of controls of
+    /// Declares that the marked WPFJournalControl records the actions of controls of
     /// the given type.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 
@@ -11,13 +10,10 @@ namespace AddInJournalClient
     /// </summary>
     public static class JournalControls
     {
-        private static readonly List<WPFJournalControl> s_attached = new List<WPFJournalControl>();
-
         /// <summary>
-        /// Creates and attaches the journal control declared for the control's type; returns null
-        /// when none is declared.
+        /// Creates and attaches the journal control declared for the control's type, if any.
         /// </summary>
-        public static WPFJournalControl Attach(FrameworkElement control)
+        public static void Attach(FrameworkElement control)
         {
             Type controlType = control.GetType();
             Type journalType = controlType.Assembly.GetTypes().FirstOrDefault(t =>
@@ -25,34 +21,10 @@ namespace AddInJournalClient
                 t.GetCustomAttributes(typeof(JournalControlAttribute), false).Cast<JournalControlAttribute>().Any(a => a.ControlType == controlType));
             if (journalType == null)
             {
-                return null;
+                return;
             }
             var journalControl = (WPFJournalControl)Activator.CreateInstance(journalType);
             journalControl.Attach(control);
-            lock (s_attached)
-            {
-                s_attached.Add(journalControl);
-            }
-            return journalControl;
-        }
-
-        /// <summary>
-        /// Replays a recorded action on the last attached journal control of the named control;
-        /// returns false when there is none.
-        /// </summary>
-        public static bool Play(string controlName, string methodName, params string[] args)
-        {
-            WPFJournalControl target;
-            lock (s_attached)
-            {
-                target = s_attached.LastOrDefault(c => c.Control.Name == controlName);
-            }
-            if (target == null)
-            {
-                return false;
-            }
-            target.Play(methodName, args);
-            return true;
         }
     }
 }

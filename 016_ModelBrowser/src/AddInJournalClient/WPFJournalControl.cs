@@ -5,9 +5,8 @@ using System.Windows;
 namespace AddInJournalClient
 {
     /// <summary>
-    /// Records the actions of one WPF control into the journal and replays them. A subclass names
-    /// the routed events to listen to in AddEventHandlers and declares public methods that replay
-    /// what it recorded (see Play).
+    /// Records the actions of one WPF control into the journal. A subclass names the routed events
+    /// to listen to in AddEventHandlers.
     /// </summary>
     public abstract class WPFJournalControl
     {
@@ -48,19 +47,6 @@ namespace AddInJournalClient
             values[0] = methodName;
             Array.Copy(args, 0, values, 1, args.Length);
             JournalWriter.WriteAction(Control.Name, values);
-        }
-
-        /// <summary>
-        /// Replays a recorded action: calls the public method of that name with the arguments.
-        /// </summary>
-        public void Play(string methodName, params string[] args)
-        {
-            MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public, null, new[] { typeof(string[]) }, null);
-            if (method == null)
-            {
-                throw new MissingMethodException(GetType().FullName, methodName);
-            }
-            method.Invoke(this, new object[] { args });
         }
     }
 }

@@ -10,15 +10,8 @@ namespace ModelBrowser.WorksharingUI
     /// </summary>
     public class OpenModelUI
     {
-        private readonly UIApplication mUIApp;
-        private readonly bool mObserved;
-        private readonly bool mIsSingleUser;
-
         public OpenModelUI(UIApplication app, String path, bool includeDownload, bool fullDownload, bool observed, bool isSingleUser)
         {
-            mUIApp = app;
-            mObserved = observed;
-            mIsSingleUser = isSingleUser;
             Rows = new List<ProgressRow>();
             recycle(path, includeDownload, fullDownload);
         }
@@ -29,19 +22,15 @@ namespace ModelBrowser.WorksharingUI
         public class ProgressRow
         {
             public String Path { get; set; }
-            public bool IsHost { get; set; }
             public bool IsDownload { get; set; }
             public double Percent { get; set; }
             public bool Finished { get; set; }
         }
 
         public String Path { get; private set; }
-        public bool IncludeDownload { get; private set; }
-        public bool FullDownload { get; private set; }
         public List<ProgressRow> Rows { get; private set; }
         public String ErrorMessage { get; private set; }
         public String ErrorDetail { get; private set; }
-        public bool Failed { get; private set; }
         public bool Closed { get; private set; }
 
         /// <summary>
@@ -50,12 +39,9 @@ namespace ModelBrowser.WorksharingUI
         public void recycle(String path, bool includeDownload, bool fullDownload)
         {
             Path = path;
-            IncludeDownload = includeDownload;
-            FullDownload = fullDownload;
             Rows.Clear();
             ErrorMessage = null;
             ErrorDetail = null;
-            Failed = false;
             Closed = false;
         }
 
@@ -64,7 +50,7 @@ namespace ModelBrowser.WorksharingUI
         /// </summary>
         public Action<double> startLoad(String path, bool isHost)
         {
-            var row = new ProgressRow { Path = path, IsHost = isHost };
+            var row = new ProgressRow { Path = path };
             Rows.Add(row);
             return (percent) => { row.Percent = percent; };
         }
@@ -102,11 +88,10 @@ namespace ModelBrowser.WorksharingUI
         }
 
         /// <summary>
-        /// Marks the open as failed and shows the error message.
+        /// Shows the error message of the failed open.
         /// </summary>
         public void setFailure()
         {
-            Failed = true;
             TaskDialog dlg = new TaskDialog(Properties.Resources.String_Revit_OperationCouldNotBeCompletedTitle);
             dlg.TitleAutoPrefix = false;
             dlg.MainInstruction = ErrorMessage;

@@ -8,8 +8,6 @@ namespace Autodesk.RenreDex.Geometry
     public Point3d MinPoint { get; private set; }
     public Point3d MaxPoint { get; private set; }
 
-    public bool IsValid { get { return MinPoint != null; } }
-
     public void Extend(Point3d pt)
     {
       if (MinPoint == null)

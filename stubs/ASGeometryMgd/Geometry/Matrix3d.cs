@@ -19,20 +19,5 @@ namespace Autodesk.RenreDex.Geometry
         for (int c = 0; c < 4; c++)
           m_values[r, c] = r == c ? 1.0 : 0.0;
     }
-
-    public void SetTranslation(Vector3d v)
-    {
-      m_values[0, 3] = v.x;
-      m_values[1, 3] = v.y;
-      m_values[2, 3] = v.z;
-    }
-
-    public Point3d Transform(Point3d p)
-    {
-      return new Point3d(
-        m_values[0, 0] * p.x + m_values[0, 1] * p.y + m_values[0, 2] * p.z + m_values[0, 3],
-        m_values[1, 0] * p.x + m_values[1, 1] * p.y + m_values[1, 2] * p.z + m_values[1, 3],
-        m_values[2, 0] * p.x + m_values[2, 1] * p.y + m_values[2, 2] * p.z + m_values[2, 3]);
-    }
   }
 }

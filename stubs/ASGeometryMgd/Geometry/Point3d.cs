@@ -30,11 +30,6 @@ namespace Autodesk.RenreDex.Geometry
       return new Point3d(x - d * n.x, y - d * n.y, z - d * n.z);
     }
 
-    public bool IsEqualTo(Point3d other, Tol tol)
-    {
-      return DistanceTo(other) <= tol.EqualPoint;
-    }
-
     public override string ToString() { return string.Format(System.Globalization.CultureInfo.InvariantCulture, "({0:0.###}, {1:0.###}, {2:0.###})", x, y, z); }
   }
 }

@@ -7,6 +7,5 @@ namespace Autodesk.RenreDex.Geometry
     public double EqualVector { get; set; }
 
     public Tol() { EqualPoint = 1e-3; EqualVector = 1e-6; }
-    public Tol(double equalPoint, double equalVector) { EqualPoint = equalPoint; EqualVector = equalVector; }
   }
 }

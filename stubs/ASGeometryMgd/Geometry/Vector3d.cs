@@ -9,7 +9,6 @@ namespace Autodesk.RenreDex.Geometry
     public double y { get; set; }
     public double z { get; set; }
 
-    public Vector3d() { }
     public Vector3d(double x, double y, double z) { this.x = x; this.y = y; this.z = z; }
 
     public double GetLength() { return Math.Sqrt(x * x + y * y + z * z); }

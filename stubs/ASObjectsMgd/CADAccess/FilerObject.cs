@@ -17,17 +17,11 @@ namespace Autodesk.RenreDex.CADAccess
             kBeam, kStraightBeam, kPlate, kFeature
         }
 
-        protected FilerObject()
-        {
-            UniqueId = Guid.NewGuid();
-        }
+        private readonly Guid m_uniqueId = Guid.NewGuid();
 
         public ObjectId Id { get; internal set; }
 
-        /// <summary>Settable so that a saved model keeps its ids.</summary>
-        public Guid UniqueId { get; set; }
-
-        public Guid GetUniqueId() { return UniqueId; }
+        public Guid GetUniqueId() { return m_uniqueId; }
 
         /// <summary>The object's own class.</summary>
         public abstract eObjectType GetObjectType();

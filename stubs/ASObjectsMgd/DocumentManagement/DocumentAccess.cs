@@ -18,13 +18,9 @@ namespace Autodesk.RenreDex.DocumentManagement
                 throw new InvalidOperationException("Another document is being accessed.");
             s_accessed = doc;
             s_depth++;
-            ReadOnly = readOnly;
         }
 
-        public bool ReadOnly { get; private set; }
-        public bool Committed { get; private set; }
-
-        public void Commit() { Committed = true; }
+        public void Commit() { }
 
         public void Dispose()
         {

@@ -19,9 +19,8 @@ namespace Autodesk.Windows
                 {
                     return;
                 }
-                RibbonItem old = m_current;
                 m_current = value;
-                CurrentChanged?.Invoke(this, new RibbonPropertyChangedEventArgs(old, value));
+                CurrentChanged?.Invoke(this, new RibbonPropertyChangedEventArgs());
             }
         }
 

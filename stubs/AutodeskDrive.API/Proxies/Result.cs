@@ -3,9 +3,5 @@ namespace AutodeskDrive.API.Proxies
 {
     public enum Result
     {
-        Success,
-        NotFound,
-        Failed,
-        NotSupported,
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the CAD host API: the host application. Keeps the open documents, writes journal comments
-// (to the journal file when one is recorded), answers debug-mode queries and raises the document events.
+// (to the journal file when one is recorded), answers debug-mode queries (none is set) and raises the document events.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,8 +12,6 @@ namespace Autodesk.Revit.ApplicationServices
     {
         private static readonly HashSet<string> s_debugModes = new HashSet<string>();
         private readonly List<Document> m_documents = new List<Document>();
-        private readonly List<string> m_journalComments = new List<string>();
-        private int m_nextDocumentId = 1;
 
         /// <summary>Host-only: the running application; journalFilename may be null (no journal).</summary>
         public Application(string journalFilename)
@@ -25,8 +23,6 @@ namespace Autodesk.Revit.ApplicationServices
         /// <summary>Factory of new API objects.</summary>
         public Autodesk.Revit.Creation.Application Create { get; } = new Autodesk.Revit.Creation.Application();
         public double ShortCurveTolerance { get { return 1.0 / 256.0; } }
-        public double VertexTolerance { get { return 1.0 / 1024.0 / 16.0; } }
-        public double AngleTolerance { get { return Math.PI / 1800.0; } }
         /// <summary>Settable by the host only.</summary>
         public string VersionNumber { get; set; } = "2020";
         /// <summary>Settable by the host only.</summary>
@@ -70,13 +66,9 @@ namespace Autodesk.Revit.ApplicationServices
             }
         }
 
-        /// <summary>Host-only: the comments written so far.</summary>
-        public IList<string> JournalComments { get { return m_journalComments.AsReadOnly(); } }
-
         public void WriteJournalComment(string comment, bool timeStamp)
         {
             string line = "' " + (timeStamp ? DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff ") : "") + comment;
-            m_journalComments.Add(line);
             if (!string.IsNullOrEmpty(RecordingJournalFilename))
                 File.AppendAllText(RecordingJournalFilename, line + Environment.NewLine);
         }
@@ -86,15 +78,8 @@ namespace Autodesk.Revit.ApplicationServices
             lock (s_debugModes) return s_debugModes.Contains(debugMode);
         }
 
-        /// <summary>Host-only: switches a debug mode on or off.</summary>
-        public static void SetDebugMode(string debugMode, bool on)
-        {
-            lock (s_debugModes) { if (on) s_debugModes.Add(debugMode); else s_debugModes.Remove(debugMode); }
-        }
-
         public event EventHandler<DocumentChangedEventArgs> DocumentChanged;
         public event EventHandler<DocumentClosingEventArgs> DocumentClosing;
-        public event EventHandler<DocumentClosedEventArgs> DocumentClosed;
         public event EventHandler<DocumentOpenedEventArgs> DocumentOpened;
         public event EventHandler<DocumentCreatedEventArgs> DocumentCreated;
         public event EventHandler<DocumentSavedEventArgs> DocumentSaved;
@@ -109,7 +94,6 @@ namespace Autodesk.Revit.ApplicationServices
         public event EventHandler<ProgressChangedEventArgs> ProgressChanged;
 
         private static bool s_cloudAddonLoaded, s_onSubscription, s_hasBim360Accounts;
-        private static readonly Dictionary<string, IDictionary<string, string>> s_cloudModels = new Dictionary<string, IDictionary<string, string>>(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>Whether the cloud-collaboration add-on is loaded (host setting, off by default).</summary>
         public static bool IsCloudCollaborationAddonLoaded() { return s_cloudAddonLoaded; }
@@ -123,19 +107,10 @@ namespace Autodesk.Revit.ApplicationServices
             s_cloudAddonLoaded = addonLoaded; s_onSubscription = onSubscription; s_hasBim360Accounts = hasBim360Accounts;
         }
 
-        /// <summary>"ProjectGuid" and "ModelGuid" of the cloud model with that name in that project folder; empty when unknown.</summary>
+        /// <summary>"ProjectGuid" and "ModelGuid" of the cloud model with that name in that project folder; empty: no cloud model is known here.</summary>
         public static IDictionary<string, string> GetCloudModelInformationFromModelPath(string projectId, string folderId, string modelName)
         {
-            IDictionary<string, string> info;
-            lock (s_cloudModels)
-                return s_cloudModels.TryGetValue(projectId + "|" + folderId + "|" + modelName, out info) ? new Dictionary<string, string>(info) : new Dictionary<string, string>();
-        }
-
-        /// <summary>Host-only: makes a cloud model known by project id, folder and name.</summary>
-        public static void HostRegisterCloudModel(string projectId, string folderId, string modelName, Guid projectGuid, Guid modelGuid)
-        {
-            lock (s_cloudModels)
-                s_cloudModels[projectId + "|" + folderId + "|" + modelName] = new Dictionary<string, string> { { "ProjectGuid", projectGuid.ToString() }, { "ModelGuid", modelGuid.ToString() } };
+            return new Dictionary<string, string>();
         }
 
         /// <summary>
@@ -163,14 +138,6 @@ namespace Autodesk.Revit.ApplicationServices
             RaiseDocumentOpened(doc);
             return doc;
         }
-
-        /// <summary>Host-only: a progress report of a long operation.</summary>
-        public void RaiseProgressChanged(ProgressChangedEventArgs args) { ProgressChanged?.Invoke(this, args); }
-        /// <summary>Host-only: a progress report of a workshared operation.</summary>
-        public void RaiseWorksharedOperationProgressChanged(WorksharedOperationProgressChangedEventArgs args) { WorksharedOperationProgressChanged?.Invoke(this, args); }
-        /// <summary>Host-only: a linked resource is being opened / was opened.</summary>
-        public void RaiseLinkedResourceOpening(string path) { LinkedResourceOpening?.Invoke(this, new LinkedResourceOpeningEventArgs(path)); }
-        public void RaiseLinkedResourceOpened(string path) { LinkedResourceOpened?.Invoke(this, new LinkedResourceOpenedEventArgs(path, RevitAPIEventStatus.Succeeded)); }
 
         internal bool RaiseDocumentSavingAs(Document document, string pathName, bool master)
         {
@@ -207,15 +174,8 @@ namespace Autodesk.Revit.ApplicationServices
             ApplicationInitialized?.Invoke(this, new ApplicationInitializedEventArgs());
         }
 
-        /// <summary>Host-only: announces a synchronization with central.</summary>
-        public void RaiseDocumentSynchronizedWithCentral(Document document)
-        {
-            DocumentSynchronizedWithCentral?.Invoke(this, new DocumentSynchronizedWithCentralEventArgs(document, RevitAPIEventStatus.Succeeded));
-        }
-
         internal void RaiseDocumentChanged(DocumentChangedEventArgs args) { DocumentChanged?.Invoke(this, args); }
         internal void RaiseDocumentSaved(Document document) { DocumentSaved?.Invoke(this, new DocumentSavedEventArgs(document, RevitAPIEventStatus.Succeeded)); }
-        internal void RaiseDocumentSavedAs(Document document, string originalPath) { DocumentSavedAs?.Invoke(this, new DocumentSavedAsEventArgs(document, originalPath, RevitAPIEventStatus.Succeeded)); }
 
         /// <summary>Raises DocumentClosing; false when a handler cancelled the closing.</summary>
         internal bool RaiseDocumentClosing(Document document)
@@ -228,7 +188,6 @@ namespace Autodesk.Revit.ApplicationServices
         internal void RemoveDocument(Document document)
         {
             m_documents.Remove(document);
-            DocumentClosed?.Invoke(this, new DocumentClosedEventArgs(RevitAPIEventStatus.Succeeded, m_nextDocumentId++));
         }
     }
 }

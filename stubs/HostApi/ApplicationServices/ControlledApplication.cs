@@ -31,7 +31,6 @@ namespace Autodesk.Revit.ApplicationServices
 
         public event EventHandler<DocumentChangedEventArgs> DocumentChanged { add { m_app.DocumentChanged += value; } remove { m_app.DocumentChanged -= value; } }
         public event EventHandler<DocumentClosingEventArgs> DocumentClosing { add { m_app.DocumentClosing += value; } remove { m_app.DocumentClosing -= value; } }
-        public event EventHandler<DocumentClosedEventArgs> DocumentClosed { add { m_app.DocumentClosed += value; } remove { m_app.DocumentClosed -= value; } }
         public event EventHandler<DocumentOpenedEventArgs> DocumentOpened { add { m_app.DocumentOpened += value; } remove { m_app.DocumentOpened -= value; } }
         public event EventHandler<DocumentCreatedEventArgs> DocumentCreated { add { m_app.DocumentCreated += value; } remove { m_app.DocumentCreated -= value; } }
         public event EventHandler<DocumentSavedEventArgs> DocumentSaved { add { m_app.DocumentSaved += value; } remove { m_app.DocumentSaved -= value; } }

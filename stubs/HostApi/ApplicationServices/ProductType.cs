@@ -5,7 +5,6 @@ namespace Autodesk.Revit.ApplicationServices
     {
         Unknown = 0,
         Revit = 1,
-        MEP = 2,
         Structure = 3,
         Architecture = 4,
         LT = 5

@@ -10,7 +10,6 @@ namespace Autodesk.Revit.DB
         public AddInId(Guid val) { m_guid = val; }
 
         public Guid GetGUID() { return m_guid; }
-        public string GetAddInName() { return AddInName ?? ""; }
         /// <summary>Set by the host (the add-in loader) from the manifest.</summary>
         public string AddInName { get; set; }
         public override string ToString() { return m_guid.ToString(); }

@@ -45,8 +45,6 @@ namespace Autodesk.Revit.DB
 
         public XYZ Center { get { return m_center; } }
         public double Radius { get { return m_radius; } }
-        public XYZ XDirection { get { return m_x; } }
-        public XYZ YDirection { get { return m_y; } }
         public XYZ Normal { get { return m_x.CrossProduct(m_y); } }
         public override bool IsClosed { get { return !m_bound || Math.Abs(m_end - m_start - 2 * Math.PI) < 1e-9; } }
 
@@ -61,11 +59,6 @@ namespace Autodesk.Revit.DB
             XYZ x = transform.OfVector(m_x);
             double s = x.GetLength();
             return new Arc(transform.OfPoint(m_center), m_radius * s, x / s, transform.OfVector(m_y) / s, m_start, m_end, m_bound);
-        }
-
-        public override Curve CreateReversed()
-        {
-            return new Arc(m_center, m_radius, m_x, -m_y, -m_end, -m_start, m_bound);
         }
 
         /// <summary>Points along the arc, one at least every 5 degrees.</summary>

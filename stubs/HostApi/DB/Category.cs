@@ -12,18 +12,12 @@ namespace Autodesk.Revit.DB
         public Category(ElementId id, string name, CategoryType categoryType, Category parent)
         {
             Id = id; Name = name; CategoryType = categoryType; Parent = parent;
-            SubCategories = new List<Category>();
-            if (parent != null)
-                parent.SubCategories.Add(this);
         }
 
         public ElementId Id { get; private set; }
         public string Name { get; set; }
         public CategoryType CategoryType { get; private set; }
         public Category Parent { get; private set; }
-        public List<Category> SubCategories { get; private set; }
-        public bool AllowsBoundParameters { get { return CategoryType == CategoryType.Model; } }
-        public bool IsTagCategory { get { return false; } }
         /// <summary>Whether the category is listed in the user interface (settable by the host only).</summary>
         public bool IsVisibleInUI { get; set; } = true;
 

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: the host's colour options (selection, alert ...).
+// Stand-in for the CAD host API: the host's colour options (the alert colour).
 namespace Autodesk.Revit.DB
 {
     public class ColorOptions
@@ -10,6 +10,5 @@ namespace Autodesk.Revit.DB
         public static ColorOptions GetColorOptions() { return s_options; }
 
         public Color AlertColor { get; set; } = new Color(255, 128, 0);
-        public Color SelectionColor { get; set; } = new Color(0, 59, 189);
     }
 }

@@ -12,8 +12,6 @@ namespace Autodesk.Revit.DB
 
         public bool IsBound { get { return m_bound; } }
         public virtual bool IsClosed { get { return false; } }
-        public double Period { get { return 2 * Math.PI; } }
-        public bool IsCyclic { get { return this is Arc; } }
 
         /// <summary>Point at a raw parameter.</summary>
         protected abstract XYZ PointAt(double parameter);
@@ -50,7 +48,6 @@ namespace Autodesk.Revit.DB
                 return len;
             }
         }
-        public double ApproximateLength { get { return Length; } }
 
         public XYZ Evaluate(double parameter, bool normalized)
         {
@@ -72,16 +69,6 @@ namespace Autodesk.Revit.DB
         }
 
         public Curve Clone() { return CopyWithRange(m_start, m_end, m_bound); }
-
-        public void MakeBound(double startParameter, double endParameter)
-        {
-            if (endParameter <= startParameter)
-                throw new Autodesk.Revit.Exceptions.ArgumentException("The end parameter must be greater than the start.", "endParameter");
-            m_start = startParameter; m_end = endParameter; m_bound = true;
-        }
-        public void MakeUnbound() { m_bound = false; }
-
-        public abstract Curve CreateReversed();
 
         /// <summary>Closest point on the curve, found by sampling and refinement.</summary>
         public virtual IntersectionResult Project(XYZ point)

@@ -18,27 +18,11 @@ namespace Autodesk.Revit.DB
             return loop;
         }
 
-        public static CurveLoop CreateViaCopy(CurveLoop original) { return Create(original.m_curves); }
-
         public void Append(Curve curve)
         {
             if (m_curves.Count > 0 && !m_curves[m_curves.Count - 1].GetEndPoint(1).IsAlmostEqualTo(curve.GetEndPoint(0), 1e-6))
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The curve does not start where the loop ends.", "curve");
             m_curves.Add(curve);
-        }
-
-        public int NumberOfCurves() { return m_curves.Count; }
-
-        public bool IsOpen()
-        {
-            return m_curves.Count == 0 || !m_curves[m_curves.Count - 1].GetEndPoint(1).IsAlmostEqualTo(m_curves[0].GetEndPoint(0), 1e-6);
-        }
-
-        public double GetExactLength()
-        {
-            double len = 0;
-            foreach (Curve c in m_curves) len += c.Length;
-            return len;
         }
 
         public void Transform(Transform transform)

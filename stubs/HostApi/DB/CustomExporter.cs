@@ -20,7 +20,6 @@ namespace Autodesk.Revit.DB
         public bool IncludeGeometricObjects { get; set; }
         public bool ShouldStopOnError { get; set; } = true;
         public DisplayStyle Export2DForceDisplayStyle { get; set; } = DisplayStyle.Undefined;
-        public bool Export2DIncludingAnnotationObjects { get; set; }
 
         public void Export(View view)
         {
@@ -29,7 +28,7 @@ namespace Autodesk.Revit.DB
             if (!m_context.Start())
                 return;
             IExportContext2D context2D = m_context as IExportContext2D;
-            if (m_context.OnViewBegin(new ViewNode(view.Id)) == RenderNodeAction.Proceed)
+            if (m_context.OnViewBegin(new ViewNode()) == RenderNodeAction.Proceed)
             {
                 LineProperties solid = new LineProperties(LinePatternElement.GetSolidPatternId());
                 foreach (Element e in new FilteredElementCollector(m_document, view.Id))

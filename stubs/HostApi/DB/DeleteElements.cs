@@ -20,9 +20,6 @@ namespace Autodesk.Revit.DB
             return new DeleteElements(document, elementIds);
         }
 
-        /// <summary>Host-only: the elements this resolution deletes.</summary>
-        public ICollection<ElementId> HostElementIds { get { return new List<ElementId>(m_ids); } }
-
         /// <summary>Host-only: deletes the elements that still exist, in a transaction of its own.</summary>
         public override void HostResolve()
         {

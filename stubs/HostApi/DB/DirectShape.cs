@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: an element whose geometry is given directly (SetShape).
+// Stand-in for the CAD host API: an element whose geometry is given directly.
 using System.Collections.Generic;
 
 namespace Autodesk.Revit.DB
@@ -12,19 +12,11 @@ namespace Autodesk.Revit.DB
         {
             if (document == null)
                 throw new Autodesk.Revit.Exceptions.ArgumentNullException("document");
-            if (!document.IsModifiable)
-                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
+            document.CheckModifiable();
             DirectShape shape = new DirectShape { Category = Category.GetCategory(document, categoryId) };
             document.AddElement(shape);
             return shape;
         }
 
-        public void SetShape(IList<GeometryObject> shape)
-        {
-            List<GeometryObject> old = new List<GeometryObject>(HostGeometry);
-            RecordChange(() => { HostGeometry.Clear(); HostGeometry.AddRange(old); });
-            HostGeometry.Clear();
-            HostGeometry.AddRange(shape);
-        }
     }
 }

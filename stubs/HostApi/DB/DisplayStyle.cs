@@ -6,11 +6,6 @@ namespace Autodesk.Revit.DB
         Undefined = -1,
         Wireframe = 1,
         HLR = 2,
-        Shading = 3,
-        ShadingWithEdges = 4,
         Rendering = 6,
-        Realistic = 7,
-        FlatColors = 8,
-        RealisticWithEdges = 9
     }
 }

@@ -39,11 +39,8 @@ namespace Autodesk.Revit.DB
         public bool IsModelInCloud { get; set; }
         /// <summary>Settable by the host only.</summary>
         public bool IsReadOnly { get; set; }
-        /// <summary>Settable by the host only.</summary>
-        public bool IsLinked { get; set; }
-        /// <summary>Settable by the host only: a background calculation is running.</summary>
-        public bool HostBackgroundCalculationInProgress { get; set; }
-        public bool IsBackgroundCalculationInProgress() { return HostBackgroundCalculationInProgress; }
+        /// <summary>The stand-in runs no background calculation.</summary>
+        public bool IsBackgroundCalculationInProgress() { return false; }
         /// <summary>Worksharing can be enabled in (or is on in) project documents, not in families.</summary>
         public bool CanEnableWorksharing() { return !IsFamilyDocument; }
         /// <summary>Settable by the host only: the cloud model's GUID and its project's GUID.</summary>
@@ -79,7 +76,6 @@ namespace Autodesk.Revit.DB
                 Application.RaiseDocumentSavedAs(this, original, false);
         }
         public bool IsModifiable { get { return ActiveTransaction != null; } }
-        public bool IsModified { get; private set; }
         public bool IsValidObject { get; private set; } = true;
         /// <summary>Settable by the host only.</summary>
         public View ActiveView { get; set; }
@@ -195,7 +191,7 @@ namespace Autodesk.Revit.DB
             m_undoLog.Add(undo);
         }
 
-        private void CheckModifiable()
+        internal void CheckModifiable()
         {
             if (ActiveTransaction == null)
                 throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
@@ -219,7 +215,7 @@ namespace Autodesk.Revit.DB
             }
         }
 
-        internal void EndChanges(bool committed, string transactionName)
+        internal void EndChanges(bool committed)
         {
             if (committed)
                 UpdaterRegistry.ExecuteUpdaters(this, m_added.ToList(), m_deleted.ToList());
@@ -227,9 +223,7 @@ namespace Autodesk.Revit.DB
             if (!committed)
                 return;
             List<ElementId> added = m_added.ToList(), modified = m_modified.Except(m_deleted).ToList(), deleted = m_deleted.ToList();
-            if (added.Count + modified.Count + deleted.Count > 0)
-                IsModified = true;
-            Application.RaiseDocumentChanged(new Autodesk.Revit.DB.Events.DocumentChangedEventArgs(this, added, modified, deleted, transactionName));
+            Application.RaiseDocumentChanged(new Autodesk.Revit.DB.Events.DocumentChangedEventArgs(this, added, modified, deleted));
         }
 
         /// <summary>The element as it was when it was deleted (updater triggers match deleted elements).</summary>
@@ -266,7 +260,6 @@ namespace Autodesk.Revit.DB
         {
             if (string.IsNullOrEmpty(PathName))
                 throw new Autodesk.Revit.Exceptions.InvalidOperationException("The document has not yet been saved to a file.");
-            IsModified = false;
             Application.RaiseDocumentSaved(this);
         }
 
@@ -274,11 +267,10 @@ namespace Autodesk.Revit.DB
         {
             string original = PathName;
             PathName = filepath;
-            IsModified = false;
-            Application.RaiseDocumentSavedAs(this, original);
+            Application.RaiseDocumentSavedAs(this, original, false);
         }
 
-        /// <summary>Closes the document: DocumentClosing (which a handler may cancel), then DocumentClosed.</summary>
+        /// <summary>Closes the document: DocumentClosing (which a handler may cancel), then it leaves the application.</summary>
         public bool Close() { return Close(true); }
 
         public bool Close(bool saveModified)

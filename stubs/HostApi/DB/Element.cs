@@ -29,17 +29,11 @@ namespace Autodesk.Revit.DB
         /// <summary>Settable by the host only: where the element is placed.</summary>
         public Location Location { get; set; }
         public bool IsValidObject { get { return Document == null || Document.GetElement(Id) == this; } }
-        public bool Pinned { get; set; }
 
         /// <summary>The phase the element is demolished in (its PHASE_DEMOLISHED parameter, if any).</summary>
         public ElementId DemolishedPhaseId
         {
             get { Parameter p = get_Parameter(BuiltInParameter.PHASE_DEMOLISHED); return p != null ? p.AsElementId() : ElementId.InvalidElementId; }
-        }
-        /// <summary>The phase the element is created in (its PHASE_CREATED parameter, if any).</summary>
-        public ElementId CreatedPhaseId
-        {
-            get { Parameter p = get_Parameter(BuiltInParameter.PHASE_CREATED); return p != null ? p.AsElementId() : ElementId.InvalidElementId; }
         }
 
         /// <summary>Host-only: the element's drawing in plan, in model coordinates.</summary>

@@ -17,7 +17,6 @@ namespace Autodesk.Revit.DB
             return true;
         }
         public bool Contains(Element item) { return m_items.Contains(item); }
-        public int Erase(Element item) { return m_items.Remove(item) ? 1 : 0; }
         public void Clear() { m_items.Clear(); }
         public IEnumerator GetEnumerator() { return m_items.GetEnumerator(); }
     }

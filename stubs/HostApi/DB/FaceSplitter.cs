@@ -10,9 +10,6 @@ namespace Autodesk.Revit.DB
         /// <summary>Settable by the host only: the element whose face is split.</summary>
         public ElementId SplitElementId { get; set; } = ElementId.InvalidElementId;
 
-        /// <summary>Host-only: the split lines as closed loops.</summary>
-        public void HostAddBoundary(CurveLoop loop) { m_boundaries.Add(loop); }
-
         public IList<CurveLoop> GetBoundaries() { return new List<CurveLoop>(m_boundaries); }
     }
 }

@@ -13,13 +13,11 @@ namespace Autodesk.Revit.DB
         private FailureDefinition(FailureDefinitionId id, FailureSeverity severity, string messageString)
         {
             Id = id; Severity = severity; DescriptionText = messageString;
-            DefaultResolutionType = FailureResolutionType.Invalid;
         }
 
         public FailureDefinitionId Id { get; private set; }
         public FailureSeverity Severity { get; private set; }
         public string DescriptionText { get; private set; }
-        public FailureResolutionType DefaultResolutionType { get; private set; }
 
         public static FailureDefinition CreateFailureDefinition(FailureDefinitionId id, FailureSeverity severity, string messageString)
         {
@@ -45,23 +43,11 @@ namespace Autodesk.Revit.DB
             if (Severity == FailureSeverity.None)
                 throw new Autodesk.Revit.Exceptions.InvalidOperationException("A failure without severity takes no resolutions.");
             m_resolutions[type] = Tuple.Create(caption, resolutionClass);
-            if (DefaultResolutionType == FailureResolutionType.Invalid)
-                DefaultResolutionType = type;
             return this;
         }
 
-        public void SetDefaultResolutionType(FailureResolutionType type)
-        {
-            if (!m_resolutions.ContainsKey(type))
-                throw new Autodesk.Revit.Exceptions.ArgumentException("The resolution type was not added.", "type");
-            DefaultResolutionType = type;
-        }
-
-        public bool HasResolutions() { return m_resolutions.Count > 0; }
         public bool IsResolutionApplicable(FailureResolutionType type) { return m_resolutions.ContainsKey(type); }
         public string GetResolutionCaption(FailureResolutionType type) { Tuple<string, Type> r; return m_resolutions.TryGetValue(type, out r) ? r.Item1 : null; }
-        public string GetDescriptionText() { return DescriptionText; }
-        public FailureSeverity GetSeverity() { return Severity; }
         public FailureDefinitionId GetFailureDefinitionId() { return Id; }
     }
 }

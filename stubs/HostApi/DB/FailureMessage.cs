@@ -18,8 +18,6 @@ namespace Autodesk.Revit.DB
         }
 
         public FailureDefinitionId GetFailureDefinitionId() { return m_id; }
-        public FailureSeverity GetSeverity() { return FailureDefinition.GetRegistered(m_id).Severity; }
-        public string GetDescriptionText() { return FailureDefinition.GetRegistered(m_id).DescriptionText; }
         public ICollection<ElementId> GetFailingElements() { return new List<ElementId>(m_failingElements); }
 
         public FailureMessage SetFailingElements(ICollection<ElementId> idsToReport)
@@ -37,8 +35,6 @@ namespace Autodesk.Revit.DB
             m_resolutions[type] = resolution;
             return this;
         }
-
-        public bool HasResolutionOfType(FailureResolutionType type) { return m_resolutions.ContainsKey(type); }
 
         /// <summary>Host-only: the resolution of a type (what the user picks in the warning).</summary>
         public FailureResolution HostGetResolution(FailureResolutionType type)

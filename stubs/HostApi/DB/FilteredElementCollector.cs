@@ -43,13 +43,7 @@ namespace Autodesk.Revit.DB
 
         public FilteredElementCollector WherePasses(ElementFilter filter) { return Where(filter.PassesFilter); }
         public FilteredElementCollector OfClass(Type type) { return WherePasses(new ElementClassFilter(type)); }
-        public FilteredElementCollector OfCategory(BuiltInCategory category) { return WherePasses(new ElementCategoryFilter(category)); }
-        public FilteredElementCollector OfCategoryId(ElementId categoryId) { return WherePasses(new ElementCategoryFilter(categoryId)); }
-        public FilteredElementCollector WhereElementIsElementType() { return WherePasses(new ElementIsElementTypeFilter()); }
-        public FilteredElementCollector WhereElementIsNotElementType() { return WherePasses(new ElementIsElementTypeFilter(true)); }
         public FilteredElementCollector WhereElementIsViewIndependent() { return Where(e => !e.ViewSpecific); }
-        public FilteredElementCollector OwnedByView(ElementId viewId) { return Where(e => e.OwnerViewId == viewId); }
-        public FilteredElementCollector Excluding(ICollection<ElementId> idsToExclude) { return WherePasses(new ExclusionFilter(idsToExclude)); }
 
         public FilteredElementCollector UnionWith(FilteredElementCollector other)
         {
@@ -65,9 +59,6 @@ namespace Autodesk.Revit.DB
 
         public IList<Element> ToElements() { return m_elements.ToList(); }
         public FilteredElementIterator GetElementIterator() { return new FilteredElementIterator(m_elements); }
-        public ICollection<ElementId> ToElementIds() { return m_elements.Select(e => e.Id).ToList(); }
-        public Element FirstElement() { return m_elements.FirstOrDefault(); }
-        public ElementId FirstElementId() { Element e = FirstElement(); return e != null ? e.Id : ElementId.InvalidElementId; }
         public int GetElementCount() { return m_elements.Count(); }
         public IEnumerator<Element> GetEnumerator() { return m_elements.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

@@ -3,8 +3,6 @@ namespace Autodesk.Revit.DB
 {
     public abstract class GeometryObject
     {
-        public ElementId GraphicsStyleId { get; set; } = ElementId.InvalidElementId;
-        public bool IsElementGeometry { get; set; }
         public Visibility Visibility { get; set; } = Visibility.Visible;
         public ElementId Id { get; set; } = ElementId.InvalidElementId;
     }

@@ -3,6 +3,5 @@ namespace Autodesk.Revit.DB
 {
     public class ImportInstance : Element
     {
-        public bool IsLinked { get; set; }
     }
 }

@@ -46,13 +46,6 @@ namespace Autodesk.Revit.DB
             return new Line(o, d / s, m_start * s, m_end * s, m_bound);
         }
 
-        public override Curve CreateReversed()
-        {
-            if (!m_bound)
-                return new Line(m_origin, -m_direction, 0, 0, false);
-            return CreateBound(GetEndPoint(1), GetEndPoint(0));
-        }
-
         public override IntersectionResult Project(XYZ point)
         {
             double t = (point - m_origin).DotProduct(m_direction);

@@ -4,7 +4,6 @@ namespace Autodesk.Revit.DB
 {
     public enum OpenForeignOption
     {
-        Prompt = 0,
         Open = 1,
         Skip = 2,
         SkipUnloadChange = 3

@@ -7,10 +7,7 @@ namespace Autodesk.Revit.DB
         private WorksetConfiguration m_worksets = new WorksetConfiguration();
 
         public bool Audit { get; set; }
-        public bool AllowOpeningLocalByWrongUser { get; set; }
         public OpenForeignOption OpenForeignOption { get; set; }
-
-        public WorksetConfiguration GetOpenWorksetsConfiguration() { return m_worksets; }
 
         public void SetOpenWorksetsConfiguration(WorksetConfiguration config) { m_worksets = config; }
     }

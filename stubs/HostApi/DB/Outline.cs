@@ -33,20 +33,6 @@ namespace Autodesk.Revit.DB
                 && point.Z >= MinimumPoint.Z - tolerance && point.Z <= MaximumPoint.Z + tolerance;
         }
 
-        public bool Intersects(Outline outline, double tolerance)
-        {
-            return MinimumPoint.X <= outline.MaximumPoint.X + tolerance && outline.MinimumPoint.X <= MaximumPoint.X + tolerance
-                && MinimumPoint.Y <= outline.MaximumPoint.Y + tolerance && outline.MinimumPoint.Y <= MaximumPoint.Y + tolerance
-                && MinimumPoint.Z <= outline.MaximumPoint.Z + tolerance && outline.MinimumPoint.Z <= MaximumPoint.Z + tolerance;
-        }
-
-        public bool ContainsOtherOutline(Outline outline, double tolerance)
-        {
-            return Contains(outline.MinimumPoint, tolerance) && Contains(outline.MaximumPoint, tolerance);
-        }
-
-        public double GetDiagonalLength() { return MinimumPoint.DistanceTo(MaximumPoint); }
-
         public void Scale(double scale)
         {
             XYZ c = (MinimumPoint + MaximumPoint) / 2;

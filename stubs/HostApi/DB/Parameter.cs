@@ -30,7 +30,6 @@ namespace Autodesk.Revit.DB
                 return d != null && d.BuiltInParameter != BuiltInParameter.INVALID ? new ElementId(d.BuiltInParameter) : ElementId.InvalidElementId;
             }
         }
-        public bool IsShared { get { return false; } }
 
         public string AsString() { return StorageType == StorageType.String ? m_value as string : null; }
         public int AsInteger() { return StorageType == StorageType.Integer && m_value != null ? Convert.ToInt32(m_value) : 0; }

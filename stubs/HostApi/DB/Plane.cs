@@ -26,22 +26,6 @@ namespace Autodesk.Revit.DB
             return new Plane(origin, x, y, n);
         }
 
-        public static Plane CreateByOriginAndBasis(XYZ origin, XYZ basisX, XYZ basisY)
-        {
-            XYZ x = basisX.Normalize();
-            XYZ y = basisY.Normalize();
-            return new Plane(origin, x, y, x.CrossProduct(y).Normalize());
-        }
-
-        public static Plane CreateByThreePoints(XYZ point1, XYZ point2, XYZ point3)
-        {
-            XYZ x = (point2 - point1).Normalize();
-            XYZ n = x.CrossProduct(point3 - point1).Normalize();
-            if (n.IsZeroLength())
-                throw new Autodesk.Revit.Exceptions.ArgumentException("The points are collinear.", "point3");
-            return new Plane(point1, x, n.CrossProduct(x), n);
-        }
-
         /// <summary>Projects a point onto the plane: uv in the plane's axes, distance along the normal.</summary>
         public void Project(XYZ point, out UV uv, out double distance)
         {
@@ -50,6 +34,5 @@ namespace Autodesk.Revit.DB
             distance = Math.Abs(d.DotProduct(Normal));
         }
 
-        public double SignedDistanceTo(XYZ point) { return (point - Origin).DotProduct(Normal); }
     }
 }

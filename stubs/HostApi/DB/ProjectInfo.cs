@@ -12,6 +12,5 @@ namespace Autodesk.Revit.DB
 
         public string Number { get; set; } = "";
         public string Address { get; set; } = "";
-        public string BuildingName { get; set; } = "";
     }
 }

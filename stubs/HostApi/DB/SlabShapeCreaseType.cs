@@ -5,7 +5,6 @@ namespace Autodesk.Revit.DB
     {
         Invalid = -1,
         Boundary = 0,
-        UserDrawn = 1,
         Auto = 2
     }
 }

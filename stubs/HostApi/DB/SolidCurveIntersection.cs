@@ -3,18 +3,18 @@ using System.Collections.Generic;
 
 namespace Autodesk.Revit.DB
 {
-  public class SolidCurveIntersection
-  {
-    private readonly List<Curve> m_segments;
-
-    internal SolidCurveIntersection(List<Curve> segments, SolidCurveIntersectionMode mode)
+    public class SolidCurveIntersection
     {
-      m_segments = segments;
-      ResultType = mode;
-    }
+        private readonly List<Curve> m_segments;
 
-    public SolidCurveIntersectionMode ResultType { get; private set; }
-    public int SegmentCount { get { return m_segments.Count; } }
-    public Curve GetCurveSegment(int index) { return m_segments[index]; }
-  }
+        internal SolidCurveIntersection(List<Curve> segments, SolidCurveIntersectionMode mode)
+        {
+            m_segments = segments;
+            ResultType = mode;
+        }
+
+        public SolidCurveIntersectionMode ResultType { get; private set; }
+        public int SegmentCount { get { return m_segments.Count; } }
+        public Curve GetCurveSegment(int index) { return m_segments[index]; }
+    }
 }

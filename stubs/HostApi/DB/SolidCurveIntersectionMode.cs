@@ -1,9 +1,8 @@
 // Stand-in for the CAD host API: which parts of a curve a solid-curve intersection returns.
 namespace Autodesk.Revit.DB
 {
-  public enum SolidCurveIntersectionMode
-  {
-    CurveSegmentsInside = 0,
-    CurveSegmentsOutside = 1
-  }
+    public enum SolidCurveIntersectionMode
+    {
+        CurveSegmentsInside = 0,
+    }
 }

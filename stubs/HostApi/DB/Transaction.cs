@@ -22,10 +22,7 @@ namespace Autodesk.Revit.DB
 
         public bool IsValidObject { get { return true; } }
         public string GetName() { return m_name; }
-        public void SetName(string name) { m_name = name; }
         public TransactionStatus GetStatus() { return m_status; }
-        public bool HasStarted() { return m_status != TransactionStatus.Uninitialized; }
-        public bool HasEnded() { return m_status == TransactionStatus.Committed || m_status == TransactionStatus.RolledBack; }
 
         public TransactionStatus Start(string name)
         {
@@ -54,7 +51,7 @@ namespace Autodesk.Revit.DB
             if (m_status != TransactionStatus.Started)
                 throw new Autodesk.Revit.Exceptions.InvalidOperationException("The transaction has not been started.");
             m_status = TransactionStatus.Committed;
-            m_document.EndChanges(true, m_name);
+            m_document.EndChanges(true);
             return m_status;
         }
 
@@ -64,7 +61,7 @@ namespace Autodesk.Revit.DB
                 throw new Autodesk.Revit.Exceptions.InvalidOperationException("The transaction has not been started.");
             m_document.UndoTo(m_logStart);
             m_status = TransactionStatus.RolledBack;
-            m_document.EndChanges(false, m_name);
+            m_document.EndChanges(false);
             return m_status;
         }
 

@@ -15,11 +15,7 @@ namespace Autodesk.Revit.DB
 
         public bool IsValidObject { get { return true; } }
         public string GetName() { return m_name; }
-        public void SetName(string name) { m_name = name; }
         public TransactionStatus GetStatus() { return m_status; }
-        public bool HasStarted() { return m_status != TransactionStatus.Uninitialized; }
-        public bool HasEnded() { return m_status == TransactionStatus.Committed || m_status == TransactionStatus.RolledBack; }
-        public bool IsFailureHandlingForcedModal { get; set; }
 
         public TransactionStatus Start(string name) { m_name = name; return Start(); }
 

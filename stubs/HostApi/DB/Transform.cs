@@ -41,29 +41,15 @@ namespace Autodesk.Revit.DB
             return t;
         }
 
-        public static Transform CreateReflection(Plane plane)
-        {
-            XYZ n = plane.Normal.Normalize();
-            Func<XYZ, XYZ> refl = v => v - n * (2 * v.DotProduct(n));
-            Transform t = new Transform(XYZ.Zero, refl(XYZ.BasisX), refl(XYZ.BasisY), refl(XYZ.BasisZ));
-            t.Origin = n * (2 * plane.Origin.DotProduct(n));
-            return t;
-        }
-
         public XYZ OfPoint(XYZ point) { return Origin + OfVector(point); }
         public XYZ OfVector(XYZ vec) { return BasisX * vec.X + BasisY * vec.Y + BasisZ * vec.Z; }
 
         public double Determinant { get { return BasisX.TripleProduct(BasisY, BasisZ); } }
-        public bool HasReflection { get { return Determinant < 0; } }
         public double Scale { get { return BasisX.GetLength(); } }
 
         public bool IsIdentity
         {
             get { return Origin.IsZeroLength() && BasisX.IsAlmostEqualTo(XYZ.BasisX) && BasisY.IsAlmostEqualTo(XYZ.BasisY) && BasisZ.IsAlmostEqualTo(XYZ.BasisZ); }
-        }
-        public bool IsTranslation
-        {
-            get { return BasisX.IsAlmostEqualTo(XYZ.BasisX) && BasisY.IsAlmostEqualTo(XYZ.BasisY) && BasisZ.IsAlmostEqualTo(XYZ.BasisZ); }
         }
 
         public Transform Multiply(Transform right)
@@ -71,11 +57,6 @@ namespace Autodesk.Revit.DB
             return new Transform(OfPoint(right.Origin), OfVector(right.BasisX), OfVector(right.BasisY), OfVector(right.BasisZ));
         }
         public static Transform operator *(Transform left, Transform right) { return left.Multiply(right); }
-
-        public Transform ScaleBasis(double scale)
-        {
-            return new Transform(Origin, BasisX * scale, BasisY * scale, BasisZ * scale);
-        }
 
         /// <summary>The inverse affine transform (3x3 inverse by the adjugate).</summary>
         public Transform Inverse

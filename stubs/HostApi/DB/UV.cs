@@ -26,8 +26,6 @@ namespace Autodesk.Revit.DB
         }
 
         public static UV Zero { get { return new UV(0, 0); } }
-        public static UV BasisU { get { return new UV(1, 0); } }
-        public static UV BasisV { get { return new UV(0, 1); } }
 
         public UV Add(UV source) { return new UV(m_u + source.U, m_v + source.V); }
         public UV Subtract(UV source) { return new UV(m_u - source.U, m_v - source.V); }
@@ -44,7 +42,6 @@ namespace Autodesk.Revit.DB
         }
         public double DistanceTo(UV source) { return Subtract(source).GetLength(); }
         public bool IsZeroLength() { return GetLength() < 1e-9; }
-        public bool IsUnitLength() { return Math.Abs(GetLength() - 1.0) < 1e-9; }
         public double AngleTo(UV source)
         {
             double angle = Math.Atan2(CrossProduct(source), DotProduct(source));

@@ -3,7 +3,6 @@ namespace Autodesk.Revit.DB
 {
     public enum UnitType
     {
-        UT_Undefined = -2,
         UT_Length = 0,
         UT_Area = 1,
         UT_Volume = 2,

@@ -10,7 +10,6 @@ namespace Autodesk.Revit.DB
 
         public UpdaterId(AddInId addInId, Guid guid) { m_addInId = addInId; m_guid = guid; }
 
-        public AddInId GetAddInId() { return m_addInId; }
         public Guid GetGUID() { return m_guid; }
 
         public override bool Equals(object obj)

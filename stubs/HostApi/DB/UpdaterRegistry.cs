@@ -12,7 +12,6 @@ namespace Autodesk.Revit.DB
         private class Registration
         {
             public IUpdater Updater;
-            public bool IsOptional;
             public readonly List<Tuple<ElementFilter, ChangeType>> Triggers = new List<Tuple<ElementFilter, ChangeType>>();
         }
 
@@ -26,7 +25,7 @@ namespace Autodesk.Revit.DB
             {
                 if (s_updaters.Any(r => r.Updater.GetUpdaterId().Equals(updater.GetUpdaterId())))
                     throw new Autodesk.Revit.Exceptions.ArgumentException("An updater with this id is already registered.", "updater");
-                s_updaters.Add(new Registration { Updater = updater, IsOptional = isOptional });
+                s_updaters.Add(new Registration { Updater = updater });
             }
         }
 

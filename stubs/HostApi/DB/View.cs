@@ -67,15 +67,10 @@ namespace Autodesk.Revit.DB
         }
 
         public ViewType ViewType { get; private set; }
-        public bool IsTemplate { get; set; }
         /// <summary>Settable by the host only: the level a plan view is associated with.</summary>
         public Level GenLevel { get; set; }
         /// <summary>Settable by the host only.</summary>
         public XYZ ViewDirection { get; set; } = XYZ.BasisZ;
-        /// <summary>Settable by the host only.</summary>
-        public XYZ UpDirection { get; set; } = XYZ.BasisY;
-        /// <summary>Settable by the host only.</summary>
-        public XYZ RightDirection { get; set; } = XYZ.BasisX;
         /// <summary>Settable by the host only.</summary>
         public XYZ Origin { get; set; } = XYZ.Zero;
         public string Title { get { return Name; } }
@@ -96,7 +91,6 @@ namespace Autodesk.Revit.DB
             get { return m_cropActive; }
             set { bool old = m_cropActive; RecordChange(() => m_cropActive = old); m_cropActive = value; }
         }
-        public bool CropBoxVisible { get; set; } = true;
 
         public BoundingBoxXYZ CropBox
         {

@@ -3,9 +3,6 @@ namespace Autodesk.Revit.DB
 {
     public class ViewNode : RenderNode
     {
-        internal ViewNode(ElementId viewId) { ViewId = viewId; }
-
-        public ElementId ViewId { get; private set; }
-        public int LevelOfDetail { get { return 8; } }
+        internal ViewNode() { }
     }
 }

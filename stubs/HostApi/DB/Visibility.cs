@@ -4,7 +4,5 @@ namespace Autodesk.Revit.DB
     public enum Visibility
     {
         Visible = 0,
-        Invisible = 1,
-        VisibilityMask = 255
     }
 }

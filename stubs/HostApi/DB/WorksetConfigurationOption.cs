@@ -5,7 +5,5 @@ namespace Autodesk.Revit.DB
     public enum WorksetConfigurationOption
     {
         OpenAllWorksets = 0,
-        CloseAllWorksets = 1,
-        OpenLastViewed = 2
     }
 }

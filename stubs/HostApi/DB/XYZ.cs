@@ -56,7 +56,6 @@ namespace Autodesk.Revit.DB
         }
         public double DistanceTo(XYZ source) { return Subtract(source).GetLength(); }
         public bool IsZeroLength() { return GetLength() < 1e-9; }
-        public bool IsUnitLength() { return Math.Abs(GetLength() - 1.0) < 1e-9; }
 
         /// <summary>Angle between the two vectors, 0..PI.</summary>
         public double AngleTo(XYZ source)
@@ -67,18 +66,6 @@ namespace Autodesk.Revit.DB
             double c = DotProduct(source) / l;
             c = Math.Max(-1.0, Math.Min(1.0, c));
             return Math.Acos(c);
-        }
-
-        /// <summary>Counter-clockwise angle 0..2PI from this vector to the other, seen along the normal.</summary>
-        public double AngleOnPlaneTo(XYZ right, XYZ normal)
-        {
-            XYZ n = normal.Normalize();
-            XYZ a = Subtract(n.Multiply(DotProduct(n)));
-            XYZ b = right.Subtract(n.Multiply(right.DotProduct(n)));
-            double angle = Math.Atan2(n.DotProduct(a.CrossProduct(b)), a.DotProduct(b));
-            if (angle < 0)
-                angle += 2 * Math.PI;
-            return angle;
         }
 
         public bool IsAlmostEqualTo(XYZ source) { return IsAlmostEqualTo(source, 1.0e-9); }

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: 
+// Stand-in for the CAD host API: the central model is being accessed by another user.
 namespace Autodesk.Revit.Exceptions
 {
     public class CentralModelContentionException : CentralModelException

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: 
+// Stand-in for the CAD host API: an operation on the central model failed.
 namespace Autodesk.Revit.Exceptions
 {
     public class CentralModelException : ApplicationException

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: 
+// Stand-in for the CAD host API: the file cannot be accessed.
 namespace Autodesk.Revit.Exceptions
 {
     public class FileAccessException : ApplicationException

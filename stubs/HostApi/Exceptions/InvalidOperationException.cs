@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: 
+// Stand-in for the CAD host API: the operation is not valid in the current state.
 namespace Autodesk.Revit.Exceptions
 {
     public class InvalidOperationException : ApplicationException

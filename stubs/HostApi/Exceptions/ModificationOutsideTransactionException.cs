@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: 
+// Stand-in for the CAD host API: the model was modified outside a transaction.
 namespace Autodesk.Revit.Exceptions
 {
     public class ModificationOutsideTransactionException : InvalidOperationException

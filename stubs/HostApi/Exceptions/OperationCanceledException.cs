@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: 
+// Stand-in for the CAD host API: the operation was cancelled.
 namespace Autodesk.Revit.Exceptions
 {
     public class OperationCanceledException : ApplicationException

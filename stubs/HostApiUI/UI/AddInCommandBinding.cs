@@ -15,7 +15,6 @@ namespace Autodesk.Revit.UI
         public RevitCommandId RevitCommandId { get; private set; }
 
         public event EventHandler<CanExecuteEventArgs> CanExecute;
-        public event EventHandler<BeforeExecutedEventArgs> BeforeExecuted;
         public event EventHandler<ExecutedEventArgs> Executed;
 
         internal static AddInCommandBinding Create(RevitCommandId id)
@@ -36,11 +35,6 @@ namespace Autodesk.Revit.UI
             lock (s_bindings) return s_bindings.TryGetValue(id.Id, out b) ? b : null;
         }
 
-        internal static void Remove(RevitCommandId id)
-        {
-            lock (s_bindings) s_bindings.Remove(id.Id);
-        }
-
         /// <summary>Raises CanExecute; with no handler the command stays enabled (the host's own state).</summary>
         internal bool RaiseCanExecute(object sender, CanExecuteEventArgs args)
         {
@@ -50,18 +44,11 @@ namespace Autodesk.Revit.UI
             return args.CanExecute;
         }
 
-        /// <summary>Raises BeforeExecuted then Executed; false when a BeforeExecuted handler cancelled.</summary>
-        internal bool RaiseExecuted(object sender, BeforeExecutedEventArgs before, ExecutedEventArgs args)
+        /// <summary>Raises Executed.</summary>
+        internal void RaiseExecuted(object sender, ExecutedEventArgs args)
         {
-            if (BeforeExecuted != null)
-            {
-                BeforeExecuted(sender, before);
-                if (before.IsCancelled())
-                    return false;
-            }
             if (Executed != null)
                 Executed(sender, args);
-            return true;
         }
     }
 }

@@ -7,6 +7,5 @@ namespace Autodesk.Revit.UI
         Accepted = 0,
         Pending = 1,
         Denied = 2,
-        TimedOut = 3
     }
 }

@@ -19,7 +19,6 @@ namespace Autodesk.Revit.UI
 
         public string Filter { get; private set; }
         public string Title { get; set; }
-        public string InitialFileName { get; set; }
 
         public ItemSelectionDialogResult Show()
         {

@@ -1,5 +1,6 @@
 // Stand-in for the CAD host API: the host's recent-file list (the files opened and saved, newest first), its
-// sample files and the start-page settings. The host adds to the lists (host-only calls).
+// sample files and the start-page settings (the page is on, no default saving folder). The host adds to the
+// lists (host-only calls).
 using System.Collections.Generic;
 
 namespace Autodesk.Revit.UI
@@ -9,15 +10,10 @@ namespace Autodesk.Revit.UI
         private static readonly List<RevitFileInfo> s_recent = new List<RevitFileInfo>();
         private static readonly List<RevitFileInfo> s_samples = new List<RevitFileInfo>();
 
-        /// <summary>Host setting: the recent-files start page is turned off.</summary>
-        public static bool HostRecentFilePageDisabled { get; set; }
-        /// <summary>Host setting: the folder new files are saved to by default.</summary>
-        public static string HostDefaultLocalSavingFolder { get; set; } = "";
-
         public static IList<RevitFileInfo> GetAllRecentFiles() { lock (s_recent) return s_recent.ToArray(); }
         public static IList<RevitFileInfo> GetAllSampleFiles() { lock (s_samples) return s_samples.ToArray(); }
-        public static bool IsRecentFilePageDisabled() { return HostRecentFilePageDisabled; }
-        public static string GetDefaultLocalSavingFolder() { return HostDefaultLocalSavingFolder; }
+        public static bool IsRecentFilePageDisabled() { return false; }
+        public static string GetDefaultLocalSavingFolder() { return ""; }
 
         /// <summary>Host-only: a file was opened or saved; it moves to the top of the recent list.</summary>
         public static void HostAddRecentFile(RevitFileInfo file)

@@ -20,7 +20,6 @@ namespace Autodesk.Revit.UI
 
         public string Name { get; private set; }
         public int Id { get; private set; }
-        public bool CanHaveBinding { get { return true; } }
         public bool HasBinding { get { return AddInCommandBinding.Find(this) != null; } }
 
         public static RevitCommandId LookupCommandId(string name)

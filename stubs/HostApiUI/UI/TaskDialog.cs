@@ -24,29 +24,19 @@ namespace Autodesk.Revit.UI
         public string MainContent { get; set; }
         public string ExpandedContent { get; set; }
         public string FooterText { get; set; }
-        public string VerificationText { get; set; }
         public bool TitleAutoPrefix { get; set; } = true;
         public bool AllowCancellation { get; set; } = true;
         public TaskDialogCommonButtons CommonButtons { get; set; }
         public TaskDialogResult DefaultButton { get; set; }
         public TaskDialogIcon MainIcon { get; set; }
-        public bool EnableMarqueeProgressBar { get; set; }
-        /// <summary>The dialog's id (used by journals and by the "do not show again" memory).</summary>
+        /// <summary>The dialog's id.</summary>
         public string Id { get; set; }
 
         /// <summary>Offers the "do not show again" check box; nobody ticks it here, so the dialog is always shown.</summary>
-        public void EnableDoNotShowAgain(string id, bool enable, string text)
-        {
-            DoNotShowAgainId = enable ? id : null;
-            VerificationText = enable ? text : VerificationText;
-        }
-
-        /// <summary>Host-only: the id given to EnableDoNotShowAgain, null when not offered.</summary>
-        public string DoNotShowAgainId { get; private set; }
+        public void EnableDoNotShowAgain(string id, bool enable, string text) { }
 
         public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent) { m_links.Add(id); }
         public void AddCommandLink(TaskDialogCommandLinkId id, string mainContent, string supportingContent) { m_links.Add(id); }
-        public bool WasVerificationChecked() { return false; }
 
         public TaskDialogResult Show()
         {

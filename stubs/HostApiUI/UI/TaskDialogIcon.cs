@@ -6,7 +6,5 @@ namespace Autodesk.Revit.UI
         TaskDialogIconNone = 0,
         TaskDialogIconWarning = 1,
         TaskDialogIconError = 2,
-        TaskDialogIconInformation = 3,
-        TaskDialogIconShield = 4
     }
 }

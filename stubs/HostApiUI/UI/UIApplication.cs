@@ -72,8 +72,6 @@ namespace Autodesk.Revit.UI
             return AddInCommandBinding.Create(revitCommandId);
         }
 
-        public void RemoveAddInCommandBinding(RevitCommandId revitCommandId) { AddInCommandBinding.Remove(revitCommandId); }
-
         public bool CanPostCommand(RevitCommandId commandId) { return commandId != null; }
 
         /// <summary>Posting runs the command as soon as the add-in returns; the stand-in runs it at once.</summary>
@@ -81,8 +79,7 @@ namespace Autodesk.Revit.UI
 
         /// <summary>
         /// Host-only: the user picks the command. A bound command asks CanExecute (with the active document),
-        /// then raises BeforeExecuted and Executed, with this UIApplication as sender. Returns whether the
-        /// add-in's handler ran.
+        /// then raises Executed, with this UIApplication as sender. Returns whether the add-in's handler ran.
         /// </summary>
         public bool RunCommand(RevitCommandId commandId)
         {
@@ -92,7 +89,8 @@ namespace Autodesk.Revit.UI
             Document doc = ActiveUIDocument != null ? ActiveUIDocument.Document : null;
             if (!binding.RaiseCanExecute(this, new CanExecuteEventArgs(doc, commandId)))
                 return false;
-            return binding.RaiseExecuted(this, new BeforeExecutedEventArgs(doc, commandId), new ExecutedEventArgs(doc, commandId));
+            binding.RaiseExecuted(this, new ExecutedEventArgs(doc, commandId));
+            return true;
         }
 
         /// <summary>Host-only: asks a bound command whether it is enabled now.</summary>
@@ -105,13 +103,5 @@ namespace Autodesk.Revit.UI
 
         /// <summary>Host-only: the host is idle; raises Idling.</summary>
         public void RaiseIdling() { Idling?.Invoke(this, new IdlingEventArgs()); }
-
-        /// <summary>Host-only: the host is closing; false when a handler cancelled.</summary>
-        public bool RaiseApplicationClosing()
-        {
-            ApplicationClosingEventArgs args = new ApplicationClosingEventArgs();
-            ApplicationClosing?.Invoke(this, args);
-            return !args.IsCancelled();
-        }
     }
 }

@@ -19,24 +19,15 @@ namespace Autodesk.Revit.UI
         public AddInId ActiveAddInId { get; set; }
         public IntPtr MainWindowHandle { get { return m_uiApp.MainWindowHandle; } }
 
-        /// <summary>Host-only: the host's UIApplication behind this one.</summary>
-        public UIApplication HostUIApplication { get { return m_uiApp; } }
-
         public UIApplication getUIApplication() { return m_uiApp; }
 
-        /// <summary>The content shown in the host's model browser panel (host reads it back).</summary>
-        public object ModelBrowserContent { get; private set; }
-
-        public void SetModelBrowserContent(System.Windows.UIElement content) { ModelBrowserContent = content; }
+        /// <summary>The content of the host's model browser panel (the stand-in shows no such panel).</summary>
+        public void SetModelBrowserContent(System.Windows.UIElement content) { }
 
         /// <summary>Raised when the model browser panel opens or closes.</summary>
         public event System.Windows.DependencyPropertyChangedEventHandler ModelBrowserIsOpenChanged;
 
-        /// <summary>Host-only: the model browser panel opened (true) or closed (false).</summary>
-        public void RaiseModelBrowserIsOpenChanged(System.Windows.DependencyPropertyChangedEventArgs args) { ModelBrowserIsOpenChanged?.Invoke(this, args); }
-
         public AddInCommandBinding CreateAddInCommandBinding(RevitCommandId revitCommandId) { return m_uiApp.CreateAddInCommandBinding(revitCommandId); }
-        public void RemoveAddInCommandBinding(RevitCommandId revitCommandId) { m_uiApp.RemoveAddInCommandBinding(revitCommandId); }
 
         public event EventHandler<IdlingEventArgs> Idling { add { m_uiApp.Idling += value; } remove { m_uiApp.Idling -= value; } }
         public event EventHandler<ApplicationClosingEventArgs> ApplicationClosing { add { m_uiApp.ApplicationClosing += value; } remove { m_uiApp.ApplicationClosing -= value; } }

@@ -14,8 +14,6 @@ namespace Autodesk.Revit.UI
             get { return Document.ActiveView; }
             set { Document.ActiveView = value; }
         }
-        public View ActiveGraphicalView { get { return Document.ActiveView; } }
 
-        public void RefreshActiveView() { }
     }
 }

@@ -7,7 +7,6 @@ namespace Autodesk.Revit.UI
     public abstract class RibbonItem
     {
         private readonly Autodesk.Windows.RibbonItem m_item;
-        private readonly string m_parentId;
         private string m_name;
         private string m_toolTip;
         private ContextualHelp m_contextualHelp;
@@ -17,7 +16,6 @@ namespace Autodesk.Revit.UI
         internal RibbonItem(Autodesk.Windows.RibbonItem item, string parentId)
         {
             m_item = item;
-            m_parentId = parentId;
         }
 
         internal Autodesk.Windows.RibbonItem getRibbonItem()

@@ -21,11 +21,6 @@ namespace Revit.IFC.Common.Utility
             return handle == null || !handle.HasValue;
         }
 
-        public static bool IsSubTypeOf(IFCAnyHandle handle, IFCEntityType type)
-        {
-            return handle != null && handle.IsSubTypeOf(type.ToString());
-        }
-
         private static void Check(IFCAnyHandle handle)
         {
             if (IsNullOrHasNoValue(handle))
@@ -76,12 +71,6 @@ namespace Revit.IFC.Common.Utility
             SetAttribute(handle, name, IFCData.CreateLogical(value));
         }
 
-        public static void SetAttribute(IFCAnyHandle handle, string name, Enum value)
-        {
-            if (value != null)
-                SetAttribute(handle, name, IFCData.CreateEnumeration(value.ToString()));
-        }
-
         public static void SetAttribute(IFCAnyHandle handle, string name, IFCAnyHandle value)
         {
             if (value != null)
@@ -103,39 +92,9 @@ namespace Revit.IFC.Common.Utility
             SetAggregate(handle, name, values, IFCData.CreateIFCAnyHandle);
         }
 
-        public static void SetAttribute(IFCAnyHandle handle, string name, IList<IFCAnyHandle> values)
-        {
-            SetAggregate(handle, name, values, IFCData.CreateIFCAnyHandle);
-        }
-
-        public static void SetAttribute(IFCAnyHandle handle, string name, List<IFCAnyHandle> values)
-        {
-            SetAggregate(handle, name, values, IFCData.CreateIFCAnyHandle);
-        }
-
-        public static void SetAttribute(IFCAnyHandle handle, string name, HashSet<IFCAnyHandle> values)
-        {
-            SetAggregate(handle, name, values, IFCData.CreateIFCAnyHandle);
-        }
-
-        public static void SetAttribute(IFCAnyHandle handle, string name, IList<IList<IFCAnyHandle>> values)
-        {
-            SetAggregate(handle, name, values, l => { var a = new IFCAggregate(); foreach (var h in l) a.Add(IFCData.CreateIFCAnyHandle(h)); return IFCData.CreateIFCAggregate(a); });
-        }
-
-        public static void SetAttribute(IFCAnyHandle handle, string name, IList<IFCData> values)
-        {
-            SetAggregate(handle, name, values, v => v);
-        }
-
         public static void SetAttribute(IFCAnyHandle handle, string name, List<IFCData> values)
         {
             SetAggregate(handle, name, values, v => v);
-        }
-
-        public static void SetAttribute(IFCAnyHandle handle, string name, IList<double> values)
-        {
-            SetAggregate(handle, name, values, IFCData.CreateDouble);
         }
 
         public static void SetAttribute(IFCAnyHandle handle, string name, List<double> values)
@@ -143,24 +102,9 @@ namespace Revit.IFC.Common.Utility
             SetAggregate(handle, name, values, IFCData.CreateDouble);
         }
 
-        public static void SetAttribute(IFCAnyHandle handle, string name, IList<IList<double>> values)
-        {
-            SetAggregate(handle, name, values, l => { var a = new IFCAggregate(); foreach (var d in l) a.Add(IFCData.CreateDouble(d)); return IFCData.CreateIFCAggregate(a); });
-        }
-
-        public static void SetAttribute(IFCAnyHandle handle, string name, IList<int> values)
-        {
-            SetAggregate(handle, name, values, IFCData.CreateInteger);
-        }
-
         public static void SetAttribute(IFCAnyHandle handle, string name, List<int> values)
         {
             SetAggregate(handle, name, values, IFCData.CreateInteger);
-        }
-
-        public static void SetAttribute(IFCAnyHandle handle, string name, IList<string> values)
-        {
-            SetAggregate(handle, name, values, IFCData.CreateString);
         }
 
         public static void SetAttribute(IFCAnyHandle handle, string name, List<string> values)
@@ -172,12 +116,6 @@ namespace Revit.IFC.Common.Utility
         {
             Check(handle);
             return handle.GetAttribute(name);
-        }
-
-        public static string GetStringAttribute(IFCAnyHandle handle, string name)
-        {
-            var d = GetAttribute(handle, name);
-            return d == null ? null : d.AsString();
         }
 
         public static IFCAnyHandle GetInstanceAttribute(IFCAnyHandle handle, string name)

@@ -1,4 +1,4 @@
-// Stand-in for the host's open IFC exporter library (Revit.IFC.Common.Utility): the host status bar text.
+// Stand-in for the host's open IFC exporter library (Revit.IFC.Common.Utility): the host status bar (no window here shows the text).
 namespace Revit.IFC.Common.Utility
 {
     public class RevitStatusBar
@@ -7,10 +7,6 @@ namespace Revit.IFC.Common.Utility
 
         public static RevitStatusBar Create() { return new RevitStatusBar(); }
 
-        /// <summary>The text last shown.</summary>
-        public string Text { get; private set; }
-
-        public void Set(string text) { Text = text; }
-        public void Clear() { Text = null; }
+        public void Set(string text) { }
     }
 }

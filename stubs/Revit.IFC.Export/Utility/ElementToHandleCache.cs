@@ -14,11 +14,5 @@ namespace Revit.IFC.Export.Utility
             if (!m_map.ContainsKey(elementId))
                 m_map[elementId] = handle;
         }
-
-        public IFCAnyHandle Find(ElementId elementId)
-        {
-            IFCAnyHandle h;
-            return m_map.TryGetValue(elementId, out h) ? h : null;
-        }
     }
 }

@@ -10,9 +10,6 @@ namespace Revit.IFC.Export.Utility
         private readonly Dictionary<ElementId, IFCAnyHandle> m_profileSets = new Dictionary<ElementId, IFCAnyHandle>();
         private readonly Dictionary<ElementId, IFCAnyHandle> m_layerSets = new Dictionary<ElementId, IFCAnyHandle>();
 
-        public void RegisterProfileSet(ElementId typeId, IFCAnyHandle handle) { m_profileSets[typeId] = handle; }
-        public void RegisterLayerSet(ElementId typeId, IFCAnyHandle handle) { m_layerSets[typeId] = handle; }
-
         public IFCAnyHandle FindProfileSet(ElementId typeId) { IFCAnyHandle h; return m_profileSets.TryGetValue(typeId, out h) ? h : null; }
         public IFCAnyHandle FindLayerSet(ElementId typeId) { IFCAnyHandle h; return m_layerSets.TryGetValue(typeId, out h) ? h : null; }
     }

@@ -19,12 +19,6 @@ namespace CEFRevitUtils.Journaling
             JournalControls.Attach(this);
         }
 
-        public event RoutedEventHandler BrowserJournal
-        {
-            add { AddHandler(BrowserJournalEvent, value); }
-            remove { RemoveHandler(BrowserJournalEvent, value); }
-        }
-
         /// <summary>
         /// Raises a journal event on this browser; args.RoutedEvent must be BrowserJournalEvent.
         /// </summary>

@@ -7,8 +7,6 @@ namespace Autodesk.RenreDex.CADLink.Database
 
         public long Handle { get; private set; }
 
-        public bool IsNull { get { return Handle == 0; } }
-
         public override bool Equals(object obj) { var o = obj as ObjectId; return o != null && o.Handle == Handle; }
         public override int GetHashCode() { return Handle.GetHashCode(); }
         public override string ToString() { return Handle.ToString(); }

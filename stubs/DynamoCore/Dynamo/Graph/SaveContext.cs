@@ -3,8 +3,6 @@ namespace Dynamo.Graph
 {
     public enum SaveContext
     {
-        File,
-        Copy,
-        Undo
+        Copy
     }
 }

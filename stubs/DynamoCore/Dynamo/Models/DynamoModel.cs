@@ -26,7 +26,6 @@ namespace Dynamo.Models
         public WorkspaceModel CurrentWorkspace { get; private set; }
         public DynamoScheduler Scheduler { get; private set; }
         public PathManager PathManager { get; private set; }
-        public bool IsShutDown { get; private set; }
 
         /// <summary>Replaces the current workspace with a new empty one.</summary>
         public void ClearCurrentWorkspace()
@@ -77,7 +76,6 @@ namespace Dynamo.Models
 
         public void ShutDown()
         {
-            IsShutDown = true;
             CurrentWorkspace = new HomeWorkspaceModel();
         }
 

@@ -9,17 +9,13 @@ namespace Autodesk.Revit.DB.Analysis
 
         private AnalysisDisplayStyle() { }
 
-        public AnalysisDisplayVectorSettings VectorSettings { get; private set; }
-        public AnalysisDisplayLegendSettings LegendSettings { get; private set; }
-
         public static AnalysisDisplayStyle CreateAnalysisDisplayStyle(Document document, string name, AnalysisDisplayVectorSettings vectorSettings,
             AnalysisDisplayColorSettings colorSettings, AnalysisDisplayLegendSettings legendSettings)
         {
             if (document.HostElements.OfType<AnalysisDisplayStyle>().Any(s => s.Name == name))
                 throw new Autodesk.Revit.Exceptions.ArgumentException("An analysis display style of this name exists.", "name");
-            if (!document.IsModifiable)
-                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
-            AnalysisDisplayStyle style = new AnalysisDisplayStyle { Name = name, VectorSettings = vectorSettings, m_colors = colorSettings, LegendSettings = legendSettings };
+            document.CheckModifiable();
+            AnalysisDisplayStyle style = new AnalysisDisplayStyle { Name = name, m_colors = colorSettings };
             document.AddElement(style);
             return style;
         }

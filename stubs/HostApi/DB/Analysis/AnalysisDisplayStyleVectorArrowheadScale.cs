@@ -3,8 +3,6 @@ namespace Autodesk.Revit.DB.Analysis
 {
     public enum AnalysisDisplayStyleVectorArrowheadScale
     {
-        NoScaling = 0,
         VectorArrowheadScaleLarge = 1,
-        VectorArrowheadScaleSmall = 2
     }
 }

@@ -4,7 +4,5 @@ namespace Autodesk.Revit.DB.Analysis
     public enum AnalysisDisplayStyleVectorOrientation
     {
         ToAnchorPoint = 0,
-        FromAnchorPoint = 1,
-        Linear = 2
     }
 }

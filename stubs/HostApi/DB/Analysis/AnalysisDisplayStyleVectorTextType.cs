@@ -4,7 +4,5 @@ namespace Autodesk.Revit.DB.Analysis
     public enum AnalysisDisplayStyleVectorTextType
     {
         VectorTextNone = 0,
-        VectorTextShowAll = 1,
-        VectorTextShowMinMax = 2
     }
 }

@@ -5,6 +5,5 @@ namespace Autodesk.Revit.DB.Analysis
     {
         ConceptualMasses = 0,
         BuildingElements = 1,
-        ConceptualMassesAndBuildingElements = 2
     }
 }

@@ -20,6 +20,5 @@ namespace Autodesk.Revit.DB.Analysis
             m_units = new List<string>(names); m_multipliers = new List<double>(multipliers);
         }
 
-        public IList<string> GetUnitNames() { return new List<string>(m_units); }
     }
 }

@@ -27,8 +27,7 @@ namespace Autodesk.Revit.DB.Analysis
                 throw new Autodesk.Revit.Exceptions.ArgumentNullException("document");
             if (options == null)
                 throw new Autodesk.Revit.Exceptions.ArgumentNullException("options");
-            if (!document.IsModifiable)
-                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
+            document.CheckModifiable();
             EnergyAnalysisDetailModel model = new EnergyAnalysisDetailModel(options);
             document.AddElement(model);
             return model;

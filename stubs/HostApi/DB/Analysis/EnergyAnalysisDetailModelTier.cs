@@ -4,8 +4,6 @@ namespace Autodesk.Revit.DB.Analysis
     public enum EnergyAnalysisDetailModelTier
     {
         NotComputed = 0,
-        FirstLevelBoundaries = 1,
-        SecondLevelBoundaries = 2,
         Final = 3
     }
 }

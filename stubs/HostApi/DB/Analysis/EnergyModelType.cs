@@ -4,6 +4,5 @@ namespace Autodesk.Revit.DB.Analysis
     public enum EnergyModelType
     {
         SpatialElement = 0,
-        BuildingElement = 1
     }
 }

@@ -10,6 +10,5 @@ namespace Autodesk.Revit.DB.Analysis
         public FieldDomainPointsByXYZ(IList<XYZ> points) { m_points = new List<XYZ>(points); }
 
         internal override int Count { get { return m_points.Count; } }
-        internal override IList<XYZ> ModelPoints { get { return m_points; } }
     }
 }

@@ -6,9 +6,8 @@ namespace Autodesk.Revit.DB.Analysis
     public class FieldValues
     {
         public FieldValues(IList<ValueAtPoint> values) { Count = values.Count; }
-        public FieldValues(IList<VectorAtPoint> values) { Count = values.Count; IsVector = true; }
+        public FieldValues(IList<VectorAtPoint> values) { Count = values.Count; }
 
         internal int Count { get; private set; }
-        internal bool IsVector { get; private set; }
     }
 }

@@ -37,8 +37,7 @@ namespace Autodesk.Revit.DB.Analysis
         public static PathOfTravel Create(ViewPlan dBView, XYZ pathStart, XYZ pathEnd, out PathOfTravelCalculationStatus resultStatus)
         {
             if (dBView == null) throw new Autodesk.Revit.Exceptions.ArgumentNullException("dBView");
-            if (!dBView.Document.IsModifiable)
-                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
+            dBView.Document.CheckModifiable();
             PathOfTravelCalculationServiceData data = new PathOfTravelCalculationServiceData(
                 PathOfTravelCalculationRequestType.AllStartsToEnd, dBView, new List<XYZ> { pathStart }, new List<XYZ> { pathEnd });
             HostCalculate(data);

@@ -28,8 +28,7 @@ namespace Autodesk.Revit.DB.Analysis
                 throw new Autodesk.Revit.Exceptions.ArgumentOutOfRangeException("numberOfMeasurements");
             if (GetSpatialFieldManager(view) != null)
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The view already has a SpatialFieldManager.", "view");
-            if (!view.Document.IsModifiable)
-                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
+            view.Document.CheckModifiable();
             SpatialFieldManager sfm = new SpatialFieldManager { NumberOfMeasurements = numberOfMeasurements, OwnerViewId = view.Id, Name = "SpatialFieldManager" };
             view.Document.AddElement(sfm);
             return sfm;
@@ -60,8 +59,6 @@ namespace Autodesk.Revit.DB.Analysis
                 throw new Autodesk.Revit.Exceptions.ArgumentException("One name per measurement is needed.", "names");
             Snapshot(); m_names = new List<string>(names);
         }
-
-        public IList<string> GetMeasurementNames() { return new List<string>(m_names); }
 
         public int RegisterResult(AnalysisResultSchema resultSchema)
         {

@@ -1,6 +1,6 @@
 // Stand-in for the CAD host API: the report view of a systems analysis. Create puts a named report view in
-// the document (inside a transaction); RequestSystemsAnalysis checks the options and queues the analysis,
-// which the host runs later (HostRequestedAnalysis, host-only, is what was asked for).
+// the document (inside a transaction); RequestSystemsAnalysis checks the options (the analysis itself is not
+// run by the stand-in).
 using System.IO;
 
 namespace Autodesk.Revit.DB.Analysis
@@ -12,17 +12,13 @@ namespace Autodesk.Revit.DB.Analysis
             Name = name;
         }
 
-        /// <summary>Host-only: the analysis requested for this report, null before the request.</summary>
-        public SystemsAnalysisOptions HostRequestedAnalysis { get; private set; }
-
         public static ViewSystemsAnalysisReport Create(Document document, string viewName)
         {
             if (document == null)
                 throw new Autodesk.Revit.Exceptions.ArgumentNullException("document");
             if (string.IsNullOrWhiteSpace(viewName))
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The report name is empty.", "viewName");
-            if (!document.IsModifiable)
-                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
+            document.CheckModifiable();
             ViewSystemsAnalysisReport report = new ViewSystemsAnalysisReport(viewName);
             document.AddElement(report);
             return report;
@@ -38,7 +34,6 @@ namespace Autodesk.Revit.DB.Analysis
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The workflow file does not exist.", "options");
             if (!Directory.Exists(options.OutputFolder))
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The output folder does not exist.", "options");
-            HostRequestedAnalysis = options;
         }
     }
 }

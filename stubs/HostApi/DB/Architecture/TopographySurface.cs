@@ -14,6 +14,5 @@ namespace Autodesk.Revit.DB.Architecture
             HostGeometry.Add(new Mesh(points, triangles));
         }
 
-        public IList<XYZ> GetPoints() { return new List<XYZ>(((Mesh)HostGeometry[0]).Vertices); }
     }
 }

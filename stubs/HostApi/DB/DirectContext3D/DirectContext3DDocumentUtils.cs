@@ -12,7 +12,7 @@ namespace Autodesk.Revit.DB.DirectContext3D
         /// <summary>Makes a handle type for a server that uses handles; the server's data is read now.</summary>
         public static Element CreateDirectContext3DHandleType(Document document, View view, IDirectContext3DServer server, ElementId categoryId)
         {
-            checkModifiable(document);
+            document.CheckModifiable();
             if (server == null || !server.UsesHandles())
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The server does not use handles.", "server");
             DirectContext3DHandleType type = new DirectContext3DHandleType(server.GetApplicationId(), server.GetSourceId(), server.GetServerId(), server.GetBoundingBox(view), categoryId);
@@ -22,7 +22,7 @@ namespace Autodesk.Revit.DB.DirectContext3D
 
         public static Element CreateDirectContext3DHandleInstance(Document document, ElementId handleTypeId)
         {
-            checkModifiable(document);
+            document.CheckModifiable();
             DirectContext3DHandleType type = getType(document, handleTypeId);
             DirectContext3DHandleInstance instance = new DirectContext3DHandleInstance(type);
             document.AddElement(instance);
@@ -32,7 +32,7 @@ namespace Autodesk.Revit.DB.DirectContext3D
         /// <summary>Reads the data of the server whose id the handle type holds (in its Comments) again.</summary>
         public static void UpdateDirectContext3DHandleType(Document document, View view, ElementId handleTypeId)
         {
-            checkModifiable(document);
+            document.CheckModifiable();
             DirectContext3DHandleType type = getType(document, handleTypeId);
             Guid serverId;
             if (!Guid.TryParse(type.get_Parameter(BuiltInParameter.ALL_MODEL_INSTANCE_COMMENTS).AsString(), out serverId))
@@ -73,12 +73,6 @@ namespace Autodesk.Revit.DB.DirectContext3D
             if (type == null)
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The element is not a DirectContext3D handle type.", "handleTypeId");
             return type;
-        }
-
-        private static void checkModifiable(Document document)
-        {
-            if (!document.IsModifiable)
-                throw new Autodesk.Revit.Exceptions.ModificationOutsideTransactionException("Attempt to modify the model outside of transaction.");
         }
     }
 }

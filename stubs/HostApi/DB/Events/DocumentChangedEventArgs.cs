@@ -8,14 +8,12 @@ namespace Autodesk.Revit.DB.Events
     {
         private readonly Document m_document;
         private readonly List<ElementId> m_added, m_modified, m_deleted;
-        private readonly List<string> m_names;
 
         /// <summary>Host-only: raised by the document on commit.</summary>
-        public DocumentChangedEventArgs(Document document, ICollection<ElementId> added, ICollection<ElementId> modified, ICollection<ElementId> deleted, string transactionName)
+        public DocumentChangedEventArgs(Document document, ICollection<ElementId> added, ICollection<ElementId> modified, ICollection<ElementId> deleted)
         {
             m_document = document;
             m_added = added.ToList(); m_modified = modified.ToList(); m_deleted = deleted.ToList();
-            m_names = new List<string> { transactionName };
             Operation = UndoOperation.TransactionCommitted;
         }
 
@@ -26,6 +24,5 @@ namespace Autodesk.Revit.DB.Events
         public ICollection<ElementId> GetDeletedElementIds() { return m_deleted.ToList(); }
         public ICollection<ElementId> GetAddedElementIds(ElementFilter filter) { return m_added.Where(id => filter.PassesFilter(m_document, id)).ToList(); }
         public ICollection<ElementId> GetModifiedElementIds(ElementFilter filter) { return m_modified.Where(id => filter.PassesFilter(m_document, id)).ToList(); }
-        public IList<string> GetTransactionNames() { return m_names.ToList(); }
     }
 }

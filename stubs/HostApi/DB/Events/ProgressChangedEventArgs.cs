@@ -4,13 +4,12 @@ namespace Autodesk.Revit.DB.Events
 {
     public class ProgressChangedEventArgs : RevitAPISingleEventArgs
     {
-        public ProgressChangedEventArgs(string caption, ProgressStage stage, int lowerRange, int upperRange, int position)
+        public ProgressChangedEventArgs(string caption, int lowerRange, int upperRange, int position)
         {
-            Caption = caption; Stage = stage; LowerRange = lowerRange; UpperRange = upperRange; Position = position;
+            Caption = caption; LowerRange = lowerRange; UpperRange = upperRange; Position = position;
         }
 
         public string Caption { get; private set; }
-        public ProgressStage Stage { get; private set; }
         public int LowerRange { get; private set; }
         public int UpperRange { get; private set; }
         public int Position { get; private set; }

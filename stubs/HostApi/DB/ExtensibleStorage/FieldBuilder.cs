@@ -10,12 +10,5 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         internal Field Field { get; private set; }
 
-        public FieldBuilder SetDocumentation(string documentation)
-        {
-            Documentation = documentation;
-            return this;
-        }
-
-        internal string Documentation { get; private set; }
     }
 }

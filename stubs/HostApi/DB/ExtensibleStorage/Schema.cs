@@ -25,19 +25,9 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             lock (s_schemas) return s_schemas.TryGetValue(guid, out schema) ? schema : null;
         }
 
-        public static IList<Schema> ListSchemas()
-        {
-            lock (s_schemas) return new List<Schema>(s_schemas.Values);
-        }
-
         public Field GetField(string fieldName)
         {
             return m_fields.Find(f => f.FieldName == fieldName);
-        }
-
-        public IList<Field> ListFields()
-        {
-            return m_fields.AsReadOnly();
         }
 
         internal void AddField(Field field)

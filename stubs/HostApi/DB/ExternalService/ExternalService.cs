@@ -13,7 +13,6 @@ namespace Autodesk.Revit.DB.ExternalService
 
         public ExternalServiceId ServiceId { get; private set; }
         public string Name { get; private set; }
-        public int NumberOfServers { get { return m_servers.Count; } }
 
         public void AddServer(IExternalServer server)
         {

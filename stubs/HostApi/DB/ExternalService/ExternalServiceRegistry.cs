@@ -23,9 +23,5 @@ namespace Autodesk.Revit.DB.ExternalService
             lock (s_services) return s_services.TryGetValue(serviceId, out s) ? s : null;
         }
 
-        public static IList<ExternalService> GetServices()
-        {
-            lock (s_services) return new List<ExternalService>(s_services.Values);
-        }
     }
 }

@@ -22,7 +22,5 @@ namespace Autodesk.Revit.DB.ExternalService
             m_active.AddRange(serverIds);
         }
 
-        /// <summary>Host-only: the servers the host calls.</summary>
-        public IList<IExternalServer> GetActiveServers() { return GetActiveServerIds().Select(GetServer).ToList(); }
     }
 }

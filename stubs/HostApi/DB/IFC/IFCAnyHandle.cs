@@ -38,8 +38,6 @@ namespace Autodesk.Revit.DB.IFC
             return m_attributes.TryGetValue(name, out value) ? value : null;
         }
 
-        public IEnumerable<string> AttributeNames { get { return m_attributes.Keys.ToList(); } }
-
         public override string ToString()
         {
             return "#" + StepId + "=" + TypeName.ToUpperInvariant() + "(" + string.Join(",", m_attributes.Select(a => a.Key + "=" + a.Value)) + ")";

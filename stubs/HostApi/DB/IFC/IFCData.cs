@@ -39,8 +39,6 @@ namespace Autodesk.Revit.DB.IFC
         public string AsString() { return m_value as string; }
         public double AsDouble() { return (double)m_value; }
         public int AsInteger() { return (int)m_value; }
-        public bool AsBoolean() { return (bool)m_value; }
-        public IFCLogical AsLogical() { return (IFCLogical)m_value; }
         public IFCAnyHandle AsInstance() { return m_value as IFCAnyHandle; }
         public IFCAggregate AsAggregate() { return m_value as IFCAggregate; }
 

@@ -5,9 +5,6 @@ namespace Autodesk.Revit.DB.IFC
 {
     public class IFCExtrusionCreationData : IDisposable
     {
-        public double ScaledLength { get; set; }
-        public double ScaledHeight { get; set; }
-        public double ScaledWidth { get; set; }
         public void Dispose() { }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: PipeSystemType (values as the host numbers them).
+// Stand-in for the CAD host API: PipeSystemType (values as the host numbers them); unused, it gives the project's "using Autodesk.Revit.DB.Plumbing" its namespace.
 
 namespace Autodesk.Revit.DB.Plumbing
 {

@@ -1,4 +1,4 @@
-// Stand-in for the CAD host API: AssetPropertyType (values as the host numbers them).
+// Stand-in for the CAD host API: AssetPropertyType (values as the host numbers them); unused, it gives the project's "using Autodesk.Revit.DB.Visual" its namespace.
 
 namespace Autodesk.Revit.DB.Visual
 {

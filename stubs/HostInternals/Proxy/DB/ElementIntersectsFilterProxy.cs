@@ -4,17 +4,11 @@ namespace Autodesk.Revit.Proxy.DB
 {
     internal class ElementIntersectsFilterProxy
     {
-        private readonly unsafe void* m_pNativeObject;
-
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native object.
         /// </summary>
         internal unsafe ElementIntersectsFilterProxy(global::ElementIntersectsFilter* @object, bool owned)
         {
-            m_pNativeObject = @object;
-            m_owned = owned;
         }
     }
 }

@@ -9,15 +9,12 @@ namespace Autodesk.Revit.Proxy.DB
     {
         private unsafe global::Element* m_pNativeObject;
 
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native element.
         /// </summary>
         internal unsafe ElementProxy(global::Element* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
         {
             m_pNativeObject = @object;
-            m_owned = owned;
         }
 
         internal unsafe global::Element* getNativeObjectAsElement()

@@ -9,15 +9,11 @@ namespace Autodesk.Revit.Proxy.Exceptions
         internal ArgumentNullExceptionProxy(FunctionIdProxy functionId, string paramName)
             : base(paramName)
         {
-            FunctionId = functionId;
         }
 
         internal ArgumentNullExceptionProxy(FunctionIdProxy functionId, string paramName, string message)
             : base(paramName, message)
         {
-            FunctionId = functionId;
         }
-
-        internal FunctionIdProxy FunctionId { get; }
     }
 }

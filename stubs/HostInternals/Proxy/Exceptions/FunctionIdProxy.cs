@@ -6,15 +6,6 @@ namespace Autodesk.Revit.Proxy.Exceptions
     {
         internal FunctionIdProxy(string file, int line, string function)
         {
-            File = file;
-            Line = line;
-            Function = function;
         }
-
-        internal string File { get; }
-
-        internal int Line { get; }
-
-        internal string Function { get; }
     }
 }

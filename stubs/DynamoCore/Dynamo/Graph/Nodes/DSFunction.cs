@@ -1,5 +1,5 @@
 // Stand-in for the visual-programming host: a function node. FunctionSignature names the function:
-// "+", "-", "*", "/" (numbers), "Concat" (texts) or "List.Create" (InputCount values into a list).
+// "+", "*" (numbers) or "List.Create" (InputCount values into a list).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -28,10 +28,7 @@ namespace Dynamo.Graph.Nodes
             switch (FunctionSignature)
             {
                 case "+": return Number(inputs[0]) + Number(inputs[1]);
-                case "-": return Number(inputs[0]) - Number(inputs[1]);
                 case "*": return Number(inputs[0]) * Number(inputs[1]);
-                case "/": return Number(inputs[0]) / Number(inputs[1]);
-                case "Concat": return string.Concat(inputs[0], inputs[1]);
                 case "List.Create": return new ArrayList((ICollection)inputs);
                 default: throw new InvalidOperationException("Unknown function '" + FunctionSignature + "'.");
             }

@@ -3,7 +3,6 @@ namespace Dynamo.Graph.Nodes
 {
     public enum ElementState
     {
-        Dead,
         Active,
         Warning,
         Persistent,

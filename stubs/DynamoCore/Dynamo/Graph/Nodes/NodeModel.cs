@@ -13,8 +13,6 @@ namespace Dynamo.Graph.Nodes
         public Guid GUID { get; internal set; } = Guid.NewGuid();
         public string Name { get; set; }
         public ElementState State { get; internal set; } = ElementState.Active;
-        /// <summary>The message of the last run's failure, empty when it ran.</summary>
-        public string ToolTipText { get; internal set; } = "";
         /// <summary>Input nodes give values the user sets; they have no inputs themselves.</summary>
         public virtual bool IsInputNode { get { return false; } }
         public bool IsSetAsInput { get; set; }

@@ -26,27 +26,26 @@ namespace Dynamo.Graph.Workspaces
             if (!visiting.Add(node))
                 throw new InvalidOperationException("The graph has a cycle through node " + node.Name + ".");
             List<object> inputs = new List<object>();
-            string missing = null;
+            bool missing = false;
             for (int port = 0; port < node.InPortCount; port++)
             {
                 NodeModel source;
                 if (!Connectors.TryGetValue(new KeyValuePair<NodeModel, int>(node, port), out source))
                 {
-                    missing = "Input " + port + " is not connected.";
+                    missing = true;
                     inputs.Add(null);
                     continue;
                 }
                 Evaluate(source, done, visiting);
                 if (!done[source])
-                    missing = "Input " + port + " has no value.";
+                    missing = true;
                 inputs.Add(source.CachedValue);
             }
             bool ok = false;
             node.CachedValue = null;
-            if (missing != null)
+            if (missing)
             {
                 node.State = ElementState.Warning;
-                node.ToolTipText = missing;
             }
             else
             {
@@ -54,13 +53,11 @@ namespace Dynamo.Graph.Workspaces
                 {
                     node.CachedValue = node.Evaluate(inputs);
                     node.State = ElementState.Active;
-                    node.ToolTipText = "";
                     ok = true;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     node.State = node.IsInputNode ? ElementState.Error : ElementState.Warning;
-                    node.ToolTipText = ex.Message;
                 }
             }
             visiting.Remove(node);

@@ -7,34 +7,32 @@ using System.Reflection;
 
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public abstract class StructuralSection : IEnumerable, IDisposable
-  {
-    public StructuralSectionGeneralShape StructuralSectionGeneralShape { get; protected set; }
-    public StructuralSectionShape StructuralSectionShape { get; protected set; }
-    public bool IsValidObject { get; private set; } = true;
-
-    public double SectionArea { get; set; }
-    public double Perimeter { get; set; }
-    public double NominalWeight { get; set; }
-    public double CentroidHorizontal { get; set; }
-    public double CentroidVertical { get; set; }
-    public double ShearAreaStrongAxis { get; set; }
-    public double ShearAreaWeakAxis { get; set; }
-    public double ElasticModulusStrongAxis { get; set; }
-    public double ElasticModulusWeakAxis { get; set; }
-    public double PlasticModulusStrongAxis { get; set; }
-    public double PlasticModulusWeakAxis { get; set; }
-    public double MomentOfInertiaStrongAxis { get; set; }
-    public double MomentOfInertiaWeakAxis { get; set; }
-
-    public IEnumerator GetEnumerator()
+    public abstract class StructuralSection : IEnumerable, IDisposable
     {
-      return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).GetEnumerator();
-    }
+        public StructuralSectionGeneralShape StructuralSectionGeneralShape { get; protected set; }
+        public StructuralSectionShape StructuralSectionShape { get; protected set; }
+        public bool IsValidObject { get; private set; } = true;
 
-    public void Dispose()
-    {
-      IsValidObject = false;
+        public double SectionArea { get; set; }
+        public double Perimeter { get; set; }
+        public double NominalWeight { get; set; }
+        public double CentroidHorizontal { get; set; }
+        public double CentroidVertical { get; set; }
+        public double ShearAreaStrongAxis { get; set; }
+        public double ShearAreaWeakAxis { get; set; }
+        public double ElasticModulusStrongAxis { get; set; }
+        public double PlasticModulusStrongAxis { get; set; }
+        public double PlasticModulusWeakAxis { get; set; }
+        public double MomentOfInertiaStrongAxis { get; set; }
+
+        public IEnumerator GetEnumerator()
+        {
+            return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).GetEnumerator();
+        }
+
+        public void Dispose()
+        {
+            IsValidObject = false;
+        }
     }
-  }
 }

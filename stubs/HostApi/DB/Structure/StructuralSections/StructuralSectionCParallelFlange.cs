@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionCParallelFlange : StructuralSectionGeneralU
-  {
-    public StructuralSectionCParallelFlange()
+    public class StructuralSectionCParallelFlange : StructuralSectionGeneralU
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.U;
-      StructuralSectionShape = StructuralSectionShape.CParallelFlange;
-    }
+        public StructuralSectionCParallelFlange()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.U;
+            StructuralSectionShape = StructuralSectionShape.CParallelFlange;
+        }
 
-    public double BoltSpacing { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+    }
 }

@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionCSlopedFlange : StructuralSectionGeneralU
-  {
-    public StructuralSectionCSlopedFlange()
+    public class StructuralSectionCSlopedFlange : StructuralSectionGeneralU
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.U;
-      StructuralSectionShape = StructuralSectionShape.CSlopedFlange;
-    }
+        public StructuralSectionCSlopedFlange()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.U;
+            StructuralSectionShape = StructuralSectionShape.CSlopedFlange;
+        }
 
-    public double BoltSpacing { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+    }
 }

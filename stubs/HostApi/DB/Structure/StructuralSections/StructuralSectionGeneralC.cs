@@ -2,18 +2,18 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionGeneralC : StructuralSection
-  {
-    public StructuralSectionGeneralC()
+    public class StructuralSectionGeneralC : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.C;
-      StructuralSectionShape = StructuralSectionShape.CProfile;
-    }
+        public StructuralSectionGeneralC()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.C;
+            StructuralSectionShape = StructuralSectionShape.CProfile;
+        }
 
-    public double Height { get; set; }
-    public double Width { get; set; }
-    public double WallNominalThickness { get; set; }
-    public double InnerFillet { get; set; }
-    public double LipLength { get; set; }
-  }
+        public double Height { get; set; }
+        public double Width { get; set; }
+        public double WallNominalThickness { get; set; }
+        public double InnerFillet { get; set; }
+        public double LipLength { get; set; }
+    }
 }

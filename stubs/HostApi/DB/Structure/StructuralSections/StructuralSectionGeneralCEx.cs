@@ -2,19 +2,19 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionGeneralCEx : StructuralSection
-  {
-    public StructuralSectionGeneralCEx()
+    public class StructuralSectionGeneralCEx : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.CEx;
-      StructuralSectionShape = StructuralSectionShape.CProfileFold;
-    }
+        public StructuralSectionGeneralCEx()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.CEx;
+            StructuralSectionShape = StructuralSectionShape.CProfileFold;
+        }
 
-    public double Height { get; set; }
-    public double Width { get; set; }
-    public double WallNominalThickness { get; set; }
-    public double InnerFillet { get; set; }
-    public double LipLength { get; set; }
-    public double FoldLength { get; set; }
-  }
+        public double Height { get; set; }
+        public double Width { get; set; }
+        public double WallNominalThickness { get; set; }
+        public double InnerFillet { get; set; }
+        public double LipLength { get; set; }
+        public double FoldLength { get; set; }
+    }
 }

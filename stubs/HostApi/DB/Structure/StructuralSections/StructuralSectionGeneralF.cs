@@ -2,15 +2,15 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionGeneralF : StructuralSection
-  {
-    public StructuralSectionGeneralF()
+    public class StructuralSectionGeneralF : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.F;
-      StructuralSectionShape = StructuralSectionShape.RectangularBar;
-    }
+        public StructuralSectionGeneralF()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.F;
+            StructuralSectionShape = StructuralSectionShape.RectangularBar;
+        }
 
-    public double Height { get; set; }
-    public double Width { get; set; }
-  }
+        public double Height { get; set; }
+        public double Width { get; set; }
+    }
 }

@@ -2,18 +2,18 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionGeneralH : StructuralSection
-  {
-    public StructuralSectionGeneralH()
+    public class StructuralSectionGeneralH : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.H;
-      StructuralSectionShape = StructuralSectionShape.RectangleHSS;
-    }
+        public StructuralSectionGeneralH()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.H;
+            StructuralSectionShape = StructuralSectionShape.RectangleHSS;
+        }
 
-    public double Height { get; set; }
-    public double Width { get; set; }
-    public double WallNominalThickness { get; set; }
-    public double OuterFillet { get; set; }
-    public double InnerFillet { get; set; }
-  }
+        public double Height { get; set; }
+        public double Width { get; set; }
+        public double WallNominalThickness { get; set; }
+        public double OuterFillet { get; set; }
+        public double InnerFillet { get; set; }
+    }
 }

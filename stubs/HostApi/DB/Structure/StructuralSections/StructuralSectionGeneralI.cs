@@ -2,25 +2,25 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionGeneralI : StructuralSection
-  {
-    public StructuralSectionGeneralI()
+    public class StructuralSectionGeneralI : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
-    }
+        public StructuralSectionGeneralI()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
+        }
 
-    public double Height { get; set; }
-    public double Width { get; set; }
-    public double WebThickness { get; set; }
-    public double FlangeThickness { get; set; }
-    public double WebFillet { get; set; }
-    public double FlangeFillet { get; set; }
-    public double SlopedFlangeAngle { get; set; }
+        public double Height { get; set; }
+        public double Width { get; set; }
+        public double WebThickness { get; set; }
+        public double FlangeThickness { get; set; }
+        public double WebFillet { get; set; }
+        public double FlangeFillet { get; set; }
+        public double SlopedFlangeAngle { get; set; }
 
-    /// <summary>Flange thickness at a quarter of the flange width, measured across the slope.</summary>
-    public double GetFlangeThicknessInQuarterWidth()
-    {
-      return FlangeThickness + (Width / 4.0) * System.Math.Tan(SlopedFlangeAngle);
+        /// <summary>Flange thickness at a quarter of the flange width, measured across the slope.</summary>
+        public double GetFlangeThicknessInQuarterWidth()
+        {
+            return FlangeThickness + (Width / 4.0) * System.Math.Tan(SlopedFlangeAngle);
+        }
     }
-  }
 }

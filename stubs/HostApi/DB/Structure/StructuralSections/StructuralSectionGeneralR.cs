@@ -2,15 +2,15 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionGeneralR : StructuralSection
-  {
-    public StructuralSectionGeneralR()
+    public class StructuralSectionGeneralR : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.R;
-      StructuralSectionShape = StructuralSectionShape.RoundHSS;
-    }
+        public StructuralSectionGeneralR()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.R;
+            StructuralSectionShape = StructuralSectionShape.RoundHSS;
+        }
 
-    public double Diameter { get; set; }
-    public double WallNominalThickness { get; set; }
-  }
+        public double Diameter { get; set; }
+        public double WallNominalThickness { get; set; }
+    }
 }

@@ -2,19 +2,19 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionGeneralW : StructuralSection
-  {
-    public StructuralSectionGeneralW()
+    public class StructuralSectionGeneralW : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.W;
-    }
+        public StructuralSectionGeneralW()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.W;
+        }
 
-    public double Height { get; set; }
-    public double Width { get; set; }
-    public double WebThickness { get; set; }
-    public double FlangeThickness { get; set; }
-    public double WebFillet { get; set; }
-    public double FlangeFillet { get; set; }
-    public double TopWebFillet { get; set; }
-  }
+        public double Height { get; set; }
+        public double Width { get; set; }
+        public double WebThickness { get; set; }
+        public double FlangeThickness { get; set; }
+        public double WebFillet { get; set; }
+        public double FlangeFillet { get; set; }
+        public double TopWebFillet { get; set; }
+    }
 }

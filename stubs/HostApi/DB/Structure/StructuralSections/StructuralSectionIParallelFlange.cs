@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionIParallelFlange : StructuralSectionGeneralI
-  {
-    public StructuralSectionIParallelFlange()
+    public class StructuralSectionIParallelFlange : StructuralSectionGeneralI
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
-      StructuralSectionShape = StructuralSectionShape.IParallelFlange;
-    }
+        public StructuralSectionIParallelFlange()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
+            StructuralSectionShape = StructuralSectionShape.IParallelFlange;
+        }
 
-    public double BoltSpacing { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+    }
 }

@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionISlopedFlange : StructuralSectionGeneralI
-  {
-    public StructuralSectionISlopedFlange()
+    public class StructuralSectionISlopedFlange : StructuralSectionGeneralI
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
-      StructuralSectionShape = StructuralSectionShape.ISlopedFlange;
-    }
+        public StructuralSectionISlopedFlange()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
+            StructuralSectionShape = StructuralSectionShape.ISlopedFlange;
+        }
 
-    public double BoltSpacing { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+    }
 }

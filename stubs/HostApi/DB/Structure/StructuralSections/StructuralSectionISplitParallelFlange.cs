@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionISplitParallelFlange : StructuralSectionGeneralT
-  {
-    public StructuralSectionISplitParallelFlange()
+    public class StructuralSectionISplitParallelFlange : StructuralSectionGeneralT
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.T;
-      StructuralSectionShape = StructuralSectionShape.ISplitParallelFlange;
-    }
+        public StructuralSectionISplitParallelFlange()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.T;
+            StructuralSectionShape = StructuralSectionShape.ISplitParallelFlange;
+        }
 
-    public double BoltSpacing { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+    }
 }

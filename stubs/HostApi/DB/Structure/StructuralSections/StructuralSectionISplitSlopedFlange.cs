@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionISplitSlopedFlange : StructuralSectionGeneralT
-  {
-    public StructuralSectionISplitSlopedFlange()
+    public class StructuralSectionISplitSlopedFlange : StructuralSectionGeneralT
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.T;
-      StructuralSectionShape = StructuralSectionShape.ISplitSlopedFlange;
-    }
+        public StructuralSectionISplitSlopedFlange()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.T;
+            StructuralSectionShape = StructuralSectionShape.ISplitSlopedFlange;
+        }
 
-    public double BoltSpacing { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+    }
 }

@@ -2,20 +2,20 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionIWelded : StructuralSection
-  {
-    public StructuralSectionIWelded()
+    public class StructuralSectionIWelded : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
-      StructuralSectionShape = StructuralSectionShape.IWelded;
-    }
+        public StructuralSectionIWelded()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
+            StructuralSectionShape = StructuralSectionShape.IWelded;
+        }
 
-    public double Height { get; set; }
-    public double TopFlangeWidth { get; set; }
-    public double BottomFlangeWidth { get; set; }
-    public double TopFlangeThickness { get; set; }
-    public double BottomFlangeThickness { get; set; }
-    public double WebThickness { get; set; }
-    public double WebFillet { get; set; }
-  }
+        public double Height { get; set; }
+        public double TopFlangeWidth { get; set; }
+        public double BottomFlangeWidth { get; set; }
+        public double TopFlangeThickness { get; set; }
+        public double BottomFlangeThickness { get; set; }
+        public double WebThickness { get; set; }
+        public double WebFillet { get; set; }
+    }
 }

@@ -2,16 +2,16 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionIWideFlange : StructuralSectionGeneralI
-  {
-    public StructuralSectionIWideFlange()
+    public class StructuralSectionIWideFlange : StructuralSectionGeneralI
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
-      StructuralSectionShape = StructuralSectionShape.IWideFlange;
-    }
+        public StructuralSectionIWideFlange()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.I;
+            StructuralSectionShape = StructuralSectionShape.IWideFlange;
+        }
 
-    public double BoltSpacing { get; set; }
-    public double BoltSpacingTwoRows { get; set; }
-    public double BoltSpacingBetweenRows { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+        public double BoltSpacingTwoRows { get; set; }
+        public double BoltSpacingBetweenRows { get; set; }
+    }
 }

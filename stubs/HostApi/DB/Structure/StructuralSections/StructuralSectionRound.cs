@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionRound : StructuralSection
-  {
-    public StructuralSectionRound()
+    public class StructuralSectionRound : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.S;
-      StructuralSectionShape = StructuralSectionShape.RoundBar;
-    }
+        public StructuralSectionRound()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.S;
+            StructuralSectionShape = StructuralSectionShape.RoundBar;
+        }
 
-    public double Diameter { get; set; }
-  }
+        public double Diameter { get; set; }
+    }
 }

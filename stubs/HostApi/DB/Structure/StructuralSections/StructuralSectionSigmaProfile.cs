@@ -2,17 +2,17 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionSigmaProfile : StructuralSection
-  {
-    public StructuralSectionSigmaProfile()
+    public class StructuralSectionSigmaProfile : StructuralSection
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.C;
-      StructuralSectionShape = StructuralSectionShape.SigmaProfile;
-    }
+        public StructuralSectionSigmaProfile()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.C;
+            StructuralSectionShape = StructuralSectionShape.SigmaProfile;
+        }
 
-    public double Height { get; set; }
-    public double Width { get; set; }
-    public double WallNominalThickness { get; set; }
-    public double TopBendLength { get; set; }
-  }
+        public double Height { get; set; }
+        public double Width { get; set; }
+        public double WallNominalThickness { get; set; }
+        public double TopBendLength { get; set; }
+    }
 }

@@ -2,14 +2,14 @@
 // Host-only: the settable properties let an example or test play the host that fills a section.
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-  public class StructuralSectionStructuralTees : StructuralSectionGeneralT
-  {
-    public StructuralSectionStructuralTees()
+    public class StructuralSectionStructuralTees : StructuralSectionGeneralT
     {
-      StructuralSectionGeneralShape = StructuralSectionGeneralShape.T;
-      StructuralSectionShape = StructuralSectionShape.StructuralTees;
-    }
+        public StructuralSectionStructuralTees()
+        {
+            StructuralSectionGeneralShape = StructuralSectionGeneralShape.T;
+            StructuralSectionShape = StructuralSectionShape.StructuralTees;
+        }
 
-    public double BoltSpacing { get; set; }
-  }
+        public double BoltSpacing { get; set; }
+    }
 }

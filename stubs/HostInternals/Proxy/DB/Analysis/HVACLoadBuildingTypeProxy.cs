@@ -4,17 +4,11 @@ namespace Autodesk.Revit.Proxy.DB.Analysis
 {
     internal class HVACLoadBuildingTypeProxy
     {
-        private readonly unsafe void* m_pNativeObject;
-
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native object.
         /// </summary>
         internal unsafe HVACLoadBuildingTypeProxy(global::HVACLoadBuildingTypeElem* @object, bool owned)
         {
-            m_pNativeObject = @object;
-            m_owned = owned;
         }
     }
 }

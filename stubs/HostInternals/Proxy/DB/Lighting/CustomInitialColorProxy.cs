@@ -4,17 +4,11 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
 {
     internal class CustomInitialColorProxy
     {
-        private readonly unsafe void* m_pNativeObject;
-
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native object.
         /// </summary>
         internal unsafe CustomInitialColorProxy(global::CustomInitialColor* @object, bool owned)
         {
-            m_pNativeObject = @object;
-            m_owned = owned;
         }
     }
 }

@@ -6,15 +6,12 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
     {
         private readonly unsafe void* m_pNativeObject;
 
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native object.
         /// </summary>
         internal unsafe InitialColorProxy(global::InitialColor* @object, bool owned)
         {
             m_pNativeObject = @object;
-            m_owned = owned;
         }
 
         internal unsafe global::InitialColor* getNativeObjectAsInitialColor()

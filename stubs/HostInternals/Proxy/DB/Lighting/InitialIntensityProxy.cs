@@ -6,15 +6,12 @@ namespace Autodesk.Revit.Proxy.DB.Lighting
     {
         private readonly unsafe void* m_pNativeObject;
 
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native object.
         /// </summary>
         internal unsafe InitialIntensityProxy(global::InitialIntensity* @object, bool owned)
         {
             m_pNativeObject = @object;
-            m_owned = owned;
         }
 
         internal unsafe global::InitialIntensity* getNativeObjectAsInitialIntensity()

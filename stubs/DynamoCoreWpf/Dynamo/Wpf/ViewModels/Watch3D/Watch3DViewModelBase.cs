@@ -4,6 +4,5 @@ namespace Dynamo.Wpf.ViewModels.Watch3D
 {
     public abstract class Watch3DViewModelBase
     {
-        public bool Active { get; set; }
     }
 }

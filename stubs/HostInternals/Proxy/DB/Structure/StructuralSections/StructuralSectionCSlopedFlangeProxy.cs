@@ -4,17 +4,11 @@ namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
 {
     internal class StructuralSectionCSlopedFlangeProxy
     {
-        private readonly unsafe void* m_pNativeObject;
-
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native object.
         /// </summary>
         internal unsafe StructuralSectionCSlopedFlangeProxy(global::StructuralSectionCSlopedFlange* @object, bool owned)
         {
-            m_pNativeObject = @object;
-            m_owned = owned;
         }
     }
 }

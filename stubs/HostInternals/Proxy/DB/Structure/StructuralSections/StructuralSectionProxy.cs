@@ -9,15 +9,12 @@ namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
     {
         private unsafe global::StructuralSection* m_pNativeObject;
 
-        private readonly bool m_owned;
-
         /// <summary>
         /// owned tells whether the proxy is responsible for releasing the native section.
         /// </summary>
         internal unsafe StructuralSectionProxy(global::StructuralSection* @object, [MarshalAs(UnmanagedType.U1)] bool owned)
         {
             m_pNativeObject = @object;
-            m_owned = owned;
         }
 
         /// <summary>
