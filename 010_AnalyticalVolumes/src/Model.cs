@@ -19,7 +19,7 @@ namespace AnalyticalVolumes
     /// The algorithm asumes that subsequent to EndElement, the client can replace the element with a filled solid of material.
     /// This removes cavities from the model.
     /// </summary>
-    public class Model : IModel, IModelPointImporter
+    public partial class Model : IModel, IModelPointImporter
     {
         /// <summary>
         /// Every side of the model's bounding box is pushed out by this many voxels, so the grid
@@ -151,6 +151,8 @@ namespace AnalyticalVolumes
 
             // The voxel store is connected here and released in EndImport's finally block. It is
             // therefore available only between construction and the end of EndImport.
+            _bboxMinCorner = new XYZ(bboxMinCorner);
+            _bboxMaxCorner = new XYZ(bboxMaxCorner);
             VoxelDB.Instance.Connect();
             Statistics = new MinStatistics();
             SetVoxelizedBoundingSpace(bboxMinCorner, bboxMaxCorner, voxelSize);

@@ -17,7 +17,7 @@ using Xunit;
 public class AnalyticalVolumesTests
 {
     // A closed 4 m box of points, 0.25 m apart, on every face.
-    static Model ImportBox(double coreOffset)
+    static Importer StartBox(double coreOffset)
     {
         var imp = new Importer(0.5, 0, 0, 0, 4, 4, 4, coreOffset);
         imp.StartAPC();
@@ -26,6 +26,12 @@ public class AnalyticalVolumesTests
             for (double b = 0; b <= 4; b += 0.25)
                 foreach (var p in new[] { new[] { a, b, 0 }, new[] { a, b, 4 }, new[] { a, 0, b }, new[] { a, 4, b }, new[] { 0, a, b }, new[] { 4, a, b } })
                     imp.AddPoint(p[0], p[1], p[2]);
+        return imp;
+    }
+
+    static Model ImportBox(double coreOffset)
+    {
+        Importer imp = StartBox(coreOffset);
         imp.EndAPC();
         return imp.Model;
     }
@@ -61,21 +67,33 @@ public class AnalyticalVolumesTests
     }
 
     [Fact]
-    public void ImporterLoad_ModelIsNotXmlSerializable()
+    public void ImporterLoad_ReadsSavedModel_AndFindsItsSpacesAndZones()
     {
-        // Known fault (see report): XmlSerializer refuses Model, FromXmlFile warns and gives null,
-        // and Load goes on to EndAPC with it.
         string file = Path.GetTempFileName();
-        File.WriteAllText(file, "<Model />");
-        var warnings = new List<string>();
-        DebugMessage.WarnMessageHandler = (info, who, when) => warnings.Add(info);
         try
         {
-            var imp = new Importer(null, file);
-            Assert.Throws<NullReferenceException>(() => imp.Load());
-            Assert.Contains(warnings, w => w.Contains("parameterless constructor"));
+            Importer saved = StartBox(1.0);
+            saved.SetCurrentAnnotation(8);
+            saved.SetCurrentOrientation(-1, 0, 0);
+            saved.AddPoint(0, 2, 2);
+            saved.StartHorizontalBoundingCurve(9);
+            saved.AddPoint(-0.5, -0.5, 1);
+            saved.EndHorizontalBoundingCurve();
+            Assert.True(Utils.ToXmlFile(saved.Model, file));
+
+            var imp = new Importer(saved.Model, file);
+            imp.Load();
+            Model m = imp.Model;
+            Assert.NotSame(saved.Model, m);
+            Assert.Equal(3, m.GetNumSpaces());   // the core offset came back: core and perimeter zones
+            Assert.Equal(343, m.GetThermalZonesFor3DPoint(new XYZ(2, 2, 2)).Sum(id => m.GetNumVoxelsInSpace(id)));
+            Assert.True(m.IdentifyInterSpaceStructure(new XYZ(0, 2, 2), new XYZ(1, 0, 0), 7, out int s1, out int s2).Contains(7));
+            Assert.True(Utils.ToXmlFile(m, file));   // written again from what was read
+            string xml = File.ReadAllText(file);
+            Assert.Contains("<Orientation Annotation=\"8\" X=\"-1\" Y=\"0\" Z=\"0\" />", xml);
+            Assert.Contains("<Point X=\"-0.5\" Y=\"-0.5\" Z=\"1\" />", xml);
         }
-        finally { DebugMessage.WarnMessageHandler = null; File.Delete(file); }
+        finally { File.Delete(file); }
     }
 
     // Minimal HTTP server on 127.0.0.1; the code's fixed host is reached through http_proxy.
