@@ -149,10 +149,10 @@ namespace AnalyticalVolumes
                 throw new ArgumentException("coreOffset value is invalid");
             }
 
-            // The voxel store is connected here and released in EndImport's finally block. It is
-            // therefore available only between construction and the end of EndImport.
             _bboxMinCorner = new XYZ(bboxMinCorner);
             _bboxMaxCorner = new XYZ(bboxMaxCorner);
+            // The voxel store is connected here and released in EndImport's finally block. It is
+            // therefore available only between construction and the end of EndImport.
             VoxelDB.Instance.Connect();
             Statistics = new MinStatistics();
             SetVoxelizedBoundingSpace(bboxMinCorner, bboxMaxCorner, voxelSize);

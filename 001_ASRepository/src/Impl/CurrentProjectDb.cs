@@ -1,7 +1,6 @@
 using System.Data.Common;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
-using CalnoVo.ValvonixProject;
 
 namespace ASRepository.Impl
 {
@@ -9,7 +8,7 @@ namespace ASRepository.Impl
     /// (entity framework) context of the current project's database (ValvonixProject structure): maps the entity classes of CalnoVo.ValvonixProject
     /// and the INFO table.
     /// </summary>
-    internal class CurrentProjectDb : ASDbContext
+    internal class CurrentProjectDb : ProjectDb
     {
         /// <summary>
         /// create context with database represented by db connection
@@ -30,39 +29,12 @@ namespace ASRepository.Impl
         }
 
         /// <summary>
-        /// Registers every entity type of the database; the context builds its model from this.
+        /// Registers the same entity types as the project database, with this context's initializer.
         /// </summary>
         public override void BuildModel(DbModelBuilder modelBuilder)
         {
-            modelBuilder.Entity<CalnoVo.ValvonixBase.INFO>();
-            modelBuilder.Entity<ASVersion>();
-            modelBuilder.Entity<INFOSTATU>();
-            modelBuilder.Entity<InfoTableRelation>();
-            modelBuilder.Entity<ModelExtract>();
-            modelBuilder.Entity<ModelExtractUpdateInfo>();
-            modelBuilder.Entity<ModelSelection>();
-            modelBuilder.Entity<ModelSelectionApplication>();
-            modelBuilder.Entity<Report>();
-            modelBuilder.Entity<ReportCategory>();
-            modelBuilder.Entity<ReportTemplate>();
-            modelBuilder.Entity<ReportType>();
-            modelBuilder.Entity<TemplateDStVObject>();
-            modelBuilder.Entity<TemplateDStVPart>();
-            modelBuilder.Entity<TemplateDStVTag>();
-            modelBuilder.Entity<TemplateDateType>();
-            modelBuilder.Entity<TemplateMapping>();
-            modelBuilder.Entity<TemplateNumberType>();
-            modelBuilder.Entity<TemplateTimeType>();
-            modelBuilder.Entity<UpDateTable>();
-            modelBuilder.Entity<XmlData>();
-
+            base.BuildModel(modelBuilder);
             Database.SetInitializer((IDatabaseInitializer<CurrentProjectDb>)RepositorySettings.Instance.Initializer);
-
-        }
-
-        protected override void OnModelCreating(DbModelBuilder modelBuilder)
-        {
-            BuildModel(modelBuilder);
         }
     }
 }

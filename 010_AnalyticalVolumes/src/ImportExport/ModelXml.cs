@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
@@ -92,7 +93,7 @@ namespace AnalyticalVolumes
             foreach (XElement voxel in model.Elements("Voxel"))
             {
                 int voxelId = (int)voxel.Attribute("Id");
-                foreach (string annotation in ((string)voxel.Attribute("Annotations")).Split(new[] { ',' }, System.StringSplitOptions.RemoveEmptyEntries))
+                foreach (string annotation in ((string)voxel.Attribute("Annotations")).Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     Vbs.AddAnnotationToBoundingVoxel(voxelId, XmlConvert.ToInt32(annotation), true, false);
                 }
