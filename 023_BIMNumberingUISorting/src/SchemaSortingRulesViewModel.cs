@@ -1,4 +1,5 @@
 using Autodesk.Revit.DB;
+using Autodesk.Revit.DB.ExtensibleStorage;
 using Autodesk.Revit.WPFFramework;
 using System;
 using System.Collections;
@@ -44,15 +45,44 @@ namespace BIM.Numbering.UI.Sorting
       SelectedSortingFields.CollectionChanged += OnSelectedSortingFieldsCollectionChanged;
     }
 
+    // The extensible-storage schema that keeps the sorting fields on the numbering schema element.
+    static readonly Guid s_sortingRulesSchemaGuid = new Guid("E695DA7E-DA98-44B6-BFB8-EB740E829811");
+
     private IEnumerable<ParameterSortingField> LoadSortingFieldsFromSchema(NumberingSchema schema)
     {
       List<ParameterSortingField> sortingFields = new List<ParameterSortingField>();
+
+      Schema storageSchema = Schema.Lookup(s_sortingRulesSchemaGuid);
+      Entity entity = (storageSchema != null) ? schema.GetEntity(storageSchema) : null;
+      if ((entity != null) && entity.IsValid())
+      {
+        IList<ElementId> parameterIds = entity.Get<IList<ElementId>>("ParameterIds");
+        IList<bool> descendingFlags = entity.Get<IList<bool>>("IsSortingDescending");
+        for (int i = 0; i < parameterIds.Count; i++)
+        {
+          sortingFields.Add(new ParameterSortingField(schema.Document, parameterIds[i], descendingFlags[i], true));
+        }
+      }
 
       return sortingFields;
     }
 
     private void SaveSortingFieldsToSchema(NumberingSchema schema, IEnumerable<ParameterSortingField> sortingFields)
     {
+      Schema storageSchema = Schema.Lookup(s_sortingRulesSchemaGuid);
+      if (storageSchema == null)
+      {
+        SchemaBuilder schemaBuilder = new SchemaBuilder(s_sortingRulesSchemaGuid);
+        schemaBuilder.SetSchemaName("NumberingSortingRules");
+        schemaBuilder.AddArrayField("ParameterIds", typeof(ElementId));
+        schemaBuilder.AddArrayField("IsSortingDescending", typeof(bool));
+        storageSchema = schemaBuilder.Finish();
+      }
+
+      Entity entity = new Entity(storageSchema);
+      entity.Set<IList<ElementId>>("ParameterIds", sortingFields.Select(x => x.ParameterId).ToList());
+      entity.Set<IList<bool>>("IsSortingDescending", sortingFields.Select(x => x.IsSortingDescending).ToList());
+      schema.SetEntity(entity);
     }
 
     private IEnumerable<ParameterSortingField> GetAvailableFieldsForSchema(NumberingSchema schema, IEnumerable<ParameterSortingField> excludedFields)

@@ -33,8 +33,16 @@ namespace BIMNumberingUISorting.Tests
             Assert.Empty(vm.SchemaRulesList[1].AvailableFields);
             Assert.Empty(vm.SchemaRulesList[0].SortingFields);
 
+            SchemaSortingRulesViewModel rebar = vm.SchemaRulesList[0];
+            rebar.AddSortingFieldsCommand.Execute(new[] { rebar.AvailableFields[2], rebar.AvailableFields[0] });
+            rebar.SortingFields[1].IsSortingDescending = true;
             vm.SaveDataCommand.Execute(null);
             Assert.False(doc.IsModifiable);
+
+            SchemaSortingRulesViewModel reloaded = new ReinfSortingRulesViewModel(doc).SchemaRulesList[0];
+            Assert.Equal(new[] { ("A", false, true), ("All Model Instance Comments", true, true) },
+                reloaded.SortingFields.Select(f => (f.ParameterName, f.IsSortingDescending, f.IsSelectedForSorting)));
+            Assert.Equal(new[] { "All Model Type Name" }, reloaded.AvailableFields.Select(f => f.ParameterName));
         }
 
         [Fact]

@@ -63,8 +63,9 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
                 throw new Autodesk.Revit.Exceptions.InvalidOperationException("The entity is not valid.");
             if (field == null || field.Schema != Schema)
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The field does not belong to the entity's schema.", "field");
-            if (field.ValueType != requested)
-                throw new Autodesk.Revit.Exceptions.InvalidOperationException("The field holds " + field.ValueType + ", not " + requested + ".");
+            Type held = field.IsArray ? typeof(IList<>).MakeGenericType(field.ValueType) : field.ValueType;
+            if (held != requested)
+                throw new Autodesk.Revit.Exceptions.InvalidOperationException("The field holds " + held + ", not " + requested + ".");
             return field;
         }
     }

@@ -13,7 +13,7 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
         };
 
         private readonly Guid m_guid;
-        private readonly List<Tuple<string, Type>> m_fields = new List<Tuple<string, Type>>();
+        private readonly List<Tuple<string, Type, bool>> m_fields = new List<Tuple<string, Type, bool>>();
         private string m_name;
 
         public SchemaBuilder(Guid guid)
@@ -31,12 +31,22 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
 
         public FieldBuilder AddSimpleField(string fieldName, Type fieldType)
         {
+            return AddField(fieldName, fieldType, false);
+        }
+
+        public FieldBuilder AddArrayField(string fieldName, Type fieldType)
+        {
+            return AddField(fieldName, fieldType, true);
+        }
+
+        private FieldBuilder AddField(string fieldName, Type fieldType, bool isArray)
+        {
             if (string.IsNullOrEmpty(fieldName) || m_fields.Exists(f => f.Item1 == fieldName))
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The field name is empty or already used.", "fieldName");
             if (!s_simpleTypes.Contains(fieldType))
                 throw new Autodesk.Revit.Exceptions.ArgumentException("The type " + fieldType + " is not a supported field type.", "fieldType");
-            m_fields.Add(Tuple.Create(fieldName, fieldType));
-            return new FieldBuilder(new Field(null, fieldName, fieldType));
+            m_fields.Add(Tuple.Create(fieldName, fieldType, isArray));
+            return new FieldBuilder(new Field(null, fieldName, fieldType, isArray));
         }
 
         public Schema Finish()
@@ -44,8 +54,8 @@ namespace Autodesk.Revit.DB.ExtensibleStorage
             if (string.IsNullOrEmpty(m_name))
                 throw new Autodesk.Revit.Exceptions.InvalidOperationException("The schema has no name.");
             Schema schema = new Schema(m_guid, m_name);
-            foreach (Tuple<string, Type> f in m_fields)
-                schema.AddField(new Field(schema, f.Item1, f.Item2));
+            foreach (Tuple<string, Type, bool> f in m_fields)
+                schema.AddField(new Field(schema, f.Item1, f.Item2, f.Item3));
             Schema.Register(schema);
             return schema;
         }
