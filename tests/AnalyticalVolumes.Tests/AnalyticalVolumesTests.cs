@@ -79,12 +79,14 @@ public class AnalyticalVolumesTests
             saved.StartHorizontalBoundingCurve(9);
             saved.AddPoint(-0.5, -0.5, 1);
             saved.EndHorizontalBoundingCurve();
+            saved.Model.setSystemZoneOutlineEnabled(true);
             Assert.True(Utils.ToXmlFile(saved.Model, file));
 
             var imp = new Importer(saved.Model, file);
             imp.Load();
             Model m = imp.Model;
             Assert.NotSame(saved.Model, m);
+            Assert.True(m.IsSystemZoneOutlineEnabled);
             Assert.Equal(3, m.GetNumSpaces());   // the core offset came back: core and perimeter zones
             Assert.Equal(343, m.GetThermalZonesFor3DPoint(new XYZ(2, 2, 2)).Sum(id => m.GetNumVoxelsInSpace(id)));
             Assert.True(m.IdentifyInterSpaceStructure(new XYZ(0, 2, 2), new XYZ(1, 0, 0), 7, out int s1, out int s2).Contains(7));

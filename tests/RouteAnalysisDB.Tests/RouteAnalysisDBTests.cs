@@ -106,5 +106,6 @@ public class RouteAnalysisDBTests
         ask(PathOfTravelCalculationRequestType.SetRevealObstaclesMode, false);
         Assert.False(ask(PathOfTravelCalculationRequestType.GetRevealObstaclesMode, true).RevealObstaclesMode);
         Assert.Null(SpatialFieldManager.GetSpatialFieldManager(view));
+        Assert.False(view.GetCategoryOverrides(walls[0].Category.Id).Halftone);   // the mode's halftone went with it
     }
 }

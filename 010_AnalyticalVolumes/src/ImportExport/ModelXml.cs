@@ -11,9 +11,9 @@ namespace AnalyticalVolumes
 {
     /// <summary>
     /// The XML form of a model, written by Utils.ToXmlFile and read by Importer.Load: the
-    /// constructor's settings, the bounding voxels with their annotations and orientations, and
-    /// the horizontal bounding curves. A model read back is again importing, so EndImport
-    /// computes its spaces.
+    /// constructor's settings and the system-zone-outline setting, the bounding voxels with
+    /// their annotations and orientations, and the horizontal bounding curves. A model read
+    /// back is again importing, so EndImport computes its spaces.
     /// </summary>
     public partial class Model : IXmlSerializable
     {
@@ -43,6 +43,7 @@ namespace AnalyticalVolumes
                 XYZAttributes("Max", _bboxMaxCorner),
                 new XAttribute("CoreOffset", CoreOffset),
                 new XAttribute("DividePerimeter", IsDividePerimeter),
+                new XAttribute("SystemZoneOutline", IsSystemZoneOutlineEnabled),
                 new XAttribute("SolarRadiationDepthLimit", SolarRadiationDepthLimit),
                 new XAttribute("SolarRadiationBreadthLimit", SolarRadiationBreadthLimit));
 
@@ -87,6 +88,7 @@ namespace AnalyticalVolumes
             EnabledDebugModes = new HashSet<string>();
             CoreOffset = (double)model.Attribute("CoreOffset");
             IsDividePerimeter = (bool)model.Attribute("DividePerimeter");
+            IsSystemZoneOutlineEnabled = (bool?)model.Attribute("SystemZoneOutline") ?? false;
             SolarRadiationDepthLimit = (double)model.Attribute("SolarRadiationDepthLimit");
             SolarRadiationBreadthLimit = (double)model.Attribute("SolarRadiationBreadthLimit");
 

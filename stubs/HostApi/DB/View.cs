@@ -12,9 +12,13 @@ namespace Autodesk.Revit.DB
         private bool m_cropActive;
         private BoundingBoxXYZ m_cropBox = new BoundingBoxXYZ();
         private DisplayStyle m_displayStyle = DisplayStyle.HLR;
-        private readonly HashSet<ElementId> m_hiddenCategories = new HashSet<ElementId>();
+        // The view's own hidden categories and overrides; m_hiddenCategories and m_overrides are these, or the
+        // temporary view properties mode's copies while it is on.
+        private readonly HashSet<ElementId> m_viewHiddenCategories = new HashSet<ElementId>();
+        private readonly Dictionary<ElementId, OverrideGraphicSettings> m_viewOverrides = new Dictionary<ElementId, OverrideGraphicSettings>();
+        private HashSet<ElementId> m_hiddenCategories;
         private ViewCropRegionShapeManager m_cropManager;
-        private readonly System.Collections.Generic.Dictionary<ElementId, OverrideGraphicSettings> m_overrides = new System.Collections.Generic.Dictionary<ElementId, OverrideGraphicSettings>();
+        private Dictionary<ElementId, OverrideGraphicSettings> m_overrides;
         private ElementId m_analysisDisplayStyleId = ElementId.InvalidElementId;
         private ElementId m_temporaryTemplateId = ElementId.InvalidElementId;
 
@@ -22,6 +26,8 @@ namespace Autodesk.Revit.DB
         public View(ViewType viewType)
         {
             ViewType = viewType;
+            m_hiddenCategories = m_viewHiddenCategories;
+            m_overrides = m_viewOverrides;
             m_cropManager = new ViewCropRegionShapeManager(this);
             TemporaryViewModes = new TemporaryViewModes(this);
         }
@@ -34,12 +40,27 @@ namespace Autodesk.Revit.DB
             set { ElementId old = m_analysisDisplayStyleId; RecordChange(() => m_analysisDisplayStyleId = old); m_analysisDisplayStyleId = value; }
         }
 
-        /// <summary>Switches the temporary view properties mode on (with the template id) or off (invalid id).</summary>
+        /// <summary>
+        /// Switches the temporary view properties mode on (with the template id) or off (invalid id). The mode
+        /// starts from copies of the view's hidden categories and overrides, and its changes are dropped when it ends.
+        /// </summary>
         public bool EnableTemporaryViewPropertiesMode(ElementId templateId)
         {
             ElementId old = m_temporaryTemplateId;
-            RecordChange(() => m_temporaryTemplateId = old);
+            HashSet<ElementId> oldHidden = m_hiddenCategories;
+            Dictionary<ElementId, OverrideGraphicSettings> oldOverrides = m_overrides;
+            RecordChange(() => { m_temporaryTemplateId = old; m_hiddenCategories = oldHidden; m_overrides = oldOverrides; });
             m_temporaryTemplateId = templateId ?? ElementId.InvalidElementId;
+            if (!IsTemporaryViewPropertiesModeEnabled())
+            {
+                m_hiddenCategories = m_viewHiddenCategories;
+                m_overrides = m_viewOverrides;
+            }
+            else if (old == ElementId.InvalidElementId)
+            {
+                m_hiddenCategories = new HashSet<ElementId>(m_viewHiddenCategories);
+                m_overrides = new Dictionary<ElementId, OverrideGraphicSettings>(m_viewOverrides);
+            }
             return true;
         }
 
