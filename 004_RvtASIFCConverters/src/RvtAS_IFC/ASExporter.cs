@@ -193,7 +193,7 @@ namespace RvtAS_IFC
                         // distance, as on the top level, is treated as unbounded.
                         var fnd = elementsNotSet.Where(xx => ConverterUtils.Between(xx.Elevation,
                                                                                levelInfo.Elevation,
-                                                                              (ConverterUtils.IsZero(levelInfo.DistanceToNextLevel)) ? double.MaxValue : levelInfo.DistanceToNextLevel));
+                                                                              (ConverterUtils.IsZero(levelInfo.DistanceToNextLevel)) ? double.MaxValue : levelInfo.Elevation + levelInfo.DistanceToNextLevel));
 
                         // fnd is a deferred query. It is enumerated before RemoveAll, so changing
                         // IsLevelSet inside the loop does not change what it yields. An element
