@@ -1,8 +1,8 @@
 // Stand-in for the steel engine's IFC export plug-in (IFCPlugin): exports engine objects into the early-binding
 // IFC2X3 model. Beams become IfcBeam/IfcColumn/IfcMember by role, plates IfcPlate; each gets a local
 // placement (millimetres), a Pset_<Type>Common with its span, a "Fabrication" property set (profile,
-// length) and a material association; all are contained in one IfcBuilding. Lengths are written in
-// millimetres whatever the unit type (the caller scales them).
+// length) and a material association. Lengths are written in millimetres whatever the unit type
+// (the caller scales them).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,8 +27,6 @@ namespace IFCPlugin
         {
             var result = new Dictionary<FilerObject, P21Instance>();
             Document doc = DocumentManager.GetCurrentDocument();
-            var building = new IfcBuilding { GlobalId = new IfcGloballyUniqueId(Guid.NewGuid().ToString("N")), Name = new IfcLabel(doc.Name) };
-            var contained = new List<IfcProduct>();
             using (var access = new DocumentAccess(doc, true))
             {
                 foreach (ObjectId id in elements)
@@ -60,13 +58,10 @@ namespace IFCPlugin
                         var rel = new IfcRelAssociatesMaterial { GlobalId = NewGuid(), RelatingMaterial = new IfcMaterialSelect(Material(ce.MaterialName)) };
                         rel.RelatedObjects.Add(element);
                     }
-                    contained.Add(element);
                     result[obj] = element;
                 }
                 access.Commit();
             }
-            var containment = new IfcRelContainedInSpatialStructure { GlobalId = NewGuid(), RelatingStructure = building };
-            containment.RelatedElements.AddRange(contained);
             return result;
         }
 

@@ -85,10 +85,8 @@ public class IfcExportTests
         Assert.Equal(new[] { 0.0, 0.0, 1.0 }, refDir);
         Assert.Contains(ifcColumn, levelInfo.RelatedProducts);
 
-        // Relations: the engine's containment, material and property sets are converted, except the
-        // common sets and the material links of beams and columns, which the host writes itself.
-        var containment = file.GetInstances("IfcRelContainedInSpatialStructure").Single();
-        Assert.Equal(new[] { ifcBeam, ifcColumn }, Refs(containment, "RelatedElements"));
+        // Relations: the engine's material and property sets are converted, except the common sets
+        // and the material links of beams and columns, which the host writes itself.
         var materialRels = file.GetInstances("IfcRelAssociatesMaterial");
         Assert.Equal(new[] { ifcBeam }, materialRels.SelectMany(r => Refs(r, "RelatedObjects")));
         Assert.Equal("Steel S355", materialRels.Single(r => r.GetAttribute("RelatedObjects") != null).GetAttribute("RelatingMaterial").AsInstance().GetAttribute("Name").AsString());
@@ -99,6 +97,36 @@ public class IfcExportTests
         var length = file.GetInstances("IfcPropertySingleValue").First(p => p.GetAttribute("Name").AsString() == "Length").GetAttribute("NominalValue");
         Assert.Equal("IfcLengthMeasure", length.TypeName);
         Assert.Equal(3048 / 304.8, length.AsDouble(), 9);
+    }
+
+    [Fact]
+    public void EngineElementGoesToTheStoreyItsElevationFallsIn()
+    {
+        // Levels at 0, 10 and 20 ft; a plate at 15 ft belongs to the middle one.
+        var rvtDoc = new RvtDocument(new Autodesk.Revit.ApplicationServices.Application(null), "storeys.rvt");
+        var file = new IFCFile();
+        ExporterCacheManager.Clear();
+        ExporterCacheManager.Document = rvtDoc;
+        ExporterCacheManager.BuildingHandle = file.CreateInstance("IfcBuilding");
+        var storeys = new[] { 0.0, 10.0, 20.0 }.Select(z => new IFCLevelInfo(file.CreateInstance("IfcBuildingStorey"), z, z < 20 ? 10.0 : 0.0)).ToList();
+        foreach (var storey in storeys)
+        {
+            var level = new Level();
+            rvtDoc.AddElement(level);
+            ExporterCacheManager.LevelInfoCache.AddLevelInfo(level.Id, storey);
+        }
+        var asDoc = new Autodesk.RenreDex.DocumentManagement.Document("storeys");
+        asDoc.AddToDatabase(new Plate(new Point3d(0, 0, 15 * 304.8), 400, 300, 20) { Name = "P1" });
+        DocumentManager.OpenDocument(asDoc);
+        try
+        {
+            ASExporter.ExportASElements(new ExporterIFC(file, null), rvtDoc);
+        }
+        finally
+        {
+            DocumentManager.CloseDocument(asDoc);
+        }
+        Assert.Equal(new[] { 0, 1, 0 }, storeys.Select(s => s.RelatedProducts.Count));
     }
 
     [Fact]
