@@ -37,6 +37,11 @@ namespace RvtASGeomConversions
       return new Point3d(pt.x * MMPerFoot, pt.y * MMPerFoot, pt.z * MMPerFoot);
     }
 
+    public static Polyline3d ScaleToMM(Polyline3d pl)
+    {
+      return new Polyline3d(pl.Vertices.Select(p => ScaleToMM(p)), pl.IsClosed);
+    }
+
     public static XYZ ToXYZ(Point3d pt)
     {
       return new XYZ(pt.x, pt.y, pt.z);

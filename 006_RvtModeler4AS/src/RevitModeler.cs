@@ -628,7 +628,7 @@ namespace RvtModeler4AS
                 if (c != null)
                   cArray.Append(c);
               }
-              Polyline3d pl = GeomConversion.ToPolyline(cArray, true);
+              Polyline3d pl = GeomConversion.ScaleToMM(GeomConversion.ToPolyline(cArray, true));
               if((pl != null) && pl.IsValid)
                 pls.Add(pl);
             }
@@ -738,7 +738,7 @@ namespace RvtModeler4AS
               {
                 cArray.Append(e.AsCurve());
               }
-              Polyline3d pl = GeomConversion.ToPolyline(cArray, true);
+              Polyline3d pl = GeomConversion.ScaleToMM(GeomConversion.ToPolyline(cArray, true));
               if ((pl != null) && pl.IsValid)
               {
                 pp.AddRange(pl.Vertices);

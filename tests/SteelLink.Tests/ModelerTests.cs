@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Autodesk.RenreDex.Geometry;
 using Autodesk.RenreDex.Modeler;
 using RvtModeler4AS;
@@ -45,6 +46,17 @@ public class ModelerTests
         Point3d[] hits;
         Assert.Equal(ErrorCode.kOk, box.IntersectWith(new Line3d(new Point3d(-10, 25, 100), new Vector3d(1, 0, 0)), out hits));
         Assert.Equal(2, hits.Length);
+    }
+
+    [Fact]
+    public void ContoursAndFaceVerticesAreInMillimetres()
+    {
+        Polyline3d[] contours;
+        Assert.Equal(ErrorCode.kOk, Box().DetectOuterContoursOnPlane(new Plane(new Point3d(0, 0, 200), new Vector3d(0, 0, 1)), out contours, new Tol(), true, 0, null, false));
+        Assert.Equal(5000, contours.Single().Area, 6);
+        Point3d[][] faces;
+        Assert.Equal(ErrorCode.kOk, Box().GetNormalFacesVertices(new Vector3d(0, 0, 1), out faces, new Tol()));
+        Assert.Equal(200, faces.SelectMany(f => f).Max(p => p.z), 6);
     }
 
     [Fact]
