@@ -30,6 +30,9 @@ namespace RvtASDynamicProfiles
                 case StructuralSectionShape.IWelded:
                      dynProfType = CreateIAsymProfile(rvtSection);
                      break;
+                case StructuralSectionShape.SigmaProfile:
+                     dynProfType = CreateSigmaProfile(rvtSection);
+                     break;
                 default:
                      break;
             }

@@ -49,6 +49,14 @@ public class DynamicProfileTests
     }
 
     [Fact]
+    public void SigmaSectionGivesSigmaProfile()
+    {
+        var sigma = (ProfileTypeSigma)ASDynamicProfileCreator.CreateDynamicProfType(new StructuralSectionSigmaProfile { Height = Ft(200), Width = Ft(70), WallNominalThickness = Ft(2), TopBendLength = Ft(15) }, null);
+        Assert.Equal(200, sigma.H, 6);
+        Assert.Equal(15, sigma.H1Down, 6);
+    }
+
+    [Fact]
     public void InvalidOrMissingSectionGivesNull()
     {
         var s = new StructuralSectionGeneralF { Height = Ft(10) };
