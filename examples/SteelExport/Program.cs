@@ -1,20 +1,25 @@
 // Plays the CAD host's IFC export for the steel-engine link (004): builds the host document and the
 // engine model described in the file given on the command line, runs ASExporter.ExportASElements
-// as the host's exporter would, and prints the IFC handles written.
+// as the host's exporter would, and prints the IFC handles written. "solid" lines get a body from
+// the host's modeler (006) as the engine gets it, "section" lines a dynamic profile (008).
 using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using Autodesk.RenreDex.Geometry;
+using Autodesk.RenreDex.Modeler;
 using Autodesk.RenreDex.Modelling;
+using Autodesk.RenreDex.Profiles;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.IFC;
+using Autodesk.Revit.DB.Structure.StructuralSections;
 using Revit.IFC.Export.Utility;
 using EngineDocument = Autodesk.RenreDex.DocumentManagement.Document;
 
 static class Program
 {
     static double D(string s) { return double.Parse(s, CultureInfo.InvariantCulture); }
+    static string S(double d) { return d.ToString("0.###", CultureInfo.InvariantCulture); }
 
     static int Main(string[] args)
     {
@@ -42,6 +47,29 @@ static class Program
             if (f[0] == "plate")
             {
                 asDoc.AddToDatabase(new Plate(new Point3d(D(f[2]), D(f[3]), D(f[4])), D(f[5]), D(f[6]), D(f[7])) { Name = f[1], MaterialName = f[8] });
+                continue;
+            }
+            if (f[0] == "solid")
+            {
+                // The engine asks the modeler factory for a modeler and extrudes the base rectangle.
+                IModeler m = ((IModelerFactory)new RvtModeler4AS.RevitModelerFactory()).newModeler();
+                double x = D(f[2]), y = D(f[3]), z = D(f[4]), l = D(f[5]), w = D(f[6]);
+                var rect = new Polyline3d(new[] { new Point3d(x, y, z), new Point3d(x + l, y, z), new Point3d(x + l, y + w, z), new Point3d(x, y + w, z) }, true);
+                ErrorCode rc = m.CreateExtrusion(rect, new Vector3d(0, 0, 1), new Vector3d(0, 0, D(f[7])));
+                // The modeler's volume is in the host's cubic feet.
+                Console.WriteLine("solid " + f[1] + ": " + rc + ", volume " + S(m.Volume * Math.Pow(304.8, 3)) + " mm3");
+                continue;
+            }
+            if (f[0] == "section")
+            {
+                // The host's structural section holds feet; the profile type comes back in millimetres.
+                double h = D(f[3]) / 304.8, b = D(f[4]) / 304.8, t1 = D(f[5]) / 304.8, t2 = D(f[6]) / 304.8;
+                StructuralSection section = f[2] == "sigma"
+                    ? new StructuralSectionSigmaProfile { Height = h, Width = b, WallNominalThickness = t1, TopBendLength = t2 }
+                    : (StructuralSection)new StructuralSectionIWideFlange { Height = h, Width = b, WebThickness = t1, FlangeThickness = t2 };
+                ProfileType p = RvtASDynamicProfiles.ASDynamicProfileCreator.CreateDynamicProfType(section, rvtDoc);
+                Console.WriteLine("section " + f[1] + ": " + (p == null ? "no profile" : p.GetType().Name
+                    + string.Concat(p.GetType().GetProperties().Where(pi => pi.PropertyType == typeof(double)).Select(pi => " " + pi.Name + "=" + S((double)pi.GetValue(p))))));
                 continue;
             }
             var start = new Point3d(D(f[2]), D(f[3]), D(f[4]));
