@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using CEACustomizedCtrls;
 using CEAResultsCtrlLibrary;
@@ -130,32 +131,65 @@ namespace CEAResultsCtrlLibrary.Tests
             Assert.False(Host.Service.Bodies.TryTake(out none, 300));
         }
 
-        private class SettingPanel : AnalysisSettingPanel
+        /// <summary>Renames the run as the user does: the context menu's Rename, then the label typed in.</summary>
+        private static void Rename(MultiSelectTreeview tree, TreeNode run, string label)
         {
-            public void LeaveIt() { OnLeave(EventArgs.Empty); }
+            Host.Ui(() =>
+            {
+                tree.SelectedNodes = new List<TreeNode> { run };
+                Host.MenuItem("contextMenuItemRename").PerformClick();
+                tree.Controls.OfType<TextBox>().Single().Text = label;
+                run.EndEdit(false);
+            });
         }
 
         [Fact]
-        public void Analysis_setting_panel_reads_and_writes_setting_result_xml()
+        public void Renaming_an_own_run_moves_its_folder_and_survives_a_refresh()
         {
-            string file = Path.Combine(Host.Cache(), "settingResult.xml");
+            string cache = Host.Cache("Office Tower/Run 1/alice/2024-03-01T10:00:00", "Office Tower/Run 2/alice/2024-03-05T09:00:00");
+            var tree = Open(cache, "alice", true);
+
+            Rename(tree, Host.Ui(() => tree.Nodes["Office Tower"].Nodes["Run 1"]), "Baseline");
+            Assert.True(File.Exists(Path.Combine(cache, "Office Tower", "Baseline", "CEARun.xml")));
+            Assert.False(Directory.Exists(Path.Combine(cache, "Office Tower", "Run 1")));
+
+            Host.Ui(() => ((CEAResultsCtrl)Host.Api).RefreshTreeList());
+            Assert.Equal(new[] { "Run 2", "Baseline" }, Host.Ui(() => tree.Nodes["Office Tower"].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray()));
+        }
+
+        [Fact]
+        public void An_empty_name_is_refused_and_the_run_keeps_its_name()
+        {
+            string cache = Host.Cache("Office Tower/Run 1/alice/2024-03-01T10:00:00");
+            var tree = Open(cache, "alice", true); // the refusal's message box is answered as in a replay
+            TreeNode run = Host.Ui(() => tree.Nodes["Office Tower"].Nodes["Run 1"]);
+
+            Rename(tree, run, " ");
+            Assert.Equal("Run 1", Host.Ui(() => run.Text));
+            Assert.True(Directory.Exists(Path.Combine(cache, "Office Tower", "Run 1")));
+        }
+
+        [Fact]
+        public void Settings_tab_lists_the_charts_of_the_caches_setting_result_xml_and_writes_changes_back()
+        {
+            string cache = Host.Cache();
+            string file = Path.Combine(cache, "settingResult.xml");
             File.WriteAllText(file, Host.SettingResult.Replace("headerPic=\"\" footerPic=\"\" isNewFile=\"no\">", "headerPic=\"/reports/head.png\" footerPic=\"\" isNewFile=\"no\">"));
-            string header = Host.Ui(() =>
+            Open(cache, "alice", true); // SetSessionInvariants; the missing picture's message is answered as in a replay
+            var tabs = Host.Find<TabControl>("TabControl_main");
+            var panel = Host.Find<AnalysisSettingPanel>("AnalysisSettingPanel");
+            Func<CheckBox[]> charts = () => panel.Controls.Find("tableLayout_checkBoxList", true).Single().Controls.OfType<CheckBox>().ToArray();
+
+            Assert.Equal(new[] { "Energy Use Intensity", "Monthly Heating Load", "Annual Carbon Emissions" }, Host.Ui(() => charts().Select(c => c.Text).ToArray()));
+            Assert.Equal("/reports/head.png", Host.Ui(() => panel.Controls.Find("textBoxHeaderPicLoc", true).Single().Text));
+            Host.Ui(() =>
             {
-                Host.Api.JournalReplaying(true); // the missing picture's message is answered as in a replay
-                var panel = new SettingPanel { Dock = DockStyle.Fill };
-                Host.Window.Controls.Add(panel);
-                panel.BringToFront();
-                panel.SetResultFileName(file);
-                string read = panel.Controls.Find("textBoxHeaderPicLoc", true).Single().Text;
+                tabs.SelectedTab = tabs.TabPages["tabPageSettings"];
                 ((Button)panel.Controls.Find("button_noHeader", true).Single()).PerformClick();
-                panel.Controls.Find("dragDropListview_chartsList", true).Single().Controls.Find("tableLayout_checkBoxList", true).Single()
-                    .Controls.OfType<CheckBox>().First(c => c.Text == "Monthly Heating Load").Checked = false;
-                panel.LeaveIt();
-                Host.Window.Controls.Remove(panel);
-                return read;
+                charts().First(c => c.Text == "Monthly Heating Load").Checked = false;
+                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { EventArgs.Empty }); // the user leaves the panel
+                tabs.SelectedTab = tabs.TabPages["TabPageResults"];
             });
-            Assert.Equal("/reports/head.png", header);
             var xml = System.Xml.Linq.XDocument.Load(file);
             Assert.Equal("", xml.Root.Element("SingleAnalysisSetting").Attribute("headerPic").Value);
             Assert.Equal(new[] { "Energy Use Intensity:True", "Monthly Heating Load:False", "Annual Carbon Emissions:True" },

@@ -2125,7 +2125,8 @@ namespace CEAResultsCtrlLibrary
 
         private void LoadSettingResult()
         {
-            // Do Nothing
+            m_analysisSettingPanel.SetResultFileName(m_settingResultFile);
+            m_compareSettingPanel.SetResultFileName(m_settingResultFile);
         }
 
         private void ShowAnalysisSettingPanel()
@@ -3112,14 +3113,23 @@ namespace CEAResultsCtrlLibrary
         {
             try
             {
-                if (e.Label == null)
+                if (e.Label == null || e.Label == e.Node.Name)
                 {
                     return;
                 }
 
-                // removed - gbs integration
+                // The node's folder in the cache takes the new label; empty, invalid or taken names are refused.
+                String oldPath = GetPathway(e.Node);
+                String newPath = (e.Node.Parent != null) ? GetPathway(e.Node.Parent.Name, e.Label) : GetPathway(e.Label);
+                if (e.Label.Trim().Length == 0 || e.Label.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || Directory.Exists(newPath))
+                {
+                    throw new IOException("Cannot rename " + oldPath + " to " + newPath);
+                }
 
                 this.Cursor = Cursors.WaitCursor;
+                Directory.Move(oldPath, newPath);
+                UpdateTreeNode(treeViewSolonProjects, e.Node, e.Node.Name, e.Label);
+                UpdateTreeNode(treeViewProjects, e.Node, e.Node.Name, e.Label);
 
                 this.Cursor = Cursors.Default;
             }
@@ -3140,6 +3150,7 @@ namespace CEAResultsCtrlLibrary
             {
                 String message = "An non-server exception occured  in treeViewProjects_AfterLabelEdit(): " + ex.ToString();
                 ErrorReporting.debugWarning(message, "Alex Morgan", "5-9-2010");
+                e.CancelEdit = true;
                 ErrorReporting.userError(Resources.STRING_MSG_UNABLE_TO_RENAME, Resources.STRING_MSG_CEARESULTCTRL_RENAME_CAPTION);
             }
             finally
