@@ -128,6 +128,7 @@ namespace Autodesk.RenreDex.ASSettings
         /// <returns>Value on given path for keyName and valueName. Default value if value not found.</returns>
         public object GetValue(string keyName, string valueName, object defaultValue, ref bool bFoundIt, out ASSettingsKey.ValueType vt)
         {
+            keyName = keyName.Replace('\\', Path.DirectorySeparatorChar);
             vt = ASSettingsKey.ValueType.Unknown;
             bFoundIt = false;
             // Null for keys under neither root, or for HKEY_LOCAL_MACHINE keys when construction
@@ -221,6 +222,7 @@ namespace Autodesk.RenreDex.ASSettings
 
         public void SetValue(string keyName, string valueName, Object value, ASSettingsKey.ValueType valueKind)
         {
+            keyName = keyName.Replace('\\', Path.DirectorySeparatorChar);
             InternalSetValue(keyName, valueName, value, valueKind);
         }
 
@@ -232,6 +234,7 @@ namespace Autodesk.RenreDex.ASSettings
         /// <param name="keyName">Full key name that is scheduled for deleting from settings </param>
         public void DeleteKey(string keyName)
         {
+            keyName = keyName.Replace('\\', Path.DirectorySeparatorChar);
             ASSettingsSynchronizer Sync = GetSynchronizer(keyName);
             if (Sync == null) return;
 
@@ -262,6 +265,7 @@ namespace Autodesk.RenreDex.ASSettings
         /// <returns>List of child keys directly under keyName given as argument</returns>
         public List<string> GetAllChildKeyNames(string keyName, bool bLeafs)
         {
+            keyName = keyName.Replace('\\', Path.DirectorySeparatorChar);
             List<string> ret = new List<string>();
             ASSettingsSynchronizer Sync = GetSynchronizer(keyName);
             if (Sync == null) return ret;

@@ -95,7 +95,7 @@ namespace ASRepositorySQLSrv
 
         public IRepository<T> GetRepository<T>() where T : class
         {
-            return null;
+            return RepoFactory.CreateRepository<T>(GetContext<T>(new Dictionary<string, string>()));
         }
 
         /// <summary>

@@ -145,9 +145,18 @@ namespace ASRepositorySQLite
             DatabaseAccess.resetCache(db, targetTable);
         }
 
+        /// <summary>
+        /// SQLite compares table names without regard to case, so a rename by case alone goes
+        /// through a temporary name.
+        /// </summary>
         public void RenameTable(DbConnection connection, string table, string newTableName)
         {
             DbCommandBuilder builder = CreateCommandBuilder();
+            if (table != newTableName && string.Equals(table, newTableName, StringComparison.OrdinalIgnoreCase))
+            {
+                RenameTable(connection, table, table + "_rename");
+                table += "_rename";
+            }
             Execute(connection, "ALTER TABLE " + builder.QuoteIdentifier(table) + " RENAME TO " + builder.QuoteIdentifier(newTableName));
         }
 

@@ -53,4 +53,25 @@ public class ContextTests
         Assert.Equal(-1, mgr.ReleaseRepo(a.ID));
         Assert.NotSame(a, mgr.GetContext<CalnoVo.ValvonixBitmaps.Sign>(none));
     }
+
+    class All<T> : ICriteria<T>
+    {
+        public IQueryable<T> BuildQueryOver(IQueryable<T> query) => query;
+    }
+
+    [Fact]
+    public void GetRepositoryIsMadeOverTheContextKeptForT()
+    {
+        var builder = new DbModelBuilder(DbModelBuilderVersion.Latest);
+        ASDbContext.Create(eDatabase.kPrompts, new SqlConnection(), null).BuildModel(builder);
+        DatabaseCompiledModelCache.baseModels[new DatabaseCompiledModelCacheKey(eLanguageID.kEnglishUS, eDatabase.kPrompts)] =
+            builder.Build(new DbProviderInfo("System.Data.SqlClient", "2008")).Compile();
+
+        var mgr = DatabaseContextManager.Instance;
+        using (IRepository<CalnoVo.IxroZo.ErrorTypes> repo = mgr.GetRepository<CalnoVo.IxroZo.ErrorTypes>())
+        {
+            Assert.Same(mgr.GetContext<CalnoVo.IxroZo.ErrorTypes>(new Dictionary<string, string>()), repo.Context);
+            Assert.Contains("FROM [dbo].[ErrorTypes]", repo.Select(new All<CalnoVo.IxroZo.ErrorTypes>()).ToString());
+        }
+    }
 }

@@ -89,6 +89,22 @@ public class PatchAndMigrationTests
     }
 
     [Fact]
+    public void UpdateDatabaseRenamesAnOldXMLDataTable()
+    {
+        IDatabase d = Fresh(S);
+        using (var c = d.CreateConnection(S))
+        {
+            c.Open();
+            Sql(c, "CREATE TABLE [XMLData] ([Key] int PRIMARY KEY, [Data] text); INSERT INTO [XMLData] VALUES (1, 'x')");
+        }
+        DatabaseUpdater.Instance.UpdateDatabase(d.GetDatabasePath(S));
+
+        DatabaseAccess.GetTablesNames(S, out string[] tables);
+        Assert.Contains("XmlData", tables);
+        Assert.Equal("x", Rows(S, "SELECT [Data] FROM [XmlData]").Single()[0]);
+    }
+
+    [Fact]
     public void MigrateMdbWithoutTheConverterMakesNoDatabase()
     {
         Fresh();

@@ -44,4 +44,23 @@ public class ASSettingsHandlerTests
         Assert.True(File.Exists(Path.Combine(dir, "ASSettings_User.xml")));
         h2.UninitializeComponents();
     }
+
+    [Fact]
+    public void ValuesUnderBackslashKeysSurviveANewHandlerThatSetsAnother()
+    {
+        // The project writes its keys with '\', as ASSettingsUtils does.
+        string key = @"HKEY_CURRENT_USER\Software\T" + Guid.NewGuid().ToString("N");
+        ASSettingsHandler h = NewHandler();
+        h.SetValue(key, "Kept", "one");
+        h.UninitializeComponents();
+
+        ASSettingsHandler h2 = NewHandler();
+        h2.SetValue(key, "Other", "two");
+        h2.UninitializeComponents();
+
+        ASSettingsHandler h3 = NewHandler();
+        Assert.Equal("one", h3.GetValue(key, "Kept", null));
+        Assert.Equal("two", h3.GetValue(key, "Other", null));
+        h3.UninitializeComponents();
+    }
 }
