@@ -1,11 +1,10 @@
-// Plays the CAD host for add-in 009 and the outside player app that talks to it over the websocket:
-// starts the host stand-in and the add-in, runs the player command (the add-in starts its server), connects
-// as the player, announces its pid, plays the script given on the command line, raises Idling until the
-// answer comes, and prints every message the add-in sends.
-// Usage: ScriptPlayer <script.dyn> [action: play|nodeinfo|edit]
+// Plays the CAD host for add-in 009: starts the host stand-in, the visual-programming add-in and this one,
+// opens a document and presses the player button. The add-in starts its websocket server and launches the
+// player app (extra/dynamoplayer.exe, through the command prompt stand-in `cmd`, which must be on PATH),
+// handing it the script in PLAYER_SCRIPT. The host raises Idling until the player has its answers (it writes
+// them to PLAYER_ANSWERS), then prints them.
+// Usage: ScriptPlayer <script.dyn>
 using System;
-using System.Collections.Concurrent;
-using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using Autodesk.Revit.ApplicationServices;
@@ -14,8 +13,6 @@ using Autodesk.Revit.UI;
 using Dynamo.Applications;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using vtortola.WebSockets;
-using vtortola.WebSockets.Rfc6455;
 
 class Program
 {
@@ -23,72 +20,39 @@ class Program
     {
         if (args.Length < 1)
         {
-            Console.Error.WriteLine("usage: ScriptPlayer <script.dyn> [play|nodeinfo|edit]");
+            Console.Error.WriteLine("usage: ScriptPlayer <script.dyn>   (with the folder of the `cmd` stand-in on PATH)");
             return 2;
         }
-        string script = Path.GetFullPath(args[0]);
-        string action = args.Length > 1 ? args[1] : "play";
+        string answers = Path.Combine(Path.GetTempPath(), "ScriptPlayer-answers-" + Guid.NewGuid().ToString("N") + ".txt");
+        Environment.SetEnvironmentVariable("PLAYER_SCRIPT", Path.GetFullPath(args[0]));
+        Environment.SetEnvironmentVariable("PLAYER_ANSWERS", answers);
 
-        // The host: an application with one open document and its plan view.
+        // The host: an application with one open document.
         Application app = new Application(null);
         UIApplication uiApp = new UIApplication(app);
-        Document doc = app.CreateDocument(Path.Combine(Path.GetTempPath(), "Example Project.rvt"));
-        View plan = new View(ViewType.FloorPlan) { Name = "Level 1" };
-        doc.AddElement(plan);
-        uiApp.HostActivateDocument(doc);
+        uiApp.HostActivateDocument(app.CreateDocument(Path.Combine(Path.GetTempPath(), "Example Project.rvt")));
         // The host starts the visual-programming add-in, then this one.
         new DynamoRevitApp().OnStartup(new UIControlledApplication(uiApp));
         new DynamoRevitAdditions.LoadManager().Initialize();
-        // The user presses the player button.
+        // The user presses the player button: the add-in launches the player app.
         uiApp.RunCommand(RevitCommandId.LookupCommandId("ID_PLAYLIST_DYNAMO"));
-        int port = PlayerServer.AppProcess.Port;  // given to the player app as --port
-        Console.WriteLine("add-in server listening on 127.0.0.1:" + port);
 
-        // The player.
-        var options = new WebSocketListenerOptions { SubProtocols = new[] { "text" } };
-        options.Standards.Add(new WebSocketFactoryRfc6455());
-        var client = new WebSocketClient(options);
-        var cancel = new CancellationTokenSource();
-        WebSocket ws = client.ConnectAsync(new Uri("ws://127.0.0.1:" + port + "/"), cancel.Token).Result;
-        var answers = new BlockingCollection<string>();
-        var reader = new Thread(() =>
-        {
-            try
-            {
-                string msg;
-                while ((msg = ws.ReadStringAsync(cancel.Token).Result) != null)
-                    answers.Add(msg);
-            }
-            catch (Exception) { }
-        }) { IsBackground = true };
-        reader.Start();
-
-        Send(ws, new JObject { ["pid"] = Process.GetCurrentProcess().Id.ToString() });
-        Thread.Sleep(300);
-        uiApp.HostActivateView(plan);   // the player is told the document's name
-        Send(ws, new JObject { ["id"] = "1", ["path"] = script, ["action"] = action });
-
-        bool done = false;
-        for (int i = 0; i < 200 && !done; i++)
+        string text = "";
+        for (int i = 0; i < 600 && !text.EndsWith("}" + Environment.NewLine); i++)
         {
             uiApp.RaiseIdling();
-            string msg;
-            while (answers.TryTake(out msg, 50))
-            {
-                Console.WriteLine("player got: " + Pretty(msg));
-                done |= JObject.Parse(msg)["result"] != null;
-            }
+            Thread.Sleep(50);
+            text = File.Exists(answers) ? File.ReadAllText(answers) : "";
         }
-        if (!done)
+        File.Delete(answers);
+        if (text == "")
+        {
             Console.WriteLine("no answer");
-        cancel.Cancel();
-        try { ws.CloseAsync().Wait(2000); client.CloseAsync().Wait(2000); } catch (Exception) { }
-        return done ? 0 : 1;
-    }
-
-    static void Send(WebSocket ws, JObject msg)
-    {
-        ws.WriteStringAsync(msg.ToString(Formatting.None), CancellationToken.None).Wait();
+            return 1;
+        }
+        foreach (string msg in text.Trim().Split('\n'))
+            Console.WriteLine("player got: " + Pretty(msg));
+        return 0;
     }
 
     static string Pretty(string msg)

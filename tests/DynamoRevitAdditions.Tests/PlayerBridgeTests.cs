@@ -13,13 +13,14 @@ using vtortola.WebSockets;
 using vtortola.WebSockets.Rfc6455;
 using Xunit;
 
-// One host, one add-in, one player connection for the whole class: the add-in's server and command
-// binding are process-wide.
+// One host, one add-in (whose command launches the player app), then the tests' own player connection, for
+// the whole class: the add-in's server and command binding are process-wide.
 public sealed class HostAndPlayer : IDisposable
 {
     public readonly UIApplication UiApp = new UIApplication(new Application(null));
     public readonly Document Doc;
     public readonly string Dir = Path.Combine(Path.GetTempPath(), "dra-tests-" + Guid.NewGuid().ToString("N"));
+    public readonly string PlayerAnswers;  // what the player app launched by the command got
     readonly CancellationTokenSource cancel = new CancellationTokenSource();
     readonly WebSocketClient client;
     readonly WebSocket ws;
@@ -28,11 +29,26 @@ public sealed class HostAndPlayer : IDisposable
     public HostAndPlayer()
     {
         Directory.CreateDirectory(Dir);
+        // The command prompt stand-in on PATH; the player app's script (one number input) and answer file.
+        Environment.SetEnvironmentVariable("PATH", Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CommandPrompt") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+        string script = Path.Combine(Dir, "launch.dyn"), answers = Path.Combine(Dir, "answers.txt");
+        File.WriteAllText(script, "{'Nodes':[{'ConcreteType':'CoreNodeModels.Input.DoubleInput, CoreNodeModels','Id':'" + Guid.NewGuid()
+            + "','Name':'N','IsSetAsInput':true,'InputValue':'3'}]}");
+        Environment.SetEnvironmentVariable("PLAYER_SCRIPT", script);
+        Environment.SetEnvironmentVariable("PLAYER_ANSWERS", answers);
         Doc = UiApp.Application.CreateDocument(Path.Combine(Dir, "Tower.rvt"));
         UiApp.HostActivateDocument(Doc);
         new DynamoRevitApp().OnStartup(new UIControlledApplication(UiApp));
         new DynamoRevitAdditions.LoadManager().Initialize();
         UiApp.RunCommand(RevitCommandId.LookupCommandId("ID_PLAYLIST_DYNAMO"));
+        // The launched player app plays its script while the host idles, then closes and exits; the tests' own
+        // connection below plays the player from then on.
+        for (int i = 0; i < 600 && !(PlayerAnswers = File.Exists(answers) ? File.ReadAllText(answers) : "").EndsWith("}" + Environment.NewLine); i++)
+        {
+            UiApp.RaiseIdling();
+            Thread.Sleep(50);
+        }
+        for (int i = 0; i < 200 && PlayerServer.AppProcess.State == PlayerAppProcess.AppState.Started; i++) Thread.Sleep(50);  // until it exits
         var options = new WebSocketListenerOptions { SubProtocols = new[] { "text" } };
         options.Standards.Add(new WebSocketFactoryRfc6455());
         client = new WebSocketClient(options);
@@ -107,6 +123,15 @@ public class PlayerBridgeTests : IClassFixture<HostAndPlayer>
         var plus = Node("Dynamo.Graph.Nodes.DSFunction, DynamoCore", "+", false, new JObject { ["FunctionSignature"] = "+" });
         var watch = Node("CoreNodeModels.Watch, CoreNodeModels", "Sum", false);
         return Script("sum.dyn", new[] { a, b, plus, watch }, (a, plus, 0), (b, plus, 1), (plus, watch, 0));
+    }
+
+    [Fact]
+    public void Command_LaunchesPlayerAppOnServerPort_WhoseScriptIsPlayed()
+    {
+        // Launched through the command prompt stand-in, the player app reached the server at its --port.
+        var answer = JObject.Parse(host.PlayerAnswers.Trim().Split('\n').Last());
+        Assert.Equal("success", (string)answer["result"]);
+        Assert.Equal("3", (string)Details(answer).Single()["Value"]);
     }
 
     [Fact]

@@ -89,7 +89,7 @@ namespace DynamoRevitAdditions
                 return;
             }
 
-            if(PlayerServer.AppProcess.State == PlayerAppProcess.AppState.Starting)
+            if(PlayerServer.AppProcess.State == PlayerAppProcess.AppState.None)
             {
                 var currentModel = System.IO.Path.GetFileName(e.ActiveDocument.PathName);
                 if(string.IsNullOrEmpty(currentModel))
@@ -115,7 +115,7 @@ namespace DynamoRevitAdditions
                 e.CanExecute = false;
                 return;
             } 
-            if(PlayerServer.AppProcess == null || PlayerServer.HostClient == null || PlayerServer.AppProcess.State == PlayerAppProcess.AppState.Starting ||
+            if(PlayerServer.AppProcess == null || PlayerServer.HostClient == null || PlayerServer.AppProcess.State == PlayerAppProcess.AppState.None ||
                 PlayerServer.HostClient.HasPlayerItemsWaiting())
             {
                 e.CanExecute = true;
@@ -126,7 +126,7 @@ namespace DynamoRevitAdditions
 
         void OnRevitClosed(System.Object sender, Autodesk.Revit.UI.Events.ApplicationClosingEventArgs closingArgs)
         {
-            if (PlayerServer.AppProcess!=null && PlayerServer.AppProcess.State != PlayerAppProcess.AppState.Starting)
+            if (PlayerServer.AppProcess!=null && PlayerServer.AppProcess.State != PlayerAppProcess.AppState.None)
             {
                 PlayerServer.AppProcess.Terminate();
             }
