@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAddress entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAddress entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -8,7 +8,5 @@ namespace IFC2X3
         public IfcAddressTypeEnum Purpose { get; set; }
         public IfcText Description { get; set; }
         public IfcLabel UserDefinedPurpose { get; set; }
-        public List<IfcPerson> OfPerson { get; set; } = new List<IfcPerson>();
-        public List<IfcOrganization> OfOrganization { get; set; } = new List<IfcOrganization>();
     }
 }

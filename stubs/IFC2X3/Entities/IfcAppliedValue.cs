@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAppliedValue entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcAppliedValue entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -11,8 +11,5 @@ namespace IFC2X3
         public IfcMeasureWithUnit UnitBasis { get; set; }
         public IfcDateTimeSelect ApplicableDate { get; set; }
         public IfcDateTimeSelect FixedUntilDate { get; set; }
-        public List<IfcReferencesValueDocument> ValuesReferenced { get; set; } = new List<IfcReferencesValueDocument>();
-        public List<IfcAppliedValueRelationship> ValueOfComponents { get; set; } = new List<IfcAppliedValueRelationship>();
-        public List<IfcAppliedValueRelationship> IsComponentIn { get; set; } = new List<IfcAppliedValueRelationship>();
     }
 }

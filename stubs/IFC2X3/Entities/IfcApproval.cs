@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcApproval entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcApproval entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -12,8 +12,5 @@ namespace IFC2X3
         public IfcText ApprovalQualifier { get; set; }
         public IfcLabel Name { get; set; }
         public IfcIdentifier Identifier { get; set; }
-        public List<IfcApprovalActorRelationship> Actors { get; set; } = new List<IfcApprovalActorRelationship>();
-        public List<IfcApprovalRelationship> IsRelatedWith { get; set; } = new List<IfcApprovalRelationship>();
-        public List<IfcApprovalRelationship> Relates { get; set; } = new List<IfcApprovalRelationship>();
     }
 }

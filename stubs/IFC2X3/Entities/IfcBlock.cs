@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcBlock entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcBlock entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3

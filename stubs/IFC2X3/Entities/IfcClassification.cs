@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcClassification entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcClassification entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -9,6 +9,5 @@ namespace IFC2X3
         public IfcLabel Edition { get; set; }
         public IfcCalendarDate EditionDate { get; set; }
         public IfcLabel Name { get; set; }
-        public List<IfcClassificationItem> Contains { get; set; } = new List<IfcClassificationItem>();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcCompositeCurveSegment entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcCompositeCurveSegment entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -8,6 +8,5 @@ namespace IFC2X3
         public IfcTransitionCode Transition { get; set; }
         public EbInstanceModel.BOOLEAN SameSense { get; set; }
         public IfcCurve ParentCurve { get; set; }
-        public List<IfcCompositeCurve> UsingCurves { get; set; } = new List<IfcCompositeCurve>();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcConstraint entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcConstraint entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -12,11 +12,5 @@ namespace IFC2X3
         public IfcActorSelect CreatingActor { get; set; }
         public IfcDateTimeSelect CreationTime { get; set; }
         public IfcLabel UserDefinedGrade { get; set; }
-        public List<IfcConstraintClassificationRelationship> ClassifiedAs { get; set; } = new List<IfcConstraintClassificationRelationship>();
-        public List<IfcConstraintRelationship> RelatesConstraints { get; set; } = new List<IfcConstraintRelationship>();
-        public List<IfcConstraintRelationship> IsRelatedWith { get; set; } = new List<IfcConstraintRelationship>();
-        public List<IfcPropertyConstraintRelationship> PropertiesForConstraint { get; set; } = new List<IfcPropertyConstraintRelationship>();
-        public List<IfcConstraintAggregationRelationship> Aggregates { get; set; } = new List<IfcConstraintAggregationRelationship>();
-        public List<IfcConstraintAggregationRelationship> IsAggregatedIn { get; set; } = new List<IfcConstraintAggregationRelationship>();
     }
 }

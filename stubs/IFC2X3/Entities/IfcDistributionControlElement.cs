@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcDistributionControlElement entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcDistributionControlElement entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -6,6 +6,5 @@ namespace IFC2X3
     public class IfcDistributionControlElement : IfcDistributionElement
     {
         public IfcIdentifier ControlElementId { get; set; }
-        public List<IfcRelFlowControlElements> AssignedToFlowElement { get; set; } = new List<IfcRelFlowControlElements>();
     }
 }

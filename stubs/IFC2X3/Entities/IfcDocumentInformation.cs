@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcDocumentInformation entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcDocumentInformation entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -14,7 +14,6 @@ namespace IFC2X3
         public IfcText Scope { get; set; }
         public IfcLabel Revision { get; set; }
         public IfcActorSelect DocumentOwner { get; set; }
-        public List<IfcActorSelect> Editors { get; set; } = new List<IfcActorSelect>();
         public IfcDateAndTime CreationTime { get; set; }
         public IfcDateAndTime LastRevisionTime { get; set; }
         public IfcDocumentElectronicFormat ElectronicFormat { get; set; }
@@ -22,7 +21,5 @@ namespace IFC2X3
         public IfcCalendarDate ValidUntil { get; set; }
         public IfcDocumentConfidentialityEnum Confidentiality { get; set; }
         public IfcDocumentStatusEnum Status { get; set; }
-        public List<IfcDocumentInformationRelationship> IsPointedTo { get; set; } = new List<IfcDocumentInformationRelationship>();
-        public List<IfcDocumentInformationRelationship> IsPointer { get; set; } = new List<IfcDocumentInformationRelationship>();
     }
 }

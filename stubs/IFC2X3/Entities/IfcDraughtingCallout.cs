@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcDraughtingCallout entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcDraughtingCallout entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -6,7 +6,5 @@ namespace IFC2X3
     public class IfcDraughtingCallout : IfcGeometricRepresentationItem
     {
         public List<IfcDraughtingCalloutElement> Contents { get; set; } = new List<IfcDraughtingCalloutElement>();
-        public List<IfcDraughtingCalloutRelationship> IsRelatedFromCallout { get; set; } = new List<IfcDraughtingCalloutRelationship>();
-        public List<IfcDraughtingCalloutRelationship> IsRelatedToCallout { get; set; } = new List<IfcDraughtingCalloutRelationship>();
     }
 }

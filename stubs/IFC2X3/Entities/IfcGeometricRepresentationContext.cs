@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcGeometricRepresentationContext entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcGeometricRepresentationContext entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -9,6 +9,5 @@ namespace IFC2X3
         public EbInstanceModel.REAL Precision { get; set; }
         public IfcAxis2Placement WorldCoordinateSystem { get; set; }
         public IfcDirection TrueNorth { get; set; }
-        public List<IfcGeometricRepresentationSubContext> HasSubContexts { get; set; } = new List<IfcGeometricRepresentationSubContext>();
     }
 }

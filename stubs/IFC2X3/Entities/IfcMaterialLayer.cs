@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcMaterialLayer entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcMaterialLayer entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -8,6 +8,5 @@ namespace IFC2X3
         public IfcMaterial Material { get; set; }
         public IfcPositiveLengthMeasure LayerThickness { get; set; }
         public IfcLogical IsVentilated { get; set; }
-        public IfcMaterialLayerSet ToMaterialLayerSet { get; set; }
     }
 }

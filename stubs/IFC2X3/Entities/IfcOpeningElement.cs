@@ -1,10 +1,10 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcOpeningElement entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcOpeningElement entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
 {
     public class IfcOpeningElement : IfcFeatureElementSubtraction
     {
-        public List<IfcRelFillsElement> HasFillings { get; set; } = new List<IfcRelFillsElement>();
+
     }
 }

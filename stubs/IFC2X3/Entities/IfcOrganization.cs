@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcOrganization entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcOrganization entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -10,8 +10,5 @@ namespace IFC2X3
         public IfcText Description { get; set; }
         public List<IfcActorRole> Roles { get; set; } = new List<IfcActorRole>();
         public List<IfcAddress> Addresses { get; set; } = new List<IfcAddress>();
-        public List<IfcOrganizationRelationship> IsRelatedBy { get; set; } = new List<IfcOrganizationRelationship>();
-        public List<IfcOrganizationRelationship> Relates { get; set; } = new List<IfcOrganizationRelationship>();
-        public List<IfcPersonAndOrganization> Engages { get; set; } = new List<IfcPersonAndOrganization>();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcPerson entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcPerson entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -13,6 +13,5 @@ namespace IFC2X3
         public List<IfcLabel> SuffixTitles { get; set; } = new List<IfcLabel>();
         public List<IfcActorRole> Roles { get; set; } = new List<IfcActorRole>();
         public List<IfcAddress> Addresses { get; set; } = new List<IfcAddress>();
-        public List<IfcPersonAndOrganization> EngagedIn { get; set; } = new List<IfcPersonAndOrganization>();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcProduct entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcProduct entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -7,6 +7,5 @@ namespace IFC2X3
     {
         public IfcObjectPlacement ObjectPlacement { get; set; }
         public IfcProductRepresentation Representation { get; set; }
-        public List<IfcRelAssignsToProduct> ReferencedBy { get; set; } = new List<IfcRelAssignsToProduct>();
     }
 }

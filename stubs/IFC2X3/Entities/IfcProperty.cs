@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcProperty entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcProperty entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -7,8 +7,5 @@ namespace IFC2X3
     {
         public IfcIdentifier Name { get; set; }
         public IfcText Description { get; set; }
-        public List<IfcPropertyDependencyRelationship> PropertyForDependance { get; set; } = new List<IfcPropertyDependencyRelationship>();
-        public List<IfcPropertyDependencyRelationship> PropertyDependsOn { get; set; } = new List<IfcPropertyDependencyRelationship>();
-        public List<IfcComplexProperty> PartOfComplex { get; set; } = new List<IfcComplexProperty>();
     }
 }

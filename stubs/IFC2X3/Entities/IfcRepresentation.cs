@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRepresentation entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRepresentation entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -9,8 +9,5 @@ namespace IFC2X3
         public IfcLabel RepresentationIdentifier { get; set; }
         public IfcLabel RepresentationType { get; set; }
         public List<IfcRepresentationItem> Items { get; set; } = new List<IfcRepresentationItem>();
-        public List<IfcRepresentationMap> RepresentationMap { get; set; } = new List<IfcRepresentationMap>();
-        public List<IfcPresentationLayerAssignment> LayerAssignments { get; set; } = new List<IfcPresentationLayerAssignment>();
-        public List<IfcProductRepresentation> OfProductRepresentation { get; set; } = new List<IfcProductRepresentation>();
     }
 }

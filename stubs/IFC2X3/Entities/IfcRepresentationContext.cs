@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRepresentationContext entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRepresentationContext entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -7,6 +7,5 @@ namespace IFC2X3
     {
         public IfcLabel ContextIdentifier { get; set; }
         public IfcLabel ContextType { get; set; }
-        public List<IfcRepresentation> RepresentationsInContext { get; set; } = new List<IfcRepresentation>();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRepresentationMap entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRepresentationMap entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -7,6 +7,5 @@ namespace IFC2X3
     {
         public IfcAxis2Placement MappingOrigin { get; set; }
         public IfcRepresentation MappedRepresentation { get; set; }
-        public List<IfcMappedItem> MapUsage { get; set; } = new List<IfcMappedItem>();
     }
 }

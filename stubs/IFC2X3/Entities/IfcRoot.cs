@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRoot entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcRoot entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -6,7 +6,6 @@ namespace IFC2X3
     public class IfcRoot : EbInstanceModel.P21Instance
     {
         public IfcGloballyUniqueId GlobalId { get; set; }
-        public IfcOwnerHistory OwnerHistory { get; set; }
         public IfcLabel Name { get; set; }
         public IfcText Description { get; set; }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcScheduleTimeControl entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcScheduleTimeControl entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -23,6 +23,5 @@ namespace IFC2X3
         public IfcTimeMeasure StartFloat { get; set; }
         public IfcTimeMeasure FinishFloat { get; set; }
         public IfcPositiveRatioMeasure Completion { get; set; }
-        public IfcRelAssignsTasks ScheduleTimeControlAssigned { get; set; }
     }
 }

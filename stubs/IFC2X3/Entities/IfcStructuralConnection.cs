@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcStructuralConnection entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcStructuralConnection entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -6,6 +6,5 @@ namespace IFC2X3
     public class IfcStructuralConnection : IfcStructuralItem
     {
         public IfcBoundaryCondition AppliedCondition { get; set; }
-        public List<IfcRelConnectsStructuralMember> ConnectsStructuralMembers { get; set; } = new List<IfcRelConnectsStructuralMember>();
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTableRow entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTableRow entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -7,6 +7,5 @@ namespace IFC2X3
     {
         public List<IfcValue> RowCells { get; set; } = new List<IfcValue>();
         public EbInstanceModel.BOOLEAN IsHeading { get; set; }
-        public IfcTable OfTable { get; set; }
     }
 }

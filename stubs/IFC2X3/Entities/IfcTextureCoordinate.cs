@@ -1,10 +1,10 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTextureCoordinate entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTextureCoordinate entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
 {
     public class IfcTextureCoordinate : EbInstanceModel.P21Instance
     {
-        public List<IfcAnnotationSurface> AnnotatedSurface { get; set; } = new List<IfcAnnotationSurface>();
+
     }
 }

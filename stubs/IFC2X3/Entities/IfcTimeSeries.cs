@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTimeSeries entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTimeSeries entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -13,6 +13,5 @@ namespace IFC2X3
         public IfcDataOriginEnum DataOrigin { get; set; }
         public IfcLabel UserDefinedDataOrigin { get; set; }
         public IfcUnit Unit { get; set; }
-        public List<IfcTimeSeriesReferenceRelationship> DocumentedBy { get; set; } = new List<IfcTimeSeriesReferenceRelationship>();
     }
 }

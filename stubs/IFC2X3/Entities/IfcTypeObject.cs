@@ -1,4 +1,4 @@
-// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTypeObject entity (explicit attributes, EXPRESS inheritance kept).
+// Stand-in for the steel engine's early-binding IFC2X3 model: the IfcTypeObject entity (the attributes used, EXPRESS inheritance kept).
 using System.Collections.Generic;
 
 namespace IFC2X3
@@ -7,6 +7,5 @@ namespace IFC2X3
     {
         public IfcLabel ApplicableOccurrence { get; set; }
         public List<IfcPropertySetDefinition> HasPropertySets { get; set; } = new List<IfcPropertySetDefinition>();
-        public List<IfcRelDefinesByType> ObjectTypeOf { get; set; } = new List<IfcRelDefinesByType>();
     }
 }

@@ -7,9 +7,6 @@ namespace IFC2X3
 
         public IfcAheadOrBehind(string name) { ename = name; }
 
-        public static readonly IfcAheadOrBehind AHEAD = new IfcAheadOrBehind("AHEAD");
-        public static readonly IfcAheadOrBehind BEHIND = new IfcAheadOrBehind("BEHIND");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,10 +7,6 @@ namespace IFC2X3
 
         public IfcAssemblyPlaceEnum(string name) { ename = name; }
 
-        public static readonly IfcAssemblyPlaceEnum SITE = new IfcAssemblyPlaceEnum("SITE");
-        public static readonly IfcAssemblyPlaceEnum FACTORY = new IfcAssemblyPlaceEnum("FACTORY");
-        public static readonly IfcAssemblyPlaceEnum NOTDEFINED = new IfcAssemblyPlaceEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,10 +7,6 @@ namespace IFC2X3
 
         public IfcBooleanOperator(string name) { ename = name; }
 
-        public static readonly IfcBooleanOperator UNION = new IfcBooleanOperator("UNION");
-        public static readonly IfcBooleanOperator INTERSECTION = new IfcBooleanOperator("INTERSECTION");
-        public static readonly IfcBooleanOperator DIFFERENCE = new IfcBooleanOperator("DIFFERENCE");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,11 +7,6 @@ namespace IFC2X3
 
         public IfcConnectionTypeEnum(string name) { ename = name; }
 
-        public static readonly IfcConnectionTypeEnum ATPATH = new IfcConnectionTypeEnum("ATPATH");
-        public static readonly IfcConnectionTypeEnum ATSTART = new IfcConnectionTypeEnum("ATSTART");
-        public static readonly IfcConnectionTypeEnum ATEND = new IfcConnectionTypeEnum("ATEND");
-        public static readonly IfcConnectionTypeEnum NOTDEFINED = new IfcConnectionTypeEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

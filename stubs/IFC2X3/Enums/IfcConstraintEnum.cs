@@ -7,12 +7,6 @@ namespace IFC2X3
 
         public IfcConstraintEnum(string name) { ename = name; }
 
-        public static readonly IfcConstraintEnum HARD = new IfcConstraintEnum("HARD");
-        public static readonly IfcConstraintEnum SOFT = new IfcConstraintEnum("SOFT");
-        public static readonly IfcConstraintEnum ADVISORY = new IfcConstraintEnum("ADVISORY");
-        public static readonly IfcConstraintEnum USERDEFINED = new IfcConstraintEnum("USERDEFINED");
-        public static readonly IfcConstraintEnum NOTDEFINED = new IfcConstraintEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,9 +7,6 @@ namespace IFC2X3
 
         public IfcDirectionSenseEnum(string name) { ename = name; }
 
-        public static readonly IfcDirectionSenseEnum POSITIVE = new IfcDirectionSenseEnum("POSITIVE");
-        public static readonly IfcDirectionSenseEnum NEGATIVE = new IfcDirectionSenseEnum("NEGATIVE");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,13 +7,6 @@ namespace IFC2X3
 
         public IfcDocumentConfidentialityEnum(string name) { ename = name; }
 
-        public static readonly IfcDocumentConfidentialityEnum PUBLIC = new IfcDocumentConfidentialityEnum("PUBLIC");
-        public static readonly IfcDocumentConfidentialityEnum RESTRICTED = new IfcDocumentConfidentialityEnum("RESTRICTED");
-        public static readonly IfcDocumentConfidentialityEnum CONFIDENTIAL = new IfcDocumentConfidentialityEnum("CONFIDENTIAL");
-        public static readonly IfcDocumentConfidentialityEnum PERSONAL = new IfcDocumentConfidentialityEnum("PERSONAL");
-        public static readonly IfcDocumentConfidentialityEnum USERDEFINED = new IfcDocumentConfidentialityEnum("USERDEFINED");
-        public static readonly IfcDocumentConfidentialityEnum NOTDEFINED = new IfcDocumentConfidentialityEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,12 +7,6 @@ namespace IFC2X3
 
         public IfcDocumentStatusEnum(string name) { ename = name; }
 
-        public static readonly IfcDocumentStatusEnum DRAFT = new IfcDocumentStatusEnum("DRAFT");
-        public static readonly IfcDocumentStatusEnum FINALDRAFT = new IfcDocumentStatusEnum("FINALDRAFT");
-        public static readonly IfcDocumentStatusEnum FINAL = new IfcDocumentStatusEnum("FINAL");
-        public static readonly IfcDocumentStatusEnum REVISION = new IfcDocumentStatusEnum("REVISION");
-        public static readonly IfcDocumentStatusEnum NOTDEFINED = new IfcDocumentStatusEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

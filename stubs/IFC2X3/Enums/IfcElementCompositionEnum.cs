@@ -7,10 +7,6 @@ namespace IFC2X3
 
         public IfcElementCompositionEnum(string name) { ename = name; }
 
-        public static readonly IfcElementCompositionEnum COMPLEX = new IfcElementCompositionEnum("COMPLEX");
-        public static readonly IfcElementCompositionEnum ELEMENT = new IfcElementCompositionEnum("ELEMENT");
-        public static readonly IfcElementCompositionEnum PARTIAL = new IfcElementCompositionEnum("PARTIAL");
-
         public override string ToString() { return ename; }
     }
 }

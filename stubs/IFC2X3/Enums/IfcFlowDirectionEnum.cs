@@ -7,11 +7,6 @@ namespace IFC2X3
 
         public IfcFlowDirectionEnum(string name) { ename = name; }
 
-        public static readonly IfcFlowDirectionEnum SOURCE = new IfcFlowDirectionEnum("SOURCE");
-        public static readonly IfcFlowDirectionEnum SINK = new IfcFlowDirectionEnum("SINK");
-        public static readonly IfcFlowDirectionEnum SOURCEANDSINK = new IfcFlowDirectionEnum("SOURCEANDSINK");
-        public static readonly IfcFlowDirectionEnum NOTDEFINED = new IfcFlowDirectionEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

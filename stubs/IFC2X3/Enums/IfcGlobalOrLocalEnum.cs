@@ -7,9 +7,6 @@ namespace IFC2X3
 
         public IfcGlobalOrLocalEnum(string name) { ename = name; }
 
-        public static readonly IfcGlobalOrLocalEnum GLOBAL_COORDS = new IfcGlobalOrLocalEnum("GLOBAL_COORDS");
-        public static readonly IfcGlobalOrLocalEnum LOCAL_COORDS = new IfcGlobalOrLocalEnum("LOCAL_COORDS");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,10 +7,6 @@ namespace IFC2X3
 
         public IfcLayerSetDirectionEnum(string name) { ename = name; }
 
-        public static readonly IfcLayerSetDirectionEnum AXIS1 = new IfcLayerSetDirectionEnum("AXIS1");
-        public static readonly IfcLayerSetDirectionEnum AXIS2 = new IfcLayerSetDirectionEnum("AXIS2");
-        public static readonly IfcLayerSetDirectionEnum AXIS3 = new IfcLayerSetDirectionEnum("AXIS3");
-
         public override string ToString() { return ename; }
     }
 }

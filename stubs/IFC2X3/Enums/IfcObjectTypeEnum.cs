@@ -7,15 +7,6 @@ namespace IFC2X3
 
         public IfcObjectTypeEnum(string name) { ename = name; }
 
-        public static readonly IfcObjectTypeEnum PRODUCT = new IfcObjectTypeEnum("PRODUCT");
-        public static readonly IfcObjectTypeEnum PROCESS = new IfcObjectTypeEnum("PROCESS");
-        public static readonly IfcObjectTypeEnum CONTROL = new IfcObjectTypeEnum("CONTROL");
-        public static readonly IfcObjectTypeEnum RESOURCE = new IfcObjectTypeEnum("RESOURCE");
-        public static readonly IfcObjectTypeEnum ACTOR = new IfcObjectTypeEnum("ACTOR");
-        public static readonly IfcObjectTypeEnum GROUP = new IfcObjectTypeEnum("GROUP");
-        public static readonly IfcObjectTypeEnum PROJECT = new IfcObjectTypeEnum("PROJECT");
-        public static readonly IfcObjectTypeEnum NOTDEFINED = new IfcObjectTypeEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

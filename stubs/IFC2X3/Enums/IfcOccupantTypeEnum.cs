@@ -7,16 +7,6 @@ namespace IFC2X3
 
         public IfcOccupantTypeEnum(string name) { ename = name; }
 
-        public static readonly IfcOccupantTypeEnum ASSIGNEE = new IfcOccupantTypeEnum("ASSIGNEE");
-        public static readonly IfcOccupantTypeEnum ASSIGNOR = new IfcOccupantTypeEnum("ASSIGNOR");
-        public static readonly IfcOccupantTypeEnum LESSEE = new IfcOccupantTypeEnum("LESSEE");
-        public static readonly IfcOccupantTypeEnum LESSOR = new IfcOccupantTypeEnum("LESSOR");
-        public static readonly IfcOccupantTypeEnum LETTINGAGENT = new IfcOccupantTypeEnum("LETTINGAGENT");
-        public static readonly IfcOccupantTypeEnum OWNER = new IfcOccupantTypeEnum("OWNER");
-        public static readonly IfcOccupantTypeEnum TENANT = new IfcOccupantTypeEnum("TENANT");
-        public static readonly IfcOccupantTypeEnum USERDEFINED = new IfcOccupantTypeEnum("USERDEFINED");
-        public static readonly IfcOccupantTypeEnum NOTDEFINED = new IfcOccupantTypeEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,13 +7,6 @@ namespace IFC2X3
 
         public IfcPileConstructionEnum(string name) { ename = name; }
 
-        public static readonly IfcPileConstructionEnum CAST_IN_PLACE = new IfcPileConstructionEnum("CAST_IN_PLACE");
-        public static readonly IfcPileConstructionEnum COMPOSITE = new IfcPileConstructionEnum("COMPOSITE");
-        public static readonly IfcPileConstructionEnum PRECAST_CONCRETE = new IfcPileConstructionEnum("PRECAST_CONCRETE");
-        public static readonly IfcPileConstructionEnum PREFAB_STEEL = new IfcPileConstructionEnum("PREFAB_STEEL");
-        public static readonly IfcPileConstructionEnum USERDEFINED = new IfcPileConstructionEnum("USERDEFINED");
-        public static readonly IfcPileConstructionEnum NOTDEFINED = new IfcPileConstructionEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,9 +7,6 @@ namespace IFC2X3
 
         public IfcProfileTypeEnum(string name) { ename = name; }
 
-        public static readonly IfcProfileTypeEnum CURVE = new IfcProfileTypeEnum("CURVE");
-        public static readonly IfcProfileTypeEnum AREA = new IfcProfileTypeEnum("AREA");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,9 +7,6 @@ namespace IFC2X3
 
         public IfcProjectedOrTrueLengthEnum(string name) { ename = name; }
 
-        public static readonly IfcProjectedOrTrueLengthEnum PROJECTED_LENGTH = new IfcProjectedOrTrueLengthEnum("PROJECTED_LENGTH");
-        public static readonly IfcProjectedOrTrueLengthEnum TRUE_LENGTH = new IfcProjectedOrTrueLengthEnum("TRUE_LENGTH");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,12 +7,6 @@ namespace IFC2X3
 
         public IfcRailingTypeEnum(string name) { ename = name; }
 
-        public static readonly IfcRailingTypeEnum HANDRAIL = new IfcRailingTypeEnum("HANDRAIL");
-        public static readonly IfcRailingTypeEnum GUARDRAIL = new IfcRailingTypeEnum("GUARDRAIL");
-        public static readonly IfcRailingTypeEnum BALUSTRADE = new IfcRailingTypeEnum("BALUSTRADE");
-        public static readonly IfcRailingTypeEnum USERDEFINED = new IfcRailingTypeEnum("USERDEFINED");
-        public static readonly IfcRailingTypeEnum NOTDEFINED = new IfcRailingTypeEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,9 +7,6 @@ namespace IFC2X3
 
         public IfcReinforcingBarSurfaceEnum(string name) { ename = name; }
 
-        public static readonly IfcReinforcingBarSurfaceEnum PLAIN = new IfcReinforcingBarSurfaceEnum("PLAIN");
-        public static readonly IfcReinforcingBarSurfaceEnum TEXTURED = new IfcReinforcingBarSurfaceEnum("TEXTURED");
-
         public override string ToString() { return ename; }
     }
 }

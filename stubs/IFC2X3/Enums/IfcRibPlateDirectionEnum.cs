@@ -7,9 +7,6 @@ namespace IFC2X3
 
         public IfcRibPlateDirectionEnum(string name) { ename = name; }
 
-        public static readonly IfcRibPlateDirectionEnum DIRECTION_X = new IfcRibPlateDirectionEnum("DIRECTION_X");
-        public static readonly IfcRibPlateDirectionEnum DIRECTION_Y = new IfcRibPlateDirectionEnum("DIRECTION_Y");
-
         public override string ToString() { return ename; }
     }
 }

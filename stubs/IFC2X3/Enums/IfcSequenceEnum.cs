@@ -7,12 +7,6 @@ namespace IFC2X3
 
         public IfcSequenceEnum(string name) { ename = name; }
 
-        public static readonly IfcSequenceEnum START_START = new IfcSequenceEnum("START_START");
-        public static readonly IfcSequenceEnum START_FINISH = new IfcSequenceEnum("START_FINISH");
-        public static readonly IfcSequenceEnum FINISH_START = new IfcSequenceEnum("FINISH_START");
-        public static readonly IfcSequenceEnum FINISH_FINISH = new IfcSequenceEnum("FINISH_FINISH");
-        public static readonly IfcSequenceEnum NOTDEFINED = new IfcSequenceEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

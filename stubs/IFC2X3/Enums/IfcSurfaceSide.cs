@@ -7,10 +7,6 @@ namespace IFC2X3
 
         public IfcSurfaceSide(string name) { ename = name; }
 
-        public static readonly IfcSurfaceSide POSITIVE = new IfcSurfaceSide("POSITIVE");
-        public static readonly IfcSurfaceSide NEGATIVE = new IfcSurfaceSide("NEGATIVE");
-        public static readonly IfcSurfaceSide BOTH = new IfcSurfaceSide("BOTH");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,13 +7,6 @@ namespace IFC2X3
 
         public IfcTendonTypeEnum(string name) { ename = name; }
 
-        public static readonly IfcTendonTypeEnum STRAND = new IfcTendonTypeEnum("STRAND");
-        public static readonly IfcTendonTypeEnum WIRE = new IfcTendonTypeEnum("WIRE");
-        public static readonly IfcTendonTypeEnum BAR = new IfcTendonTypeEnum("BAR");
-        public static readonly IfcTendonTypeEnum COATED = new IfcTendonTypeEnum("COATED");
-        public static readonly IfcTendonTypeEnum USERDEFINED = new IfcTendonTypeEnum("USERDEFINED");
-        public static readonly IfcTendonTypeEnum NOTDEFINED = new IfcTendonTypeEnum("NOTDEFINED");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,11 +7,6 @@ namespace IFC2X3
 
         public IfcTextPath(string name) { ename = name; }
 
-        public static readonly IfcTextPath LEFT = new IfcTextPath("LEFT");
-        public static readonly IfcTextPath RIGHT = new IfcTextPath("RIGHT");
-        public static readonly IfcTextPath UP = new IfcTextPath("UP");
-        public static readonly IfcTextPath DOWN = new IfcTextPath("DOWN");
-
         public override string ToString() { return ename; }
     }
 }

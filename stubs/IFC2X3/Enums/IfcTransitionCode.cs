@@ -7,11 +7,6 @@ namespace IFC2X3
 
         public IfcTransitionCode(string name) { ename = name; }
 
-        public static readonly IfcTransitionCode DISCONTINUOUS = new IfcTransitionCode("DISCONTINUOUS");
-        public static readonly IfcTransitionCode CONTINUOUS = new IfcTransitionCode("CONTINUOUS");
-        public static readonly IfcTransitionCode CONTSAMEGRADIENT = new IfcTransitionCode("CONTSAMEGRADIENT");
-        public static readonly IfcTransitionCode CONTSAMEGRADIENTSAMECURVATURE = new IfcTransitionCode("CONTSAMEGRADIENTSAMECURVATURE");
-
         public override string ToString() { return ename; }
     }
 }

@@ -7,10 +7,6 @@ namespace IFC2X3
 
         public IfcTrimmingPreference(string name) { ename = name; }
 
-        public static readonly IfcTrimmingPreference CARTESIAN = new IfcTrimmingPreference("CARTESIAN");
-        public static readonly IfcTrimmingPreference PARAMETER = new IfcTrimmingPreference("PARAMETER");
-        public static readonly IfcTrimmingPreference UNSPECIFIED = new IfcTrimmingPreference("UNSPECIFIED");
-
         public override string ToString() { return ename; }
     }
 }
