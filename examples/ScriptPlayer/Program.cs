@@ -38,7 +38,7 @@ class Program
         uiApp.RunCommand(RevitCommandId.LookupCommandId("ID_PLAYLIST_DYNAMO"));
 
         string text = "";
-        for (int i = 0; i < 600 && !text.EndsWith("}" + Environment.NewLine); i++)
+        for (int i = 0; i < 600 && !(text.Contains("\"result\":") && text.EndsWith(Environment.NewLine)); i++)
         {
             uiApp.RaiseIdling();
             Thread.Sleep(50);

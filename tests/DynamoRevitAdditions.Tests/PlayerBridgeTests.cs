@@ -43,7 +43,7 @@ public sealed class HostAndPlayer : IDisposable
         UiApp.RunCommand(RevitCommandId.LookupCommandId("ID_PLAYLIST_DYNAMO"));
         // The launched player app plays its script while the host idles, then closes and exits; the tests' own
         // connection below plays the player from then on.
-        for (int i = 0; i < 600 && !(PlayerAnswers = File.Exists(answers) ? File.ReadAllText(answers) : "").EndsWith("}" + Environment.NewLine); i++)
+        for (int i = 0; i < 600 && !((PlayerAnswers = File.Exists(answers) ? File.ReadAllText(answers) : "").Contains("\"result\":") && PlayerAnswers.EndsWith(Environment.NewLine)); i++)
         {
             UiApp.RaiseIdling();
             Thread.Sleep(50);
