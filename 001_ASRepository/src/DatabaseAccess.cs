@@ -1624,6 +1624,7 @@ namespace ASRepository
                     catch (DbException)
                     {
                         transaction.Rollback();
+                        throw;
                     }
 
                 }
