@@ -9,8 +9,8 @@ namespace ASRepository.Impl
 		public string ID { get; set; } = string.Empty;
 		#region Constructor / Destructor
 		/// <summary>
-		/// Subscribes to language changes and never unsubscribes, so the settings object keeps this
-		/// context alive.
+		/// Subscribes to language changes; the subscription is removed when the context is
+		/// disposed.
 		/// </summary>
 		public ASRepositoryContext(eDatabase target, IDbConnFactory connFactory)
 		{
@@ -104,6 +104,7 @@ namespace ASRepository.Impl
 		{
 			if (temp != null && temp(ID))
 			{
+				RepositorySettings.Instance.LanguageChanged -= LanguageChanged;
 				_dbCtxBase.Dispose();
 			}
 		}
