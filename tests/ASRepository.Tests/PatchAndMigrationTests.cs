@@ -111,7 +111,7 @@ public class PatchAndMigrationTests
         string mdb = Path.Combine(RepositorySettings.Instance.DatabaseFolderPath, "ValvonixBase.mdb");
         File.WriteAllBytes(mdb, new byte[16]);
         string result = DatabaseMigration.MigrateMdb(mdb, true);
-        Assert.Equal(Path.ChangeExtension(mdb, "sqlite"), result);
-        Assert.False(File.Exists(result));
+        Assert.Equal(string.Empty, result);
+        Assert.False(File.Exists(Path.ChangeExtension(mdb, "sqlite")));
     }
 }

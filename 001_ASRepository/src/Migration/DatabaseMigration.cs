@@ -66,6 +66,7 @@ namespace ASRepository.Migration
                 }
                 catch (System.Exception)
                 {
+                    newPath = string.Empty;
                 }
             }
 
