@@ -353,9 +353,9 @@ namespace ASRepository.Migration
                 {
                     foreach (DataRow row in ds.Tables[tableName].Rows)
                     {
-                        // The try block covers a whole parent row. A failing cast or a missing
-                        // column ends that row's remaining items, and processing moves on to the
-                        // next row.
+                        // The try block covers a whole parent row. A failing cast, a missing
+                        // column or a failed insert is rethrown, so the step stops before any
+                        // column is dropped.
                         try
                         {
                             int itemNumber = (int)row[itemNumberColIdx];
@@ -369,7 +369,7 @@ namespace ASRepository.Migration
                                     // name is tried when ObjQualifier{i} is absent.
                                     objQualifierColIdx = ds.Tables[tableName].Columns.IndexOf(string.Format("ObjectQualifier{0}", i));
                                 }
-                                int objQualifier = (int)row[objQualifierColIdx];
+                                object objQualifier = row.IsNull(objQualifierColIdx) ? DBNull.Value : (object)(int)row[objQualifierColIdx];
 
                                 int modelRoleColIdx = ds.Tables[tableName].Columns.IndexOf(string.Format("ModelRole{0}", i));
                                 string modelRole = row[modelRoleColIdx] as string;
@@ -430,7 +430,7 @@ namespace ASRepository.Migration
                         }
                         catch (Exception)
                         {
-
+                            throw;
                         }
                     }
 
@@ -793,6 +793,10 @@ namespace ASRepository.Migration
                                     dataBaseCommand.CommandText = sqlCmdIns;
                                     dataBaseCommand.ExecuteNonQuery();
                                 }
+                            }
+                            catch (DbException)
+                            {
+                                throw;
                             }
                             catch (Exception)
                             {
