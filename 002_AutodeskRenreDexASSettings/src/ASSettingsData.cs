@@ -97,12 +97,12 @@ namespace Autodesk.RenreDex.ASSettings
                     string parentKeyPath = keyPath.Substring(0, keyPath.LastIndexOf(Path.DirectorySeparatorChar));
                     string valueName = keyPath.Substring(keyPath.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
-                    string internalPathInData = parentKeyPath.Substring(keyPath.IndexOf(Path.DirectorySeparatorChar) + 1);
+                    string internalPathInData = keyPath.IndexOf(Path.DirectorySeparatorChar) < parentKeyPath.Length ? parentKeyPath.Substring(keyPath.IndexOf(Path.DirectorySeparatorChar) + 1) : "";
                     ASSettingsKey.ValueType vt = ASSettingsKey.ValueType.Unknown;
                     // Read from the old tree before it is replaced. A value deleted since it was
                     // set comes back null, and Add skips it.
                     var val = _Root.Get(internalPathInData, valueName, out vt);
-                    fileData.Add(parentKeyPath, valueName, vt, val);
+                    fileData.Add(parentKeyPath, valueName, vt, (vt == ASSettingsKey.ValueType.Binary && val != null) ? (object)Convert.FromBase64String(val) : val);
                 }
 
                 // True only on the write path, where the merged tree is saved right after. The
