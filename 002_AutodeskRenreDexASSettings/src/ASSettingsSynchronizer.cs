@@ -195,7 +195,15 @@ namespace Autodesk.RenreDex.ASSettings
                 using (StreamWriter fileWriter = new StreamWriter(File.Create(fileTempFullName)))
                 {
                     XmlSerializer writer = new XmlSerializer(typeof(ASSettingsData));
-                    writer.Serialize(fileWriter, _Data);
+                    EvData.WaitOne();
+                    try
+                    {
+                        writer.Serialize(fileWriter, _Data);
+                    }
+                    finally
+                    {
+                        EvData.Set();
+                    }
                     fileWriter.Flush();
                 }
 
