@@ -42,11 +42,11 @@ namespace RvtAS_IFC.Converters
 
             // These calls resolve to an overload that accepts the BenchmarkValues and ResultValues
             // collections; an empty result leaves the attribute unset.
-            var benchmarkValues = ToIFCAnyHandle(obj.BenchmarkValues);
+            var benchmarkValues = obj.BenchmarkValues != null ? ToIFCAnyHandle(obj.BenchmarkValues) : null;
             if (!IFCAnyHandleUtil.IsNullOrHasNoValue(benchmarkValues))
                 IFCAnyHandleUtil.SetAttribute(handle, "BenchmarkValues", benchmarkValues);
 
-            var resultValues = ToIFCAnyHandle(obj.ResultValues);
+            var resultValues = obj.ResultValues != null ? ToIFCAnyHandle(obj.ResultValues) : null;
             if (!IFCAnyHandleUtil.IsNullOrHasNoValue(resultValues))
                 IFCAnyHandleUtil.SetAttribute(handle, "ResultValues", resultValues);
 
