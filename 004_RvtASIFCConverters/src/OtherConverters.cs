@@ -313,9 +313,9 @@ namespace RvtAS_IFC.Converters
                 IFCAnyHandleUtil.SetAttribute(handle, "Name", information.Name.Value);
             if (information.Version != null)
                 IFCAnyHandleUtil.SetAttribute(handle, "Version", information.Version.Value);
-            // Publisher is converted without a null check at this point, unlike VersionDate below.
+            // Publisher is converted only when present, like VersionDate below.
             // The result is used only if it has a value.
-            IFCAnyHandle temp = ToIFCAnyHandle(information.Publisher);
+            IFCAnyHandle temp = information.Publisher != null ? ToIFCAnyHandle(information.Publisher) : null;
             if (!IFCAnyHandleUtil.IsNullOrHasNoValue(temp))
                 IFCAnyHandleUtil.SetAttribute(handle, "Publisher", temp);
             if (information.VersionDate != null)
