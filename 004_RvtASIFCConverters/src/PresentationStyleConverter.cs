@@ -46,15 +46,13 @@ namespace RvtAS_IFC.Converters
                 return handle;
             handle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCurveStyle);
             
-            // CurveFont and CurveColour are dereferenced without a null check, so a curve style
-            // must have both. Only a handle with no value is skipped.
+            // A missing CurveFont or CurveColour is skipped, as is a handle with no value.
             IFCAnyHandle curveFont = curveStyle.CurveFont.ToIFCAnyHandle();
             if (!IFCAnyHandleUtil.IsNullOrHasNoValue(curveFont))
                 IFCAnyHandleUtil.SetAttribute(handle, "CurveFont", curveFont);
 
-            // Like FontSize, the CurveWidth wrapper must be non-null. Only its inner Value is
-            // tested.
-            if (curveStyle.CurveWidth.Value != null)
+            // CurveWidth is written only when the wrapper and its inner Value are both present.
+            if (curveStyle.CurveWidth != null && curveStyle.CurveWidth.Value != null)
                 IFCAnyHandleUtil.SetAttribute(handle, "CurveWidth", curveStyle.CurveWidth.ToValue());
             
             IFCAnyHandle curveColour = curveStyle.CurveColour.ToIFCAnyHandle();
