@@ -199,8 +199,8 @@ namespace RvtAS_IFC.Converters
             if (lShapeProfile.Thickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Thickness", Utils.ToScaledLength((lShapeProfile.Thickness as EbInstanceModel.REAL).Value));
             if (lShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FilletRadius", Utils.ToScaledLength((lShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
             if (lShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "EdgeRadius", Utils.ToScaledLength((lShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
-            // LegSlope goes through the same scaling call as the lengths around it.
-            if (lShapeProfile.LegSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "LegSlope", Utils.ToScaledLength((lShapeProfile.LegSlope as EbInstanceModel.REAL).Value));
+            // LegSlope is an angle, so it is copied without the length scaling.
+            if (lShapeProfile.LegSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "LegSlope", (lShapeProfile.LegSlope as EbInstanceModel.REAL).Value);
             if (lShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInX", Utils.ToScaledLength((lShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
             if (lShapeProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInY", Utils.ToScaledLength((lShapeProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
             // This runs after the shape's own attributes, so Position, ProfileType and ProfileName
@@ -228,8 +228,8 @@ namespace RvtAS_IFC.Converters
             if (uShapeProfile.FlangeThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeThickness", Utils.ToScaledLength((uShapeProfile.FlangeThickness as EbInstanceModel.REAL).Value));
             if (uShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FilletRadius", Utils.ToScaledLength((uShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
             if (uShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "EdgeRadius", Utils.ToScaledLength((uShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
-            // FlangeSlope goes through the same scaling call as the lengths.
-            if (uShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeSlope", Utils.ToScaledLength((uShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value));
+            // FlangeSlope is an angle, so it is copied without the length scaling.
+            if (uShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeSlope", (uShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value);
             if (uShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInX", Utils.ToScaledLength((uShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
             SetParameterizedProfileDef(uShapeProfile, filletHandle);
             
@@ -301,9 +301,9 @@ namespace RvtAS_IFC.Converters
             if (tShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FilletRadius", Utils.ToScaledLength((tShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
             if (tShapeProfile.FlangeEdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeEdgeRadius", Utils.ToScaledLength((tShapeProfile.FlangeEdgeRadius as EbInstanceModel.REAL).Value));
             if (tShapeProfile.WebEdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebEdgeRadius", Utils.ToScaledLength((tShapeProfile.WebEdgeRadius as EbInstanceModel.REAL).Value));
-            // Both slope values are passed through the same scaling call as the lengths.
-            if (tShapeProfile.WebSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebSlope", Utils.ToScaledLength((tShapeProfile.WebSlope as EbInstanceModel.REAL).Value));
-            if (tShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeSlope", Utils.ToScaledLength((tShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value));
+            // Both slope values are angles, so they are copied without the length scaling.
+            if (tShapeProfile.WebSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebSlope", (tShapeProfile.WebSlope as EbInstanceModel.REAL).Value);
+            if (tShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeSlope", (tShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value);
             if (tShapeProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInY", Utils.ToScaledLength((tShapeProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
             SetParameterizedProfileDef(tShapeProfile, filletHandle);
 
