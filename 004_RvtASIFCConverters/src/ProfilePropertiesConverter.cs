@@ -65,9 +65,9 @@ namespace RvtAS_IFC.Converters
             }
             else
             {
-                // Uses the IfcProfileProperties entity type, while the general attributes are
-                // still written onto it.
-                handle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcProfileProperties);
+                // Uses the IfcGeneralProfileProperties entity type, so the general attributes
+                // can be written onto it.
+                handle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcGeneralProfileProperties);
                 profile.SetGeneralProfileProperties(handle);
                 ASExporter.RegisterToCache(profile.EIN, handle);
                 return handle;

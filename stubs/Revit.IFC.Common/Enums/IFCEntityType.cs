@@ -171,6 +171,7 @@ namespace Revit.IFC.Common.Enums
         IfcFlowTreatmentDevice,
         IfcFooting,
         IfcFurnishingElement,
+        IfcGeneralProfileProperties,
         IfcGeometricCurveSet,
         IfcGeometricRepresentationContext,
         IfcGeometricRepresentationItem,
