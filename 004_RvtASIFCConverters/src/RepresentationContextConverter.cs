@@ -83,8 +83,8 @@ namespace RvtAS_IFC.Converters
       if (geoSubContext.UserDefinedTargetView != null)
         IFCAnyHandleUtil.SetAttribute(handle, "UserDefinedTargetView", ((EbInstanceModel.STRING)geoSubContext.UserDefinedTargetView).Value);
 
-      // Set geometry representation context attributes
-      geoSubContext.SetGeometricRepresentationContext(handle);
+      // Set base representation context attributes; the geometric ones are derived from the parent
+      geoSubContext.SetRepresentationContext(handle);
       ASExporter.RegisterToCache(geoSubContext.EIN, handle);
 
       return handle;
