@@ -1713,8 +1713,7 @@ namespace RvtAS_IFC.Converters
         }
 
         /// <summary>
-        /// Converts an ellipse: SemiAxis1 and SemiAxis2 are written as given, with no length
-        /// scaling.
+        /// Converts an ellipse: SemiAxis1 and SemiAxis2 are length-scaled.
         /// </summary>
         public static Autodesk.Revit.DB.IFC.IFCAnyHandle ToIFCAnyHandle(this IfcEllipse ellipse)
         {
@@ -1723,9 +1722,9 @@ namespace RvtAS_IFC.Converters
                 return cachedItem;
             Autodesk.Revit.DB.IFC.IFCAnyHandle ret = UTF.IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, Revit.IFC.Common.Enums.IFCEntityType.IfcEllipse);
             if (ellipse.SemiAxis1 != null)
-                UTF.IFCAnyHandleUtil.SetAttribute(ret, "SemiAxis1", ellipse.SemiAxis1.Value);
+                UTF.IFCAnyHandleUtil.SetAttribute(ret, "SemiAxis1", Utils.ToScaledLength(ellipse.SemiAxis1.Value));
             if (ellipse.SemiAxis2 != null)
-                UTF.IFCAnyHandleUtil.SetAttribute(ret, "SemiAxis2", ellipse.SemiAxis2.Value);
+                UTF.IFCAnyHandleUtil.SetAttribute(ret, "SemiAxis2", Utils.ToScaledLength(ellipse.SemiAxis2.Value));
             SetConic(ellipse, ret);
             ASExporter.RegisterToCache(((EB.P21Instance)ellipse).EIN, ret);
             return ret;
