@@ -218,9 +218,9 @@ namespace RvtAS_IFC.Converters {
 				IFCAnyHandleUtil.SetAttribute(r, "NominalDiameter", tendon.NominalDiameter.Value.ToScaledLength());
 			if (tendon.CrossSectionArea != null)
 				IFCAnyHandleUtil.SetAttribute(r, "CrossSectionArea", tendon.CrossSectionArea.Value.ToScaledArea());
-			// TensionForce, PreStress, FrictionCoefficient and AnchorageSlip are written exactly
-			// as stored, with no unit scaling. Only the diameter, the area and MinCurvatureRadius
-			// are converted.
+			// TensionForce, PreStress and FrictionCoefficient are written exactly
+			// as stored, with no unit scaling. Only the diameter, the area, AnchorageSlip and
+			// MinCurvatureRadius are converted.
 			if (tendon.TensionForce != null)
 				IFCAnyHandleUtil.SetAttribute(r, "TensionForce", tendon.TensionForce.Value);
 			if (tendon.PreStress != null)
@@ -228,7 +228,7 @@ namespace RvtAS_IFC.Converters {
 			if (tendon.FrictionCoefficient != null)
 				IFCAnyHandleUtil.SetAttribute(r, "FrictionCoefficient", tendon.FrictionCoefficient.Value);
 			if (tendon.AnchorageSlip != null)
-				IFCAnyHandleUtil.SetAttribute(r, "AnchorageSlip", tendon.AnchorageSlip.Value);
+				IFCAnyHandleUtil.SetAttribute(r, "AnchorageSlip", tendon.AnchorageSlip.Value.ToScaledLength());
 			if (tendon.MinCurvatureRadius != null)
 				IFCAnyHandleUtil.SetAttribute(r, "MinCurvatureRadius", tendon.MinCurvatureRadius.Value.ToScaledLength());
 			tendon.SetReinforcingElement(r);
