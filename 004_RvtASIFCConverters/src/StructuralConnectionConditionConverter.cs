@@ -66,19 +66,19 @@ namespace RvtAS_IFC.Converters
                 return instance;
 
             instance = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcFailureConnectionCondition);
-            // All six failure limits are scaled as lengths, and each is written only when present.
+            // All six failure limits are forces and are written unscaled, and each is written only when present.
             if (condition.TensionFailureX != null)
-                IFCAnyHandleUtil.SetAttribute(instance, "TensionFailureX", Utils.ToScaledLength(condition.TensionFailureX.Value));
+                IFCAnyHandleUtil.SetAttribute(instance, "TensionFailureX", condition.TensionFailureX.Value);
             if (condition.TensionFailureY != null)
-                IFCAnyHandleUtil.SetAttribute(instance, "TensionFailureY", Utils.ToScaledLength(condition.TensionFailureY.Value));
+                IFCAnyHandleUtil.SetAttribute(instance, "TensionFailureY", condition.TensionFailureY.Value);
             if (condition.TensionFailureZ != null)
-                IFCAnyHandleUtil.SetAttribute(instance, "TensionFailureZ", Utils.ToScaledLength(condition.TensionFailureZ.Value));
+                IFCAnyHandleUtil.SetAttribute(instance, "TensionFailureZ", condition.TensionFailureZ.Value);
             if (condition.CompressionFailureX != null)
-                IFCAnyHandleUtil.SetAttribute(instance, "CompressionFailureX", Utils.ToScaledLength(condition.CompressionFailureX.Value));
+                IFCAnyHandleUtil.SetAttribute(instance, "CompressionFailureX", condition.CompressionFailureX.Value);
             if (condition.CompressionFailureY != null)
-                IFCAnyHandleUtil.SetAttribute(instance, "CompressionFailureY", Utils.ToScaledLength(condition.CompressionFailureY.Value));
+                IFCAnyHandleUtil.SetAttribute(instance, "CompressionFailureY", condition.CompressionFailureY.Value);
             if (condition.CompressionFailureZ != null)
-                IFCAnyHandleUtil.SetAttribute(instance, "CompressionFailureZ", Utils.ToScaledLength(condition.CompressionFailureZ.Value));
+                IFCAnyHandleUtil.SetAttribute(instance, "CompressionFailureZ", condition.CompressionFailureZ.Value);
 
             // The shared Name is set after the subtype attributes, on the same handle.
             condition.SetStructuralConnectionCondition(instance);
