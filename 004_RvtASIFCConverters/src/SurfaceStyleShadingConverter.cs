@@ -43,40 +43,40 @@ namespace RvtAS_IFC.Converters
                 IFCAnyHandleUtil.SetAttribute(instance, "Transparency", style.Transparency.Value);
 
             // A colour select converts either to an entity handle or to a numeric factor, and each
-            // case needs a different SetAttribute overload.
+            // case needs a different SetAttribute overload. An absent colour is left unset.
             var DiffuseColour = SelectConverter.ToIFCAnyHandle(style.DiffuseColour);
             if (DiffuseColour is IFCAnyHandle)
                 IFCAnyHandleUtil.SetAttribute(instance, "DiffuseColour", (IFCAnyHandle)DiffuseColour);
-            else
+            else if (DiffuseColour != null)
                 IFCAnyHandleUtil.SetAttribute(instance, "DiffuseColour", (double)DiffuseColour);
 
             var TransmissionColour = SelectConverter.ToIFCAnyHandle(style.TransmissionColour);
             if (TransmissionColour is IFCAnyHandle)
                 IFCAnyHandleUtil.SetAttribute(instance, "TransmissionColour", (IFCAnyHandle)TransmissionColour);
-            else
+            else if (TransmissionColour != null)
                 IFCAnyHandleUtil.SetAttribute(instance, "TransmissionColour", (double)TransmissionColour);
 
             var DiffuseTransmissionColour = SelectConverter.ToIFCAnyHandle(style.DiffuseTransmissionColour);
             if (DiffuseTransmissionColour is IFCAnyHandle)
                 IFCAnyHandleUtil.SetAttribute(instance, "DiffuseTransmissionColour", (IFCAnyHandle)DiffuseTransmissionColour);
-            else
+            else if (DiffuseTransmissionColour != null)
                 IFCAnyHandleUtil.SetAttribute(instance, "DiffuseTransmissionColour", (double)DiffuseTransmissionColour);
 
             var ReflectionColour = SelectConverter.ToIFCAnyHandle(style.ReflectionColour);
             if (ReflectionColour is IFCAnyHandle)
                 IFCAnyHandleUtil.SetAttribute(instance, "ReflectionColour", (IFCAnyHandle)ReflectionColour);
-            else
+            else if (ReflectionColour != null)
                 IFCAnyHandleUtil.SetAttribute(instance, "ReflectionColour", (double)ReflectionColour);
 
             var SpecularColour = SelectConverter.ToIFCAnyHandle(style.SpecularColour);
             if (SpecularColour is IFCAnyHandle)
                 IFCAnyHandleUtil.SetAttribute(instance, "SpecularColour", (IFCAnyHandle)SpecularColour);
-            else
+            else if (SpecularColour != null)
                 IFCAnyHandleUtil.SetAttribute(instance, "SpecularColour", (double)SpecularColour);
 
-            // Unlike the other optional fields, this tests the inner Value, so SpecularHighlight
-            // itself must be non-null to reach this check.
-            if (style.SpecularHighlight.Value != null)
+            // Unlike the other optional fields, this also tests the inner Value, once
+            // SpecularHighlight itself is known to be non-null.
+            if (style.SpecularHighlight != null && style.SpecularHighlight.Value != null)
                 IFCAnyHandleUtil.SetAttribute(instance, "SpecularHighlight", SelectConverter.ToValue(style.SpecularHighlight));
             // The reflectance method is written as an exchange-file enumeration rather than as a
             // string.
