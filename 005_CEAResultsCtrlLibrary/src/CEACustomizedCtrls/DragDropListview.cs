@@ -253,7 +253,7 @@ namespace CEACustomizedCtrls
             }
             else if (rowIndex > tableLayout_checkBoxList.RowCount)
             {
-                return tableLayout_checkBoxList.RowCount + 1;
+                return tableLayout_checkBoxList.RowCount;
             }
             else
             {
