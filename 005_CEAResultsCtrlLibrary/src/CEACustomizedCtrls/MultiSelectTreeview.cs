@@ -133,6 +133,7 @@ namespace CEACustomizedCtrls
                     g.DrawImage(image, r);
 
                     g.Dispose();
+                    image.Dispose();
                 }
             }
         }
@@ -218,8 +219,8 @@ namespace CEACustomizedCtrls
 
             // Tag bit 1 acts like a held Shift key and bit 16 like Ctrl, so code can force range
             // or toggle selection without a key. A non-int Tag makes the cast throw.
-            if ((Control.ModifierKeys & Keys.Shift) > 0
-                || (this.Tag != null && (((int)this.Tag & (int)1) > 0))) // Extend selected
+            if (FirstSelectedNode != null && ((Control.ModifierKeys & Keys.Shift) > 0
+                || (this.Tag != null && (((int)this.Tag & (int)1) > 0)))) // Extend selected
             {
                 List<TreeNode> newRetNodes = new List<TreeNode>();
                 List<TreeNode> newRetNodes2 = new List<TreeNode>();
@@ -627,11 +628,11 @@ namespace CEACustomizedCtrls
 
                 // Zero clicks happens only for the synthetic event built in WmMouseDown. Real
                 // clicks through the base path skip the expand/collapse hit test.
-                if (0 == e.Clicks)
+                if (0 == e.Clicks && ImageList != null)
                 {
-                    // This needs ImageList set and a valid node ImageIndex; otherwise the indexer
-                    // throws and the exception is rethrown.
-                    int nNodeImageWidth = ImageList.Images[node.ImageIndex].Width;
+                    // The width comes from the ImageList image size; without an ImageList the
+                    // expand/collapse hit test is skipped.
+                    int nNodeImageWidth = ImageList.ImageSize.Width;
                     int nPlusWidth = 4;
                     int checkBoxWidth = nNodeImageWidth;
 
