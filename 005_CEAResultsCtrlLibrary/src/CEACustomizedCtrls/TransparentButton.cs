@@ -157,10 +157,9 @@ namespace CEACustomizedCtrls
             }
 
             // A one-pixel border is produced by filling the rectangle with the border color and
-            // then filling a rectangle shrunk by one pixel on every side. This uses the clip
-            // rectangle, so a partial repaint draws the border around the invalidated area, not
-            // around the whole control.
-            Rectangle rect = pevent.ClipRectangle;
+            // then filling a rectangle shrunk by one pixel on every side. This uses the client
+            // rectangle, so the border always surrounds the whole control.
+            Rectangle rect = this.ClientRectangle;
             
             pevent.Graphics.FillRectangle(borderBgBrush, rect);
             rect.Inflate(-1, -1);            
