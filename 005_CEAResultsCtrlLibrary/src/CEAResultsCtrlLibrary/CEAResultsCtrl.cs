@@ -1951,22 +1951,28 @@ namespace CEAResultsCtrlLibrary
             var doe2Standard = GetFullFileName(GetPathway(projName, runName), "Doe2Standard.inp");
             var ePlusStandard = GetFullFileName(GetPathway(projName, runName), "EPlus2Standard.idf");
             var gbXMLGeometry = GetFullFileName(GetPathway(projName, runName), "analyzed.dwfx");
+            int nextFilterIndex = 2;
+            int gbXMLIndex = -1, doe2Index = -1, ePlusIndex = -1, gbXMLGeometryIndex = -1;
 
             if (File.Exists(gbXMLFile))
             {
                 fileDialog.Filter += "|GBXml file(*.xml)|*.xml";
+                gbXMLIndex = nextFilterIndex++;
             }
             if (File.Exists(doe2Standard))
             {
                 fileDialog.Filter += "|DOE2 file(*.inp)|*.inp";
+                doe2Index = nextFilterIndex++;
             }
             if (File.Exists(ePlusStandard))
             {
                 fileDialog.Filter += "|Energy Plus file(*.idf)|*.idf";
+                ePlusIndex = nextFilterIndex++;
             }
             if (File.Exists(gbXMLGeometry))
             {
                 fileDialog.Filter += "|GBXml Geometry(*.dwfx)|*.dwfx";
+                gbXMLGeometryIndex = nextFilterIndex++;
             }
             fileDialog.FilterIndex = 0;
             fileDialog.Title = Resources.STRING_MSG_EXPORT_ANALYSIS_REPORT_CAPTION;
@@ -1976,19 +1982,19 @@ namespace CEAResultsCtrlLibrary
 
             if (fileDialog.ShowDialog() == DialogResult.OK && fileDialog.FilterIndex != 1)
             {
-                if (fileDialog.FilterIndex == 2)
+                if (fileDialog.FilterIndex == gbXMLIndex)
                 {
                     DashboardCommonUtilities.CopyFile(gbXMLFile, fileDialog.FileName);
                 }
-                else if (fileDialog.FilterIndex == 3)
+                else if (fileDialog.FilterIndex == doe2Index)
                 {
                     DashboardCommonUtilities.CopyFile(doe2Standard, fileDialog.FileName);
                 }
-                else if (fileDialog.FilterIndex == 4)
+                else if (fileDialog.FilterIndex == ePlusIndex)
                 {
                     DashboardCommonUtilities.CopyFile(ePlusStandard, fileDialog.FileName);
                 }
-                else if (fileDialog.FilterIndex == 5)
+                else if (fileDialog.FilterIndex == gbXMLGeometryIndex)
                 {
                     DashboardCommonUtilities.CopyFile(gbXMLGeometry, fileDialog.FileName);
                 }
@@ -2059,11 +2065,12 @@ namespace CEAResultsCtrlLibrary
                 fileDialog.AutoUpgradeEnabled = true;
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    if (fileDialog.FilterIndex == 1)
+                    int csvIndex = File.Exists(path) ? 2 : 1;
+                    if (fileDialog.FilterIndex == 1 && csvIndex == 2)
                     {
                         DashboardCommonUtilities.CopyFile(path, fileDialog.FileName);
                     }
-                    else if (fileDialog.FilterIndex == 2)
+                    else if (fileDialog.FilterIndex == csvIndex)
                     {
                         DashboardCommonUtilities.CopyFile(csvpath, fileDialog.FileName);
                     }
@@ -3918,7 +3925,11 @@ namespace CEAResultsCtrlLibrary
 
                 if (url != null)
                 {
-                    url = url.Substring(0, url.IndexOf("/gbs/SOAP", StringComparison.InvariantCultureIgnoreCase));
+                    int soapIndex = url.IndexOf("/gbs/SOAP", StringComparison.InvariantCultureIgnoreCase);
+                    if (soapIndex >= 0)
+                    {
+                        url = url.Substring(0, soapIndex);
+                    }
                 }
 
                 return url;
