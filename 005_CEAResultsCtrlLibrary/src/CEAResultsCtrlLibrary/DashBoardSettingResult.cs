@@ -12,13 +12,14 @@ namespace CEAResultsCtrlLibrary
     internal class DashBoardSettingResult
     {
         /// <summary>
-        /// Null until a load succeeds. Getters that check it return null or a default before then,
-        /// while the save and header methods dereference it and fail.
+        /// Null until a load succeeds, and again after a failed load. Getters and the chart-list
+        /// saves return null, a default or false then, while the header and footer methods
+        /// dereference it and fail.
         /// </summary>
         private XmlDocument m_SettingResult;
         /// <summary>
-        /// Cached on first lookup and never refreshed, so it points into the document loaded when
-        /// it was first read.
+        /// Cached on first lookup and cleared whenever a file is loaded, so it always points into
+        /// the current document.
         /// </summary>
         private XmlElement m_singleSettingElement;
         private XmlElement m_compareSettingElement;
@@ -68,6 +69,9 @@ namespace CEAResultsCtrlLibrary
             try
             {
                 m_SettingResult = new XmlDocument();
+                m_singleSettingElement = null;
+                m_compareSettingElement = null;
+                m_sortMethodElement = null;
                 // With no resolver, external DTDs and entities named in the file are not fetched
                 // while it loads.
                 m_SettingResult.XmlResolver = null;
@@ -76,6 +80,7 @@ namespace CEAResultsCtrlLibrary
             }
             catch (Exception ex)
             {
+                m_SettingResult = null;
                 ErrorReporting.debugWarning(ex.Message, DebugOwner, "05-26-2010");
                 ErrorReporting.userError(
                     Properties.Resources.STRING_MSG_SETTING_WRONG_SETTING_RESULT_FILE + "\r\n" + m_settingResultFileName,
