@@ -22,9 +22,9 @@ namespace CEAResultsCtrlLibrary
             FileStream outputFile = null;
             try
             {
-                // OpenOrCreate does not truncate, so a shorter download leaves stale trailing
-                // bytes from an older file.
-                outputFile = File.Open(localpath, FileMode.OpenOrCreate);
+                // Create truncates an existing file, so a shorter download leaves no stale
+                // trailing bytes from an older file.
+                outputFile = File.Open(localpath, FileMode.Create);
             }
             catch (Exception e)
             {
