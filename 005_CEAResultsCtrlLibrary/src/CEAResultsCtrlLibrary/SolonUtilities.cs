@@ -106,10 +106,22 @@ namespace CEAResultsCtrlLibrary
                         Uri uri = new Uri(strUrl);
                         string strVersion = System.Web.HttpUtility.ParseQueryString(uri.Query).Get("v");
                         string strOldVersion = uri.Query;
-                        // The old value is replaced as a plain string anywhere in the query.
-                        // Example: "?v=1&x=1" with version 2 gives "?v=2&x=2".
-                        string strNewVersion = strOldVersion.Replace(strVersion, version.ToString());
-                        // Any failure, including a missing "v", is caught below and gives false;
+                        if (string.IsNullOrEmpty(strVersion))
+                        {
+                            return false;
+                        }
+                        // Only the value of the "v" parameter is replaced.
+                        // Example: "?v=1&x=1" with version 2 gives "?v=2&x=1".
+                        string[] parts = strOldVersion.TrimStart('?').Split('&');
+                        for (int i = 0; i < parts.Length; i++)
+                        {
+                            if (parts[i].StartsWith("v=", StringComparison.OrdinalIgnoreCase))
+                            {
+                                parts[i] = parts[i].Substring(0, 2) + version.ToString();
+                            }
+                        }
+                        string strNewVersion = "?" + string.Join("&", parts);
+                        // Any failure, including a missing "v", gives false;
                         // the file is saved only on success.
                         node.InnerText = strUrl.Replace(strOldVersion, strNewVersion);
 
