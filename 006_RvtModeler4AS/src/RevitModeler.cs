@@ -214,8 +214,8 @@ namespace RvtModeler4AS
           double t = path.First().GetEndParameter(0);
 
           m_body = GeometryCreationUtilities.CreateSweptGeometry(path, 0, t, loops);
+          return ErrorCode.kOk;
         }
-        return ErrorCode.kOk;
       }
       catch (Exception)
       { }
@@ -907,6 +907,8 @@ namespace RvtModeler4AS
       plMainFace = null;
       plPartnerFace = null;
 
+      if (m_body == null)
+        return false;
       LineSeg3d curLn = new LineSeg3d();
       foreach (Face f in m_body.Faces)
       {
