@@ -61,7 +61,7 @@ namespace CalnoVo.ValvonixRules
         /// The Column attribute sets the stored name, so renaming the property does not change the
         /// column. Renaming the attribute text does.
         /// </summary>
-        [Column("N(kNm)")] public double? N_kNm_ {  get; set; }
+        [Column("N(kN)")] public double? N_kNm_ {  get; set; }
         /// <summary>
         /// All three force values are nullable doubles, so a row may leave any load unset. Readers
         /// must handle null rather than assume zero.
