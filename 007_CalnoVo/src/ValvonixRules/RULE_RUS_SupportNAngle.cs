@@ -58,8 +58,8 @@ namespace CalnoVo.ValvonixRules
         /// property names cannot contain those characters.
         /// </summary>
         [Column("M(kNm)")] public double? M_kNm_ { get; set; }
-        [Column("N(kNm)")] public double? N_kNm_ { get; set; }
-        [Column("Q(kNm)")] public double? Q_kNm_ { get; set; }
+        [Column("N(kN)")] public double? N_kNm_ { get; set; }
+        [Column("Q(kN)")] public double? Q_kNm_ { get; set; }
         /// <summary>
         /// The support section is a 50-character section name, checked only by validation.
         /// </summary>
@@ -88,10 +88,9 @@ namespace CalnoVo.ValvonixRules
          */
         public double? SupportLength { get; set; }
         /// <summary>
-        /// This property has no Column attribute, so its stored column is named exactly as the
-        /// property is spelled here.
+        /// The Column attribute maps this property to the stored SupportGap column.
         /// </summary>
-        public double? SupportGup { get; set; }
+        [Column("SupportGap")] public double? SupportGup { get; set; }
         public double? SupportShift { get; set; }
         /// <summary>
         /// ShortFlangeOnBeam, ConShortOnBeam and OtherSide are int flags, 0 for no and 1 for yes.
