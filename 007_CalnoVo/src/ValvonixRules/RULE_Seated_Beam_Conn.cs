@@ -92,9 +92,9 @@ namespace CalnoVo.ValvonixRules
         public double? B_WeldThickness { get; set; }
         public double? B_Length { get; set; }
         /// <summary>
-        /// This property has no Column attribute, so the stored column uses this exact spelling.
+        /// The Column attribute maps this property to the stored column, which is spelled differently.
         /// </summary>
-        public int? B_BoldSetOut { get; set; }
+        [Column("B_BoltSetOut")] public int? B_BoldSetOut { get; set; }
         /// <summary>
         /// The number of rows is an int and the spacings are doubles. For example, 2 rows at 75 mm
         /// vertical distance with a 35 mm edge distance cover 35 + 75 + 35 = 145 mm.
@@ -180,13 +180,13 @@ namespace CalnoVo.ValvonixRules
         public int? B_SlotDirection { get; set; }
         public double? B_SlotLength { get; set; }
         /// <summary>
-        /// Without a Column attribute, this property spelling is the stored column name.
+        /// The Column attribute maps this property to the stored column, which is spelled differently.
         /// </summary>
-        public double? B_SlotOffset { get; set; }
+        [Column("B_SloteOffset")] public double? B_SlotOffset { get; set; }
         public int? T_SlottedParts { get; set; }
         public int? T_SlotDirection { get; set; }
         public double? T_SlotLength { get; set; }
-        public double? T_SlotOffset { get; set; }
+        [Column("T_SloteOffset")] public double? T_SlotOffset { get; set; }
         /// <summary>
         /// UseStiffInBottomAngle is an int flag. The Thickness, Projection and CornerFinish values
         /// that follow are doubles.
