@@ -103,10 +103,8 @@ namespace RvtASDynamicProfiles
             {
                 double secArea = 0.0, plModSS = 0.0, plModWS = 0.0, elModSS = 0.0, inSS = 0.0, shAreaS = 0.0, shAreaW = 0.0;
                 double centroidV = 0.0, centroidH = 0.0, perimeter = 0.0, weight = 0.0;
-                // Each item is cast to PropertyInfo. An item of another type leaves propInf null,
-                // the next line throws, and the outer catch stops the method before SetCalcValues,
-                // so no values are written at all.
-                foreach (var prop in rvtSection)
+                // Each public property of the section is read by its name.
+                foreach (var prop in rvtSection.GetType().GetProperties())
                 {
                     var propInf = prop as System.Reflection.PropertyInfo;
                     var propName = propInf.Name;
@@ -339,9 +337,8 @@ namespace RvtASDynamicProfiles
                     // Without a lip, H4 is the fillet plus the wall thickness. For example, r 3
                     // and t 2 give 5.
                     hTop = r + t;
-                    // A plain channel is treated as symmetric about mid-height, so E is half the
-                    // height. For example, H 200 gives E = 100.
-                    e = 0.5 * h;
+                    // E is the horizontal centroid in millimetres.
+                    e = UnitUtils.ConvertFromInternalUnits(section.CentroidHorizontal, DisplayUnitType.DUT_MILLIMETERS);
                     b2 = 0.0;
                     val = 0.0;
                     b1 = 0.0;

@@ -1,13 +1,11 @@
 // Stand-in for the CAD host API (Autodesk.Revit.DB.Structure.StructuralSections): base of the parametric sections of structural framing types, holding
-// the section values (internal units). Enumerating a section yields the PropertyInfo of each of its public properties.
+// the section values (internal units).
 // Host-only: the settable properties let an example or test play the host that fills a section.
 using System;
-using System.Collections;
-using System.Reflection;
 
 namespace Autodesk.Revit.DB.Structure.StructuralSections
 {
-    public abstract class StructuralSection : IEnumerable, IDisposable
+    public abstract class StructuralSection : IDisposable
     {
         public StructuralSectionGeneralShape StructuralSectionGeneralShape { get; protected set; }
         public StructuralSectionShape StructuralSectionShape { get; protected set; }
@@ -24,11 +22,6 @@ namespace Autodesk.Revit.DB.Structure.StructuralSections
         public double PlasticModulusStrongAxis { get; set; }
         public double PlasticModulusWeakAxis { get; set; }
         public double MomentOfInertiaStrongAxis { get; set; }
-
-        public IEnumerator GetEnumerator()
-        {
-            return GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance).GetEnumerator();
-        }
 
         public void Dispose()
         {
