@@ -55,7 +55,8 @@ internal class PlayerAppProcess
         if (nodeJSProcess != null)
         {
             State = AppState.None;
-            nodeJSProcess.Kill();
+            if (!nodeJSProcess.HasExited)
+                nodeJSProcess.Kill();
         }
     }
 
