@@ -89,7 +89,7 @@ namespace AnalyticalVolumes.Algorithms
 				});
 				// Applying the results changes shared state, so the results are taken one by one
 				// on this thread.
-				foreach(var divisionToApply in createDivisions) { // Enumerate the parallel query sequentially.
+				foreach(var divisionToApply in createDivisions.ToList()) { // Finish the parallel query before applying any result.
 					ApplyDivisionToOriginalSpace(ZonedVbs, thermalZones, divisionToApply.Item1, divisionToApply.Item2);
 				}
 			}
@@ -622,6 +622,7 @@ namespace AnalyticalVolumes.Algorithms
 				// line moves one row over.
 				distToVoxelCenter += (slope * vbs.VoxelSize);
 				while(distToVoxelCenter >= (vbs.VoxelSize/2)) {
+					relYCoord++;
 					// At the step where the minor coordinate changes, the corner voxel is also
 					// yielded, so consecutive voxels share a face and a division line leaves no
 					// diagonal gap for a space to leak through.
@@ -634,7 +635,6 @@ namespace AnalyticalVolumes.Algorithms
 						yield return offsetSliceVoxelId;
 						prevRelYCoord = relYCoord;
 					}
-					relYCoord++;
 					distToVoxelCenter -= vbs.VoxelSize;
 				}
 				relXCoord++;
