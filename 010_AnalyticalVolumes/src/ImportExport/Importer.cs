@@ -177,6 +177,8 @@ namespace AnalyticalVolumes.ImportExport
             Utils.FromXmlFile<Model>(out model, _fileName);
             // The loaded model replaces the one given to the constructor.
             _model = model;
+            AttachStatistics();
+            this.StartAPC();
             // Runs the same import finish as an annotated import, so the loaded model goes through
             // EndImport too.
             this.EndAPC();
