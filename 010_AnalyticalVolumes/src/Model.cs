@@ -1088,9 +1088,9 @@ namespace AnalyticalVolumes
             double voxelSize = Vbs.VoxelSize;
             // Corners are taken from voxel coordinates with the grid origin at the widened min
             // corner. For example, a coordinate of 4 with a voxel size of 0.5 and an origin of -1
-            // gives 1.0. The max corner is the max voxel's lower corner, not its far face.
+            // gives 1.0. The max corner is the max voxel's far face, not its lower corner.
             bboxMin = new XYZ(modelMin.X + bbMin.X * voxelSize, modelMin.Y + bbMin.Y * voxelSize, modelMin.Z + bbMin.Z * voxelSize);
-            bboxMax = new XYZ(modelMin.X + bbMax.X * voxelSize, modelMin.Y + bbMax.Y * voxelSize, modelMin.Z + bbMax.Z * voxelSize);
+            bboxMax = new XYZ(modelMin.X + (bbMax.X + 1) * voxelSize, modelMin.Y + (bbMax.Y + 1) * voxelSize, modelMin.Z + (bbMax.Z + 1) * voxelSize);
 
             // compute the centroid
             foreach (int vId in voxelIds)
