@@ -242,10 +242,10 @@ namespace AnalyticalVolumes
                 throw new ArgumentException("A zero dirValue is passed to GetNextGridLineValue function.");
             }
 
-            // Ceiling is used when moving in the positive direction and Floor when moving
-            // negative. A point already on a plane returns that same plane, giving a distance of
-            // zero.
-            double value = dirValue > 0 ? Math.Ceiling((current - originValue) / gridSize) * gridSize
+            // The plane above the containing voxel is used when moving in the positive direction
+            // and Floor when moving negative. A point already on a plane moving negative returns
+            // that same plane, giving a distance of zero.
+            double value = dirValue > 0 ? (Math.Floor((current - originValue) / gridSize) + 1) * gridSize
                                         : Math.Floor((current - originValue) / gridSize) * gridSize;
 
             return value;
