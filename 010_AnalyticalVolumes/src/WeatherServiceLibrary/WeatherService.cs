@@ -174,9 +174,9 @@ namespace WeatherServiceLibrary
                     }
                     else
                     {
-                        // OpenOrCreate does not truncate the file. A leftover, longer weather.zip
-                        // from an earlier run would keep its trailing bytes after this copy.
-                        using( var stream = File.Open( weatherZipPath, FileMode.OpenOrCreate ) )
+                        // Create truncates any leftover weather.zip from an earlier run before
+                        // this copy.
+                        using( var stream = File.Open( weatherZipPath, FileMode.Create ) )
                         {
                             await httpResponseMessage.Content.CopyToAsync( stream );
                         }
@@ -218,9 +218,8 @@ namespace WeatherServiceLibrary
                     else
                     {
                         Directory.CreateDirectory( Path.GetDirectoryName( entryPath ) );
-                        // ExtractToFile without overwrite throws if the file already exists. In
-                        // that case the zip file is left undeleted.
-                        entry.ExtractToFile( entryPath );
+                        // ExtractToFile with overwrite replaces a file that already exists.
+                        entry.ExtractToFile( entryPath, true );
                     }
                 }
           }
