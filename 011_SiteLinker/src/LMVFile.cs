@@ -117,6 +117,7 @@ namespace SiteLinker
             {
                 var surfaceName = package.GetSurfaceName(surfaceinfos[guid][0]);
                 var surface = new SiteSurface(surfaceName);
+                xyzPoints.Clear();
                 var positions = new List<List<double>>();
                 foreach (uint itemId in surfaceinfos[guid])
                 {
