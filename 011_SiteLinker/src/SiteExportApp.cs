@@ -128,6 +128,7 @@ namespace SiteLinker
             bool? dlgRet = convertDlg.ShowDialog();
             if (dlgRet == false)
             {
+                transGroup.RollBack();
                 return;
             }
 
@@ -251,7 +252,7 @@ namespace SiteLinker
                         linearUnitType = "inch";
                         break;
                     case DisplayUnitType.DUT_FRACTIONAL_INCHES:
-                        linearUnitType = "foot";
+                        linearUnitType = "inch";
                         break;
                     case DisplayUnitType.DUT_METERS:
                         linearUnitType = "meter";
@@ -415,14 +416,14 @@ namespace SiteLinker
                         // demolished phase is tried instead.
                         if (param != null && param.AsElementId().IntegerValue >= 0)
                         {
-                            phase = doc.GetElement(param.AsElementId()) as Phase;
+                            phase = elem.Document.GetElement(param.AsElementId()) as Phase;
                         }
                         else
                         {
                             param = elem.get_Parameter(BuiltInParameter.PHASE_DEMOLISHED);
                             if (param != null && param.AsElementId().IntegerValue >= 0)
                             {
-                                phase = doc.GetElement(param.AsElementId()) as Phase;
+                                phase = elem.Document.GetElement(param.AsElementId()) as Phase;
                             }
                         }
 
