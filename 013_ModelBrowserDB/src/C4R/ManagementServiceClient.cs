@@ -91,10 +91,12 @@ namespace ModelBrowserDB.C4R
             if (queryComponents.Any())
                 builder.Append("?");
 
-            // Pairs are appended with no separator between them, so only a single-key query yields
+            // Pairs are appended with "&" between them, so every query yields
             // "key=value" pairs that can be told apart.
             foreach (var q in queryComponents)
             {
+                if (builder[builder.Length - 1] != '?')
+                    builder.Append("&");
                 builder.Append(q.Key + "=" + String.Join(",", q.Value.Select(Uri.EscapeDataString)));
             }
 
