@@ -94,10 +94,13 @@ namespace ModelBrowser.ExternalEvents
         /// <returns> external event request. </returns>
         public ExternalEventRequest Raise(ExternalEventTaskType type, object[] parameters)
         {
-            // A pending event is disposed but stays in the dictionary, so the Raise below is
-            // called on that same disposed event.
+            // A pending event is disposed and replaced by a new event for the same handler,
+            // so the Raise below is called on a live event.
             if (m_events[type].IsPending)
+            {
                 m_events[type].Dispose();
+                m_events[type] = ExternalEvent.CreateJournalable(m_eventHandlers[type]);
+            }
 
             if (!m_params.ContainsKey(type) || m_params[type] == null)
             {
