@@ -204,6 +204,9 @@ namespace ModelBrowser.ExternalEvents
             // bSucceeded is never set to false, so the finally block always sends the analytics
             // request.
             bool bSucceeded = true;
+            m_bsavingToCloud = false;
+            m_bSaveToCloudSucceeded = false;
+            m_blocalSavingSucceeded = null;
 
             using (m_savingToLocalTimer = new LogTimer(logitem))
             using (m_savingTo360Timer = new LogTimer(logitem))
