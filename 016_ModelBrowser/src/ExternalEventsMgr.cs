@@ -55,8 +55,14 @@ namespace CEFRevitUtils.APIHandlers
         public void Execute(UIApplication app)
         {
             // Clearing Worker afterwards is what marks the handler free for the manager.
-            Worker.Execute(app);
-            Worker = null;
+            try
+            {
+                Worker.Execute(app);
+            }
+            finally
+            {
+                Worker = null;
+            }
         }
    
         public string GetName()
