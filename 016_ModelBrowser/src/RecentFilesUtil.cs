@@ -106,18 +106,20 @@ namespace ModelBrowser
 
             try
             {
-                Bitmap bitmap = new Bitmap(imagefilePath);
-                MemoryStream ms = new MemoryStream();
-                // The image is re-encoded as JPEG, whatever format the source file has.
-                bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-                byte[] imageBytes = new byte[ms.Length];
+                using (Bitmap bitmap = new Bitmap(imagefilePath))
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    // The image is re-encoded as JPEG, whatever format the source file has.
+                    bitmap.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
+                    byte[] imageBytes = new byte[ms.Length];
 
-                ms.Position = 0;
-                ms.Read(imageBytes, 0, (int)ms.Length);
-                ms.Close();
+                    ms.Position = 0;
+                    ms.Read(imageBytes, 0, (int)ms.Length);
+                    ms.Close();
 
-                string base64String = Convert.ToBase64String(imageBytes);
-                return base64String;
+                    string base64String = Convert.ToBase64String(imageBytes);
+                    return base64String;
+                }
             }
             catch
             {
