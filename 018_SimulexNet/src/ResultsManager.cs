@@ -34,10 +34,15 @@ namespace SimulexNet
             // CreateDirectory does nothing if the folder already exists, but throws on access or
             // I/O errors rather than returning.
             string simulxPath = @"C:\Autodesk\Simulex\";
-            System.IO.Directory.CreateDirectory(simulxPath);
+            try
+            {
+                System.IO.Directory.CreateDirectory(simulxPath);
+            }
+            catch (UnauthorizedAccessException) { }
+            catch (IOException) { }
 
-            // Checked again afterwards, so the temp folder is only used when creation reported
-            // success and the folder still does not exist.
+            // Checked again afterwards, so the temp folder is used when creation failed or the
+            // folder still does not exist.
             if (!System.IO.Directory.Exists(simulxPath))
             {
                 simulxPath = Path.GetTempPath() + @"\";
