@@ -51,6 +51,7 @@ namespace RouteAnalysisDB.Calculation
                     g.Clear(BACKGROUND_COLOR);
                     using (Pen obstacleAreaPen = new Pen(OBSTACLE_EXTENDED_AREA_COLOR, OBSTACLE_EXTENDED_AREA_WIDTH))
                     {
+                        obstacleAreaPen.StartCap = LineCap.Round;
                         obstacleAreaPen.EndCap = LineCap.Round;
 
                         // Draw every obstacle line on the bitmap with a blue 53cm-wide line.
