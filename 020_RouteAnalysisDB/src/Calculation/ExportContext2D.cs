@@ -259,11 +259,11 @@ namespace RouteAnalysisDB.Calculation
 				}
 			}
 
-			// If no vertex of a non-door element falls in the band, the limits are widened by
-			// 10000 so that all of its segments pass the Z tests. Doors always keep the real band
-			// limits.
-			double top = m_analysisZoneTop + (aboveAnalysisZone ? 10000 : 0);
-			double bottom = m_analysisZoneBottom - (aboveAnalysisZone ? 10000 : 0);
+			// If a vertex of a non-door element falls in the band, the limits are widened by
+			// 10000 so that all of its segments pass the Z tests. Doors and elements with no
+			// vertex in the band keep the real band limits.
+			double top = m_analysisZoneTop + (aboveAnalysisZone ? 0 : 10000);
+			double bottom = m_analysisZoneBottom - (aboveAnalysisZone ? 0 : 10000);
 
 			// add what's left from the list of raw points that are cleared from those that
 			// lie above the analysis zone box
