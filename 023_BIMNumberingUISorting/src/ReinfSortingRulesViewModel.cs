@@ -66,11 +66,15 @@ namespace BIM.Numbering.UI.Sorting
           {
             ssViewModel.SaveDataCommand.Execute(null);
           }
-          // If any schema throws, Commit is skipped, and disposing the started transaction rolls
-          // back every change made so far.
+          // If any schema throws, Commit is skipped, every change made so far is rolled back, and
+          // the error goes on to the caller.
           t.Commit();
         }
-        catch { }
+        catch
+        {
+          t.RollBack();
+          throw;
+        }
       }
     }
   }

@@ -27,7 +27,15 @@ namespace BIM.Numbering.UI.Sorting
       IReinfSortingRulesViewModel viewModel = this.DataContext as IReinfSortingRulesViewModel;
       if (viewModel != null)
       {
-        viewModel.SaveDataCommand.Execute(null);
+        try
+        {
+          viewModel.SaveDataCommand.Execute(null);
+        }
+        catch
+        {
+          // Nothing was saved, so the window stays open instead of reporting success.
+          return;
+        }
       }
       DialogResult = true;
       Close();
