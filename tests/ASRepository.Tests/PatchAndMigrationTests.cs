@@ -89,6 +89,26 @@ public class PatchAndMigrationTests
     }
 
     [Fact]
+    public void QualifierSetItemsAreAllMovedWhenOneQualifierIsNull()
+    {
+        IDatabase d = Fresh(D);
+        using (var c = d.CreateConnection(D))
+        {
+            c.Open();
+            Sql(c, "CREATE TABLE [DetObjQualifierSet] ([Key] int PRIMARY KEY, [Number of items] int, [ObjQualifier1] int, [ModelRole1] nvarchar(50), [Filter1] nvarchar(50), " +
+                   "[ObjQualifier2] int, [ModelRole2] nvarchar(50), [Filter2] nvarchar(50)); INSERT INTO [DetObjQualifierSet] VALUES (7, 2, NULL, 'beam', NULL, 5, 'column', 'f')");
+        }
+        DatabaseSchemaUpdater.Instance.UpdateTableToCurrent(D, "DetObjQualifierSet", 0, false);
+
+        var items = Rows(D, "SELECT [ObjQualifier], [ModelRole], [IdDetObjQualifierSet] FROM [DetObjQualifierSetItem] ORDER BY [Key]");
+        Assert.Equal(new object[] { "beam", "column" }, items.Select(r => r[1]));
+        Assert.True(items[0].IsNull(0));
+        Assert.Equal(5, Convert.ToInt32(items[1][0]));
+        Assert.Equal(7, Convert.ToInt32(items[1][2]));
+        Assert.Equal(new[] { "Key" }, new MigrationUtils(D).GetTableColumnNames("DetObjQualifierSet"));
+    }
+
+    [Fact]
     public void UpdateDatabaseRenamesAnOldXMLDataTable()
     {
         IDatabase d = Fresh(S);
