@@ -63,4 +63,26 @@ public class ASSettingsHandlerTests
         Assert.Equal("two", h3.GetValue(key, "Other", null));
         h3.UninitializeComponents();
     }
+
+    [Fact]
+    public void RootAndBinaryValuesSurviveASyncWithTheFile()
+    {
+        string key = @"HKEY_CURRENT_USER\Software\T" + Guid.NewGuid().ToString("N");
+        string name = "R" + Guid.NewGuid().ToString("N");
+        ASSettingsHandler h = NewHandler();
+        h.SetValue(key, "Kept", "one");
+        h.UninitializeComponents();
+
+        // The file now exists, so this handler's changes are merged onto it before it is written.
+        ASSettingsHandler h2 = NewHandler();
+        h2.SetValue("HKEY_CURRENT_USER", name, "top");
+        h2.SetValue(key, "Bytes", new byte[] { 1, 2, 3 }, ASSettingsKey.ValueType.Binary);
+        h2.UninitializeComponents();
+
+        ASSettingsHandler h3 = NewHandler();
+        Assert.Equal("one", h3.GetValue(key, "Kept", null));
+        Assert.Equal("top", h3.GetValue("HKEY_CURRENT_USER", name, null));
+        Assert.Equal(new byte[] { 1, 2, 3 }, h3.GetValue(key, "Bytes", null));
+        h3.UninitializeComponents();
+    }
 }
