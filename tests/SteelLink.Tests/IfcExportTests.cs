@@ -5,8 +5,10 @@ using Autodesk.RenreDex.Geometry;
 using Autodesk.RenreDex.Modelling;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.IFC;
+using IFC2X3;
 using Revit.IFC.Export.Utility;
 using RvtAS_IFC;
+using RvtAS_IFC.Converters;
 using Xunit;
 using RvtDocument = Autodesk.Revit.DB.Document;
 
@@ -136,5 +138,82 @@ public class IfcExportTests
         var file = new IFCFile();
         ASExporter.ExportASElements(new ExporterIFC(file, null), rvtDoc);
         Assert.Empty(file.GetInstances());
+    }
+
+    // Runs one converter on a fresh file with the given length scale, then clears the exporter's state.
+    static IFCAnyHandle Convert(System.Func<IFCAnyHandle> convert, double lengthScale = 1)
+    {
+        ASExporter.EDMFile = new IFCFile();
+        ASExporter.lengthScaleFactor = lengthScale;
+        try
+        {
+            return convert();
+        }
+        finally
+        {
+            ASExporter.EDMFile = null;
+            ASExporter.lengthScaleFactor = 1;
+            ASExporter.conversionCache.Clear();
+        }
+    }
+
+    [Fact]
+    public void RenderingStyleWithoutOptionalColoursIsWritten()
+    {
+        // Only the diffuse colour is given: no specular highlight, no other colours.
+        var style = new IfcSurfaceStyleRendering
+        {
+            SurfaceColour = new IfcColourRgb { Red = new IfcNormalisedRatioMeasure(1), Green = new IfcNormalisedRatioMeasure(0), Blue = new IfcNormalisedRatioMeasure(0) },
+            DiffuseColour = new IfcColourOrFactor(new IfcNormalisedRatioMeasure(0.8)),
+        };
+        var handle = Convert(() => style.ToIFCAnyHandle());
+        Assert.Equal(0.8, handle.GetAttribute("DiffuseColour").AsDouble());
+        Assert.Null(handle.GetAttribute("SpecularColour"));
+        Assert.Null(handle.GetAttribute("SpecularHighlight"));
+    }
+
+    [Fact]
+    public void CurveStyleWithoutFontWidthOrColourIsWritten()
+    {
+        var handle = Convert(() => new IfcCurveStyle { Name = new IfcLabel("Hidden") }.ToIFCAnyHandle());
+        Assert.Equal("Hidden", handle.GetAttribute("Name").AsString());
+        Assert.Null(handle.GetAttribute("CurveWidth"));
+    }
+
+    [Fact]
+    public void ObjectiveWithoutMetricsIsWritten()
+    {
+        var handle = Convert(() => new IfcObjective { Name = new IfcLabel("Deflection") }.ToIFCAnyHandle());
+        Assert.Equal("Deflection", handle.GetAttribute("Name").AsString());
+        Assert.Null(handle.GetAttribute("BenchmarkValues"));
+    }
+
+    [Fact]
+    public void LibraryInformationWithoutPublisherIsWritten()
+    {
+        var handle = Convert(() => new IfcLibraryInformation { Name = new IfcLabel("Sections") }.ToIFCAnyHandle());
+        Assert.Equal("Sections", handle.GetAttribute("Name").AsString());
+        Assert.Null(handle.GetAttribute("Publisher"));
+    }
+
+    [Fact]
+    public void GeneralProfilePropertiesKeepTheirEntityType()
+    {
+        var properties = new IfcGeneralProfileProperties { ProfileName = new IfcLabel("HEA200"), PhysicalWeight = new IfcMassPerLengthMeasure(42.3) };
+        var handle = Convert(() => ((IfcProfileProperties)properties).ToIFCAnyHandle());
+        Assert.Equal("IfcGeneralProfileProperties", handle.TypeName);
+        Assert.Equal(42.3, handle.GetAttribute("PhysicalWeight").AsDouble());
+    }
+
+    [Fact]
+    public void ProfileSlopeIsAnAngleAndNotLengthScaled()
+    {
+        // With feet as the display unit, lengths are divided by 304.8; the leg slope stays in its angle unit.
+        var position = new IfcAxis2Placement2D { Location = new IfcCartesianPoint() };
+        position.Location.Coordinates.AddRange(new[] { new IfcLengthMeasure(0), new IfcLengthMeasure(0) });
+        var profile = new IfcLShapeProfileDef { Position = position, Depth = new IfcPositiveLengthMeasure(304.8), LegSlope = new IfcPlaneAngleMeasure(0.05) };
+        var handle = Convert(() => profile.ToIFCAnyHandle(), 304.8);
+        Assert.Equal(1.0, handle.GetAttribute("Depth").AsDouble(), 9);
+        Assert.Equal(0.05, handle.GetAttribute("LegSlope").AsDouble(), 9);
     }
 }
