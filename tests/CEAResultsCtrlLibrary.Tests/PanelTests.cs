@@ -197,6 +197,56 @@ namespace CEAResultsCtrlLibrary.Tests
         }
 
         [Fact]
+        public void Dragging_a_chart_below_the_last_row_moves_it_to_the_end_of_the_list()
+        {
+            string cache = Host.Cache();
+            string file = Path.Combine(cache, "settingResult.xml");
+            Open(cache, "alice", true);
+            var panel = Host.Find<AnalysisSettingPanel>("AnalysisSettingPanel");
+            Action<Control, string, int> mouse = (c, name, y) => typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 10, y, 0) });
+            Host.Ui(() =>
+            {
+                var tabs = Host.Find<TabControl>("TabControl_main");
+                tabs.SelectedTab = tabs.TabPages["tabPageSettings"];
+                CheckBox first = panel.Controls.Find("tableLayout_checkBoxList", true).Single().Controls.OfType<CheckBox>().First(c => c.Text == "Energy Use Intensity");
+                mouse(first, "OnMouseDown", 10);
+                mouse(first, "OnMouseMove", 10);  // the drag starts
+                mouse(first, "OnMouseMove", 400); // the item is pulled far below the last row
+                mouse(first, "OnMouseMove", 10);
+                mouse(first, "OnMouseUp", 10);
+                typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { EventArgs.Empty });
+                tabs.SelectedTab = tabs.TabPages["TabPageResults"];
+            });
+            var xml = System.Xml.Linq.XDocument.Load(file);
+            Assert.Equal(new[] { "Monthly Heating Load", "Annual Carbon Emissions", "Energy Use Intensity" },
+                xml.Root.Element("SingleAnalysisSetting").Element("Charts").Elements("Chart").Select(c => c.Attribute("chartName").Value));
+        }
+
+        [Fact]
+        public void A_setting_result_xml_that_is_not_xml_is_reported_and_leaving_the_panel_keeps_it()
+        {
+            Open(Host.Cache(), "alice", true); // the charts of a good file are listed
+            string cache = Host.Cache();
+            string file = Path.Combine(cache, "settingResult.xml");
+            File.WriteAllText(file, "not xml");
+            Open(cache, "alice", true); // the load failure's message is answered as in a replay
+            var panel = Host.Find<AnalysisSettingPanel>("AnalysisSettingPanel");
+            Host.Ui(() => typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { EventArgs.Empty }));
+            Assert.Equal("not xml", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void Setting_a_renderer_version_changes_only_the_v_parameter_of_its_url()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "cea-" + Guid.NewGuid().ToString("N") + ".xml");
+            File.WriteAllText(file, "<SolonSetting><JavaScriptFiles><JavaScriptFile>http://127.0.0.1/solon.js?v=3&amp;build=13</JavaScriptFile></JavaScriptFiles></SolonSetting>");
+            Assert.True(SolonUtilities.SetVersion(file, 4, "JavaScriptFiles/JavaScriptFile"));
+            Assert.Equal("http://127.0.0.1/solon.js?v=4&build=13", SolonUtilities.GetFileUrl(file, "JavaScriptFiles/JavaScriptFile"));
+            Assert.Equal(4, SolonUtilities.GetVersion(file, "JavaScriptFiles/JavaScriptFile"));
+        }
+
+        [Fact]
         public void Report_mail_goes_to_the_smtp_server_over_tls_and_a_bad_address_sends_nothing()
         {
             var sink = new SmtpSink();
