@@ -38,8 +38,8 @@ public class DynamicProfileTests
     [Fact]
     public void ChannelLipAndWeldedFlangesChooseTheVariant()
     {
-        var plain = (ProfileTypeU)ASDynamicProfileCreator.CreateDynamicProfType(new StructuralSectionGeneralC { Height = Ft(200), WallNominalThickness = Ft(2), InnerFillet = Ft(3) }, null);
-        Assert.Equal(100, plain.E, 6);
+        var plain = (ProfileTypeU)ASDynamicProfileCreator.CreateDynamicProfType(new StructuralSectionGeneralC { Height = Ft(200), WallNominalThickness = Ft(2), InnerFillet = Ft(3), CentroidHorizontal = Ft(14) }, null);
+        Assert.Equal(14, plain.E, 6);
         Assert.Equal(5, plain.H4, 6);
         Assert.IsType<ProfileTypeC>(ASDynamicProfileCreator.CreateDynamicProfType(new StructuralSectionGeneralC { Height = Ft(200), LipLength = Ft(20) }, null));
 
