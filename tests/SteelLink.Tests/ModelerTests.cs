@@ -74,6 +74,18 @@ public class ModelerTests
     }
 
     [Fact]
+    public void SweepWithoutAnyContourFailsAndEmptyBodyHasNoEdge()
+    {
+        var m = new RevitModeler();
+        var line = new Polyline3d(new[] { new Point3d(0, 0, 0), new Point3d(100, 0, 0) }, true);
+        var path = new Polyline3d(new[] { new Point3d(0, 0, 0), new Point3d(0, 0, 200) }, false);
+        Assert.Equal(ErrorCode.kFailure, m.CreateExtrusion(line, new Polyline3d[0], path, new Vector3d(0, 0, 1)));
+        LineSeg3d edge;
+        Plane main, partner;
+        Assert.False(m.getTopologicalInformationAt(Point3d.kOrigin, new Tol(), out edge, out main, out partner));
+    }
+
+    [Fact]
     public void TagsAreSharedPerObjectAndBody()
     {
         var id = Guid.NewGuid();
