@@ -211,4 +211,15 @@ public class PlayerBridgeTests : IClassFixture<HostAndPlayer>
         Assert.Equal("Saved.rvt", (string)host.Next(m => m["docname"] != null)["docname"]);
         host.UiApp.HostActivateDocument(host.Doc);
     }
+
+    [Fact]
+    public void Terminate_AfterPlayerExitedByItself_DoesNotThrow()
+    {
+        var player = Process.Start(new ProcessStartInfo("sleep", "0.2") { UseShellExecute = false });
+        var app = new PlayerAppProcess();
+        app.AcquireProcess(player.Id);
+        player.WaitForExit();
+        app.Terminate();
+        Assert.Equal(PlayerAppProcess.AppState.None, app.State);
+    }
 }
