@@ -254,11 +254,13 @@ namespace CalnoVo.ValvonixProfiles {
             get; set;
         }
         // [Français], Localized Names, width=64
+        [Column("Français")]
         [StringLength(64)]
         public string Francais {
             get; set;
         }
         // [Český], Localized Names, width=64
+        [Column("Český")]
         [StringLength(64)]
         public string Cesky {
             get; set;
@@ -274,26 +276,31 @@ namespace CalnoVo.ValvonixProfiles {
             get; set;
         }
         // [U.S.French], Localized Names, width=64
+        [Column("U.S.French")]
         [StringLength(64)]
         public string USFrench {
             get; set;
         }
         // [U.S.English], Localized Names, width=64
+        [Column("U.S.English")]
         [StringLength(64)]
         public string USEnglish {
             get; set;
         }
         // [English International], Localized Names, width=64
+        [Column("English International")]
         [StringLength(64)]
         public string EnglishInternational {
             get; set;
         }
         // [Español], Localized Names, width=64
+        [Column("Español")]
         [StringLength(64)]
         public string Spanish {
             get; set;
         }
         // [Italiano], Localized Names, width=64
+        [Column("Italiano")]
         [StringLength(64)]
         public string Italian {
             get; set;
@@ -314,11 +321,13 @@ namespace CalnoVo.ValvonixProfiles {
             get; set;
         }
         // [South Africa], Localized Names, width=64
+        [Column("South Africa")]
         [StringLength(64)]
         public string SouthAfrica {
             get; set;
         }
         // [Português], Localized Names, width=64
+        [Column("Português")]
         [StringLength(64)]
         public string Portuguese {
             get; set;
@@ -334,6 +343,7 @@ namespace CalnoVo.ValvonixProfiles {
             get; set;
         }
         // [Spanish Americas], Localized Names, width=255
+        [Column("Spanish Americas")]
         [StringLength(255)]
         public string SpanishAmericas {
             // Unlike the other two tables, Spanish Americas here allows 255 characters, not 64.
@@ -345,6 +355,7 @@ namespace CalnoVo.ValvonixProfiles {
             get; set;
         }
         // [Traditional Chinese (R.O.C)], Localized Names, width=255
+        [Column("Traditional Chinese (R.O.C)")]
         [StringLength(255)]
         public string TraditionalChinese {
             get; set;
@@ -360,6 +371,7 @@ namespace CalnoVo.ValvonixProfiles {
             get; set;
         }
         // [Brazil Portuguese], Localized Names, width=255
+        [Column("Brazil Portuguese")]
         [StringLength(255)]
         public string BrazilPortuguese {
             get; set;
