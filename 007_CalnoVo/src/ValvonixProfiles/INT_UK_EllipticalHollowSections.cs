@@ -180,6 +180,7 @@ namespace CalnoVo.ValvonixProfiles
         [System.ComponentModel.DataAnnotations.StringLength(64)]
         public string Nederlands { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("Français")]
         public string Francais { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
         public string Cesky { get; set; }
@@ -188,10 +189,13 @@ namespace CalnoVo.ValvonixProfiles
         [System.ComponentModel.DataAnnotations.StringLength(64)]
         public string Polish { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("US-Français")]
         public string USFrench { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("US-English")]
         public string USEnglish { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("English International")]
         public string EnglishInternational { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
         public string Spanish { get; set; }
@@ -204,6 +208,7 @@ namespace CalnoVo.ValvonixProfiles
         [System.ComponentModel.DataAnnotations.StringLength(64)]
         public string Greek { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("South Africa")]
         public string SouthAfrica { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(64)]
         public string Portuguese { get; set; }
@@ -215,16 +220,20 @@ namespace CalnoVo.ValvonixProfiles
         /// From here the name columns widen to varchar(255).
         /// </summary>
         [System.ComponentModel.DataAnnotations.StringLength(255)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("Spanish Americas")]
         public string SpanishAmericas { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(255)]
         public string Hungarian { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(255)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("Traditional Chinese")]
         public string TraditionalChinese { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(255)]
         public string Bulgarian { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(255)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("Türkçe")]
         public string Turkish { get; set; }
         [System.ComponentModel.DataAnnotations.StringLength(255)]
+        [System.ComponentModel.DataAnnotations.Schema.Column("Brazil Portuguese")]
         public string BrazilPortuguese { get; set; }
     }
 }
