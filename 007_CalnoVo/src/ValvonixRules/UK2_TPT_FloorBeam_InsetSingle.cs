@@ -10,13 +10,15 @@ namespace CalnoVo.ValvonixRules
     public class UK2_TPT_FloorBeam_InsetSingle
     {
         /// <summary>
-        /// Not the primary key. It is nullable and unmarked.
+        /// Not the primary key. The [Key] attributes are on FloorBeam, Type and Inverted.
         /// </summary>
         public Int16? Key { get; set; }
 
+        [Key, Column(Order = 0)]
         [StringLength(255)]
         public String FloorBeam { get; set; }
 
+        [Key, Column(Order = 1)]
         [StringLength(255)]
         public String Type { get; set; }
 
@@ -30,9 +32,9 @@ namespace CalnoVo.ValvonixRules
         public String Material { get; set; }
 
         /// <summary>
-        /// The sole key is the bool Inverted, which limits the table to two rows.
+        /// Inverted is part of the composite primary key together with FloorBeam and Type.
         /// </summary>
-        [Key]
+        [Key, Column(Order = 2)]
         public bool Inverted { get; set; }
 
         [StringLength(255)]
