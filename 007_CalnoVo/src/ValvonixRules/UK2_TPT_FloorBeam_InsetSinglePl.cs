@@ -11,13 +11,15 @@ namespace CalnoVo.ValvonixRules
     public class UK2_TPT_FloorBeam_InsetSinglePl
     {
         /// <summary>
-        /// Not the primary key. The key is Inverted below.
+        /// Not the primary key. The key is FloorBeam, Type and Inverted below.
         /// </summary>
         public Int16? Key { get; set; }
 
+        [Key, Column(Order = 0)]
         [StringLength(255)]
         public String FloorBeam { get; set; }
 
+        [Key, Column(Order = 1)]
         [StringLength(255)]
         public String Type { get; set; }
 
@@ -43,9 +45,9 @@ namespace CalnoVo.ValvonixRules
         public String Material { get; set; }
 
         /// <summary>
-        /// The bool primary key allows at most two rows, one for true and one for false.
+        /// Inverted is part of the composite primary key together with FloorBeam and Type.
         /// </summary>
-        [Key]
+        [Key, Column(Order = 2)]
         public bool Inverted { get; set; }
 
         public float? PltThk { get; set; }
