@@ -14,9 +14,11 @@ namespace CalnoVo.ValvonixRules
         /// </summary>
         public Int16? Key { get; set; }
 
+        [Key, Column(Order = 0)]
         [StringLength(255)]
         public String FloorBeam { get; set; }
 
+        [Key, Column(Order = 1)]
         [StringLength(255)]
         public String Type { get; set; }
 
@@ -27,10 +29,9 @@ namespace CalnoVo.ValvonixRules
         public String Material { get; set; }
 
         /// <summary>
-        /// The composite primary key is Inverted then CapPlateReqd. With two bools, at most four
-        /// rows can exist.
+        /// The composite primary key is FloorBeam, Type, Inverted then CapPlateReqd.
         /// </summary>
-        [Key, Column(Order = 0)]
+        [Key, Column(Order = 2)]
         public bool Inverted { get; set; }
 
         [StringLength(255)]
@@ -41,9 +42,9 @@ namespace CalnoVo.ValvonixRules
         public float? EndDistNonStd { get; set; }
 
         /// <summary>
-        /// Second key column, with order 1.
+        /// Last key column, with order 3.
         /// </summary>
-        [Key, Column(Order = 1)]
+        [Key, Column(Order = 3)]
         public bool CapPlateReqd { get; set; }
 
         public float? CapPlateThk { get; set; }
