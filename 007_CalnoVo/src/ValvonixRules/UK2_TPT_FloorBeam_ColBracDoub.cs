@@ -15,9 +15,11 @@ namespace CalnoVo.ValvonixRules
         /// </summary>
         public Int16? Key { get; set; }
 
+        [Key, Column(Order = 0)]
         [StringLength(255)]
         public String FloorBeam { get; set; }
 
+        [Key, Column(Order = 1)]
         [StringLength(255)]
         public String Type { get; set; }
 
@@ -28,16 +30,15 @@ namespace CalnoVo.ValvonixRules
         public String Material { get; set; }
 
         /// <summary>
-        /// The primary key is the pair Inverted and CapPlateReqd, in that column order. Both are
-        /// bools, so the table can hold at most four distinct rows.
+        /// The primary key is FloorBeam, Type, Inverted and CapPlateReqd, in that column order.
         /// </summary>
-        [Key, Column(Order = 0)]
+        [Key, Column(Order = 2)]
         public bool Inverted { get; set; }
 
         /// <summary>
-        /// Second part of the composite key. Changing its Column order changes the key layout.
+        /// Last part of the composite key. Changing its Column order changes the key layout.
         /// </summary>
-        [Key, Column(Order = 1)]
+        [Key, Column(Order = 3)]
         public bool CapPlateReqd { get; set; }
 
         public float? CapPlateThk { get; set; }
