@@ -74,4 +74,22 @@ public class ContextTests
             Assert.Contains("FROM [dbo].[ErrorTypes]", repo.Select(new All<CalnoVo.IxroZo.ErrorTypes>()).ToString());
         }
     }
+
+    [Fact]
+    public void ModelMapsStoredColumnNamesAndRuleKeys()
+    {
+        var builder = new DbModelBuilder(DbModelBuilderVersion.Latest);
+        builder.Entity<CalnoVo.ValvonixProfiles.INT_Jalvitix_Zeta_II>();
+        builder.Entity<CalnoVo.ValvonixRules.UK2_TPT_FloorBeam_InsetDouble>();
+        DbModel model = builder.Build(new DbProviderInfo("System.Data.SqlClient", "2008"));
+
+        var columns = model.StoreModel.EntityTypes.Single(e => e.Name == "INT_Jalvitix_Zeta_II").Properties.Select(p => p.Name).ToList();
+        Assert.Contains("Français", columns);
+        Assert.Contains("US-English", columns);
+        Assert.Contains("Türkçe", columns);
+        Assert.DoesNotContain("USEnglish", columns);
+
+        var key = model.StoreModel.EntityTypes.Single(e => e.Name == "UK2_TPT_FloorBeam_InsetDouble").KeyProperties.Select(p => p.Name);
+        Assert.Equal(new[] { "FloorBeam", "Type", "Inverted" }, key);
+    }
 }
