@@ -98,6 +98,33 @@ public class AnalyticalVolumesTests
         finally { File.Delete(file); }
     }
 
+    [Fact]
+    public void ImporterLoad_WithStatisticsDumpOn_FindsSpaces()
+    {
+        string file = Path.GetTempFileName();
+        try
+        {
+            Importer saved = StartBox(0);
+            Assert.True(Utils.ToXmlFile(saved.Model, file));
+
+            var imp = new Importer(saved.Model, file);
+            imp.setDebugMode("AV_DumpVoxelModelStatistics", true);
+            imp.Load();
+            Assert.Equal(2, imp.Model.GetNumSpaces());
+        }
+        finally { File.Delete(file); }
+    }
+
+    [Fact]
+    public void VoxelsAlongLine_StartOnFacePlane_FollowsTheLine()
+    {
+        var vbs = new VoxelizedBoundingSpace(0.5, new XYZ(0, 0, 0), new XYZ(4, 4, 4));
+        var start = new XYZ(vbs.MinXYZ.X + 3 * vbs.VoxelSize, 2.1, 2.2);   // on a plane between two voxel columns
+        var dir = new XYZ(0.8, 0.6, 0);
+        var expected = new[] { 0.05, 0.3, 0.7 }.Select(t => vbs.GetVoxelIdForPoint(start.X + t * dir.X, start.Y + t * dir.Y, start.Z)).ToList();
+        Assert.Equal(expected, new VoxelsAlongLineCollection(vbs, start, new UnitVector3D(dir)).Cast<int>().Take(3).ToList());
+    }
+
     // Minimal HTTP server on 127.0.0.1; the code's fixed host is reached through http_proxy.
     static TcpListener Serve(Func<string, Tuple<int, byte[]>> answer, List<string> paths)
     {
@@ -153,6 +180,42 @@ public class AnalyticalVolumesTests
             fail = true;
             var ex = Assert.Throws<InvalidOperationException>(() => new WeatherService().DownloadWeatherFiles(dir, "0", "0"));
             Assert.Equal("no station near", ex.Message);
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("http_proxy", oldProxy);
+            server.Stop();
+            Directory.Delete(dir, true);
+        }
+    }
+
+    [Fact]
+    public void WeatherService_DownloadsAgainIntoSameFolder_ReplacesItsFiles()
+    {
+        Func<string, byte[]> zipOf = text =>
+        {
+            var ms = new MemoryStream();
+            using (var za = new ZipArchive(ms, ZipArchiveMode.Create, true))
+            using (var w = new StreamWriter(za.CreateEntry("epw/station42.epw").Open()))
+                w.Write(text);
+            return ms.ToArray();
+        };
+        string epw = "LOCATION,First";
+        TcpListener server = Serve(p => p.StartsWith("/meta/v1/") ? Tuple.Create(200, Encoding.UTF8.GetBytes("{\"result\":[{\"id\":42,\"name\":\"A\"}]}"))
+            : Tuple.Create(200, zipOf(epw)), new List<string>());
+        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(dir);
+        string oldProxy = Environment.GetEnvironmentVariable("http_proxy");
+        Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/");
+        try
+        {
+            new WeatherService().DownloadWeatherFiles(dir, "51.5", "-0.1");
+            Assert.Equal("LOCATION,First", File.ReadAllText(Path.Combine(dir, "epw", "station42.epw")));
+
+            epw = "LOCATION,Second";
+            new WeatherService().DownloadWeatherFiles(dir, "51.5", "-0.1");
+            Assert.Equal("LOCATION,Second", File.ReadAllText(Path.Combine(dir, "epw", "station42.epw")));
+            Assert.False(File.Exists(Path.Combine(dir, "weather.zip")));
         }
         finally
         {
