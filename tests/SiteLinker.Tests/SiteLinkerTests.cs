@@ -84,6 +84,48 @@ namespace SiteLinker.Tests
         }
 
         [Fact]
+        public void Export_in_fractional_inches_declares_inches_for_the_inch_coordinates()
+        {
+            Document doc = new Application(null).CreateDocument("site.rvt");
+            using (Transaction t = new Transaction(doc, "units"))
+            {
+                t.Start();
+                Units units = new Units(UnitSystem.Imperial);
+                units.SetFormatOptions(UnitType.UT_Length, new FormatOptions(DisplayUnitType.DUT_FRACTIONAL_INCHES));
+                doc.SetUnits(units);
+                t.Commit();
+            }
+            TopographySurface topo = Topo(doc, 0);
+            string file = TempFile(".xml");
+
+            new SiteExportApp().ExportSiteElementsToLandXML(doc, new List<Element> { topo }, file);
+
+            XElement root = XDocument.Load(file).Root;
+            Assert.Equal("inch", (string)root.Element(Lx + "Units").Element(Lx + "Imperial").Attribute("linearUnit"));
+            var pnts = root.Descendants(Lx + "P").ToList();
+            Assert.Equal(new[] { 240.0, 120.0, 12.0 }, pnts[2].Value.Split(' ').Select(v => Math.Round(double.Parse(v, System.Globalization.CultureInfo.InvariantCulture), 6)));
+        }
+
+        [Fact]
+        public void Export_of_a_linked_surface_takes_its_phase_from_the_linked_document()
+        {
+            Document doc = new Application(null).CreateDocument("site.rvt");
+            doc.AddElement(new Phase("New Construction"));
+            Document linked = new Application(null).CreateDocument("linked.rvt");
+            ElementId existing = linked.AddElement(new Phase("Existing"));
+            TopographySurface topo = Topo(linked, 5);
+            topo.AddParameter("Phase Created", BuiltInParameter.PHASE_CREATED, StorageType.ElementId, existing);
+            Element link = new RevitLinkInstance(linked);
+            doc.AddElement(link);
+            string file = TempFile(".xml");
+
+            new SiteExportApp().ExportSiteElementsToLandXML(doc, new List<Element> { link }, file);
+
+            XElement surface = XDocument.Load(file).Root.Element(Lx + "Surfaces").Elements(Lx + "Surface").Single();
+            Assert.Equal("existing", (string)surface.Attribute("state"));
+        }
+
+        [Fact]
         public void Export_writes_nothing_without_site_elements_and_fails_on_an_element_without_geometry()
         {
             Document doc = new Application(null).CreateDocument("site.rvt");
@@ -133,6 +175,31 @@ namespace SiteLinker.Tests
             Assert.Equal(0.5, site.RotationAngle);
             Assert.True(site.CheckBoundingBox());
             Assert.False(Directory.Exists(Path.Combine(Path.GetTempPath(), Path.GetFileNameWithoutExtension(zip))));
+        }
+
+        [Fact]
+        public void Local_viewer_package_with_two_surfaces_gives_each_surface_only_its_own_points()
+        {
+            string zip = TempFile(".zip");
+            using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
+            using (StreamWriter w = new StreamWriter(archive.CreateEntry("package.xml").Open()))
+            {
+                w.Write("<LMVPackage unit=\"m\">" +
+                        "<Surface guid=\"s1\"><Item id=\"1\" name=\"Terrain\">" +
+                        "<V>0 0 0</V><V>10 0 0</V><V>10 10 1</V>" +
+                        "</Item></Surface>" +
+                        "<Surface guid=\"s2\"><Item id=\"2\" name=\"Pad\">" +
+                        "<V>20 0 0</V><V>30 0 0</V><V>30 10 0</V>" +
+                        "</Item></Surface></LMVPackage>");
+            }
+
+            LMVZipFile site = new LMVZipFile(zip);
+            site.Load();
+
+            SiteSurface pad = site.Surfaces.Single(s => s.Name == "Pad");
+            Assert.Equal(3, pad.Points.Count);
+            Assert.True(pad.Points[0].IsAlmostEqualTo(new XYZ(20, 0, 0)));
+            Assert.Equal(new[] { 0, 1, 2 }, pad.Faces.SelectMany(f => f.Indices));
         }
     }
 }
