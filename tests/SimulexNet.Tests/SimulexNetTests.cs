@@ -39,6 +39,22 @@ public class SimulexNetTests
     }
 
     [Fact]
+    public void ResultsManager_DefaultThatCannotBeCreatedFallsBackToTemp()
+    {
+        string old = Environment.CurrentDirectory;
+        Environment.CurrentDirectory = "/proc";   // no folder can be created here, so the default one fails
+        try
+        {
+            ResultsManager.SetResultsFolder("");
+            Assert.Equal(Path.GetTempPath() + @"\", ResultsManager.GetResultsFolder());
+        }
+        finally
+        {
+            Environment.CurrentDirectory = old;
+        }
+    }
+
+    [Fact]
     public void Util_ConvertsUnitsAndFloorNumbers()
     {
         Assert.Equal(0x1003, Util.FloorTypeNumMP(3));
