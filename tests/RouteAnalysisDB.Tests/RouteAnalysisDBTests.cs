@@ -76,6 +76,24 @@ public class RouteAnalysisDBTests
     }
 
     [Fact]
+    public void ElementDrawnOutsideZone_IsNoObstacle()
+    {
+        List<Wall> walls;
+        ViewPlan view = Plan(out walls, Box);
+        // Reaches from the floor to above the zone (0.5 to 7 ft) with no vertex inside it: a foot
+        // drawn at the floor in a corner and an edge at 8 ft across the whole room.
+        Element canopy = new Element { Category = Category.GetCategory(view.Document, BuiltInCategory.OST_GenericModel) };
+        canopy.HostPlanCurves.Add(Line.CreateBound(new XYZ(2, 20, 0), new XYZ(3, 20, 0)));
+        canopy.HostPlanCurves.Add(Line.CreateBound(new XYZ(15, 0.5, 8), new XYZ(15, 23.5, 8)));
+        view.Document.AddElement(canopy);
+        PathOfTravelCalculationStatus status;
+        PathOfTravel path = Route(view, new XYZ(6, 6, 0), new XYZ(24, 6, 0), out status);
+
+        Assert.Equal(PathOfTravelCalculationStatus.Success, status);
+        Assert.Equal(18, path.GetCurves().Sum(c => c.Length), 3);
+    }
+
+    [Fact]
     public void Adjustment_MovesPointOffObstacle()
     {
         List<LINE> lines = new List<LINE> { new LINE(0, 0, 2, 0) };   // metres
