@@ -506,7 +506,7 @@ namespace ASRepository
             if (bFound)
             {
                 var columnName = columns[iColumn]["COLUMN_NAME"].ToString();
-                object value = data ?? (object)DBNull.Value;
+                object value = data ?? DBNull.Value;
 
                 // truncate string to max length
 
@@ -648,7 +648,7 @@ namespace ASRepository
         static public bool DeleteLine(eDatabase db, string tablename, object key)
         {
             // A string key has its enclosing quotes stripped; a null key is sent as DBNull.
-            object keyValue = (key is string) ? (object)StripEnclosingQuotes((string)key) : (key ?? DBNull.Value);
+            object keyValue = (key is string) ? StripEnclosingQuotes((string)key) : (key ?? DBNull.Value);
 
             bool bFound = false;
             IDatabase database = DatabaseFactory.CreateDatabase();
