@@ -174,9 +174,9 @@ namespace Autodesk.RenreDex.ASSettings
         bool valueExist = false;
         // The stored Language must be an integer, or the cast throws. The default is 9 when
         // neither the user nor the machine value exists.
-        int languageId = (int)ASSettingsHandler.Instance.GetValue(ASSettingsPath_UserEnvironment, "Language", (int)9 /* English */, ref valueExist);
+        int languageId = (int)ASSettingsHandler.Instance.GetValue(ASSettingsPath_UserEnvironment, "Language", 9 /* English */, ref valueExist);
         if (!valueExist)
-          languageId = (int)ASSettingsHandler.Instance.GetValue(ASSettingsPath_MachineEnvironment, "Language", (int)9 /* English */, ref valueExist);
+          languageId = (int)ASSettingsHandler.Instance.GetValue(ASSettingsPath_MachineEnvironment, "Language", 9 /* English */, ref valueExist);
         return languageId;
       }
     }
@@ -259,7 +259,7 @@ namespace Autodesk.RenreDex.ASSettings
       // The default is the UI culture's LCID in hex without padding. For example, 1033 becomes
       // "409", matching the suffix in the product key names.
       string prodLangId = Thread.CurrentThread.CurrentUICulture.LCID.ToString("X"); ;
-      RegistryKey rk = Registry.CurrentUser.OpenSubKey(asRegRoot) as RegistryKey;
+      RegistryKey rk = Registry.CurrentUser.OpenSubKey(asRegRoot);
       if (rk != null)
       {
         prodLangId = rk.GetValue(asLastUsedLang, prodLangId) as string;
