@@ -282,8 +282,7 @@ namespace Autodesk.RenreDex.ASSettings
             // the prefix is stripped to leave "409".
             if (allProducts2020[i].StartsWith(asCurrVer))
             {
-              string lockVer2020 = asCurrVer;
-              prodLangId = allProducts2020[i].Replace(lockVer2020, "");
+              prodLangId = allProducts2020[i].Replace(asCurrVer, "");
               regValFound = true;
               break;
             }
