@@ -129,9 +129,7 @@ namespace ASRepositorySQLSrv
             contextParams.TryGetValue(RepositoryContextParameters.AS_CONTEXT_PROJECT_IDX, out projectIndex);
 
             // The context ID is the concatenation of the thread ID, the database structure, and the project index
-            string ctxId = Thread.CurrentThread.ManagedThreadId.ToString() + database.ToString() + projectIndex;
-
-            return ctxId;
+            return Thread.CurrentThread.ManagedThreadId.ToString() + database.ToString() + projectIndex;
         }
 
         public IDatabase GetDatabase()
