@@ -57,7 +57,7 @@ namespace MessageLogger
             // Any type text other than "Directive" parses as DataCompare, so unknown types are not
             // rejected.
             CodeEventType cet = ((("Directive" == xx[0])? CodeEventType.Directive: CodeEventType.DataCompare));
-            CodeEventDescriptor rv = new CodeEventDescriptor()
+            return new CodeEventDescriptor()
             {
                 CeType = cet,
                 ComponentName = xx[1],
@@ -66,7 +66,6 @@ namespace MessageLogger
                 EventData = xx[4] 
 
             };
-            return rv;
         }
 
         public static bool IsEventDescriptor(string s)
