@@ -42,28 +42,28 @@ namespace MessageLogger
         public static CodeEventDescriptor FromString(string serializedDesc)
         {
             // need to strip off separator if it starts with it
-            String sbgn = _sep.ToString();
-            if(serializedDesc.StartsWith(sbgn))
+            String leadingSeparator = _sep.ToString();
+            if(serializedDesc.StartsWith(leadingSeparator))
             {
-                serializedDesc = serializedDesc.Substring(sbgn.Length);
+                serializedDesc = serializedDesc.Substring(leadingSeparator.Length);
             }
             // A '$' inside any field adds a piece and makes the parse fail with null.
-            string[] xx = serializedDesc.Split(new Char[]{_sep});
+            string[] fields = serializedDesc.Split(new Char[]{_sep});
             // Exactly five fields are required; any other count returns null instead of throwing.
-            if(xx.Length != nSerializedProps )
+            if(fields.Length != nSerializedProps )
             {
                 return null;
             }
             // Any type text other than "Directive" parses as DataCompare, so unknown types are not
             // rejected.
-            CodeEventType cet = ((("Directive" == xx[0])? CodeEventType.Directive: CodeEventType.DataCompare));
+            CodeEventType cet = ((("Directive" == fields[0])? CodeEventType.Directive: CodeEventType.DataCompare));
             return new CodeEventDescriptor()
             {
                 CeType = cet,
-                ComponentName = xx[1],
-                ObjectId = xx[2],
-                MethodName = xx[3],
-                EventData = xx[4] 
+                ComponentName = fields[1],
+                ObjectId = fields[2],
+                MethodName = fields[3],
+                EventData = fields[4] 
 
             };
         }

@@ -36,8 +36,8 @@ namespace MessageLogger
                     // looked up beside this assembly, not beside the working directory.
                     string execPath  = Assembly.GetExecutingAssembly().Location.Substring
                         (0,Assembly.GetExecutingAssembly().Location.LastIndexOf(Path.DirectorySeparatorChar));
-                    string execPath1 = execPath+Path.DirectorySeparatorChar;
-                    string defLoggerConfig =  execPath1 + @"MessageLoggerDefault.config";
+                    string execPathWithSeparator = execPath+Path.DirectorySeparatorChar;
+                    string defLoggerConfig =  execPathWithSeparator + @"MessageLoggerDefault.config";
                     FileInfo fi = new FileInfo(defLoggerConfig);
                     // With no default file, log4net stays unconfigured and the logger still
                     // returns, but messages go nowhere.
