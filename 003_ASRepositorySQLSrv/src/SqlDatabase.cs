@@ -513,12 +513,12 @@ namespace ASRepositorySQLSrv
                     );
             }
 
-            string SQLiteCommandSchema = "CREATE TABLE {0} ({1}{2})";
+            string createTableCommandSchema = "CREATE TABLE {0} ({1}{2})";
 
             using (DbCommand command = connection.CreateCommand())
             {
                 command.CommandType = CommandType.Text;
-                command.CommandText = string.Format(SQLiteCommandSchema,
+                command.CommandText = string.Format(createTableCommandSchema,
                     quotedString,
                     string.Join(",", columnsNamesAndTypes.ToArray()),
                     pkString);
