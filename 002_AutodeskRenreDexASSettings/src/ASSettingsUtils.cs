@@ -196,24 +196,24 @@ namespace Autodesk.RenreDex.ASSettings
 
       // Reads the DataPath currently stored and appends the country folder. After one successful
       // call the stored path already ends in that folder, so each further call appends it again.
-      string AddCountrySuffixToPath = Path.Combine((string)ASSettingsHandler.Instance.GetValue(ASSettingsPath_MachineEnvironment,
+      string countryDataPath = Path.Combine((string)ASSettingsHandler.Instance.GetValue(ASSettingsPath_MachineEnvironment,
         asDataPathRegKey, ""), country);
-      bool isDataPath = System.IO.Directory.Exists(AddCountrySuffixToPath);
+      bool isDataPath = System.IO.Directory.Exists(countryDataPath);
       if (isDataPath)
       {
-        ASSettingsHandler.Instance.SetValue(ASSettingsPath_MachineEnvironment, asDataPathRegKey, AddCountrySuffixToPath);
+        ASSettingsHandler.Instance.SetValue(ASSettingsPath_MachineEnvironment, asDataPathRegKey, countryDataPath);
         // A language of -1 means nothing was read, so the stored Language is left as it is.
         if (language > -1) ASSettingsHandler.Instance.SetValue(ASSettingsPath_MachineEnvironment, asLanguageRegKey, language);
         if (!string.IsNullOrEmpty(regionKey)) ASSettingsHandler.Instance.SetValue(ASSettingsPath_MachineEnvironment, asRegionRegKey, regionKey);
       }
-      string configPath = Path.Combine(AddCountrySuffixToPath, "Configuration");
+      string configPath = Path.Combine(countryDataPath, "Configuration");
       if (Directory.Exists(configPath))
         ASSettingsHandler.Instance.SetValue(ASSettingsPath_MachineEnvironment, asDataConfigFilePathRegKey, configPath);
       else
         isDataPath = false; // to prevent retrying to an invalid path
 
       string xsltTransRelativePath = @"Shared\Support\Transformations";
-      string xsltTransformPath = Path.Combine(AddCountrySuffixToPath, xsltTransRelativePath);
+      string xsltTransformPath = Path.Combine(countryDataPath, xsltTransRelativePath);
       if (Directory.Exists(xsltTransformPath))
         ASSettingsHandler.Instance.SetValue(ASSettingsPath_MachineEnvironment, asXSLTTransformPathRegKey, xsltTransformPath);
       return isDataPath;
