@@ -112,8 +112,8 @@ namespace Autodesk.RenreDex.ASSettings
         {
             // Empty segments are dropped, so "A\\B" and "\A\B\" both mean "A\B". Missing subkeys
             // are created along the way.
-            var tmp = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
-            if (tmp.Count == 0)
+            var keyNames = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (keyNames.Count == 0)
             {
                 Entry e;
                 // Separators are removed from the value name, e.g. "x\y" is stored as "xy"; Get
@@ -127,19 +127,19 @@ namespace Autodesk.RenreDex.ASSettings
                 return;
             }
 
-            if (Subkeys.ContainsKey(tmp[0]))
+            if (Subkeys.ContainsKey(keyNames[0]))
             {
-                ASSettingsKey sKey = Subkeys[tmp[0]];
-                string subKey = GetNextKey(strKey, tmp[0]);
+                ASSettingsKey sKey = Subkeys[keyNames[0]];
+                string subKey = GetNextKey(strKey, keyNames[0]);
 
                 sKey.Add(subKey, strValue, type, val);
                 return;
             }
 
-            ASSettingsKey newKey = new ASSettingsKey(tmp[0]);
-            Subkeys.Add(tmp[0], newKey);
+            ASSettingsKey newKey = new ASSettingsKey(keyNames[0]);
+            Subkeys.Add(keyNames[0], newKey);
 
-            string key = GetNextKey(strKey, tmp[0]);
+            string key = GetNextKey(strKey, keyNames[0]);
             newKey.Add(key, strValue, type, val);
         }
 
@@ -154,8 +154,8 @@ namespace Autodesk.RenreDex.ASSettings
         internal string Get(string strKey, string strValue, out ValueType vt)
         {
             vt = ValueType.Unknown;
-            var tmp = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
-            if (tmp.Count == 0)
+            var keyNames = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (keyNames.Count == 0)
             {
                 strValue = strValue.Replace(Path.DirectorySeparatorChar.ToString(), "");
                 if (Values.ContainsKey(strValue))
@@ -166,10 +166,10 @@ namespace Autodesk.RenreDex.ASSettings
                 }
                 return null;
             }
-            if (Subkeys.ContainsKey(tmp[0]))
+            if (Subkeys.ContainsKey(keyNames[0]))
             {
-                ASSettingsKey sKey = Subkeys[tmp[0]];
-                string subKey = GetNextKey(strKey, tmp[0]);
+                ASSettingsKey sKey = Subkeys[keyNames[0]];
+                string subKey = GetNextKey(strKey, keyNames[0]);
 
                 return sKey.Get(subKey, strValue, out vt);
             }
@@ -180,21 +180,21 @@ namespace Autodesk.RenreDex.ASSettings
 
         internal void Remove(string strKey)
         {
-            var tmp = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            var keyNames = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
             // A single segment removes both a subkey and a value of that name.
-            if (tmp.Count == 1)
+            if (keyNames.Count == 1)
             {
-                if (Subkeys.ContainsKey(tmp[0])) Subkeys.Remove(tmp[0]);
-                if (Values.ContainsKey(tmp[0])) 
+                if (Subkeys.ContainsKey(keyNames[0])) Subkeys.Remove(keyNames[0]);
+                if (Values.ContainsKey(keyNames[0])) 
                 {
-                    Values.Remove(tmp[0]);
+                    Values.Remove(keyNames[0]);
                     return;
                 }
             }
-            else if (Subkeys.ContainsKey(tmp[0]))
+            else if (Subkeys.ContainsKey(keyNames[0]))
             {
-                ASSettingsKey sKey = Subkeys[tmp[0]];
-                string subKey = GetNextKey(strKey, tmp[0]);
+                ASSettingsKey sKey = Subkeys[keyNames[0]];
+                string subKey = GetNextKey(strKey, keyNames[0]);
 
                 sKey.Remove(subKey);
             }
@@ -202,18 +202,18 @@ namespace Autodesk.RenreDex.ASSettings
 
         internal List<string> GetAllChildKeyNames(string strKey, bool bLeafs)
         {
-            var tmp = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
-            if (tmp.Count == 0)
+            var keyNames = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (keyNames.Count == 0)
             {
                 // Returns bare names, not full paths.
                 if (bLeafs) return Values.Keys.ToList();
                 else return Subkeys.Keys.ToList();
             }
 
-            if (Subkeys.ContainsKey(tmp[0]))
+            if (Subkeys.ContainsKey(keyNames[0]))
             {
-                ASSettingsKey sKey = Subkeys[tmp[0]];
-                string subKey = GetNextKey(strKey, tmp[0]);
+                ASSettingsKey sKey = Subkeys[keyNames[0]];
+                string subKey = GetNextKey(strKey, keyNames[0]);
 
                 return sKey.GetAllChildKeyNames(subKey, bLeafs);
             }
@@ -223,8 +223,8 @@ namespace Autodesk.RenreDex.ASSettings
 
         internal void GetAllChildKeyNames(string strKey, string strFullPath, ref Dictionary<string, List<string>> dict)
         {
-            var tmp = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
-            if (tmp.Count == 0)
+            var keyNames = strKey.Split(new char[] { Path.DirectorySeparatorChar }, StringSplitOptions.RemoveEmptyEntries).ToList();
+            if (keyNames.Count == 0)
             {
                 foreach (var item in Subkeys.Keys)
                 {
@@ -243,11 +243,11 @@ namespace Autodesk.RenreDex.ASSettings
                 return;
             }
 
-            if (Subkeys.ContainsKey(tmp[0]))
+            if (Subkeys.ContainsKey(keyNames[0]))
             {
-                ASSettingsKey sKey = Subkeys[tmp[0]];
-                string subKey = GetNextKey(strKey, tmp[0]);
-                string currentFullPath = strFullPath + "\\" + tmp[0];
+                ASSettingsKey sKey = Subkeys[keyNames[0]];
+                string subKey = GetNextKey(strKey, keyNames[0]);
+                string currentFullPath = strFullPath + "\\" + keyNames[0];
 
                 sKey.GetAllChildKeyNames(subKey, currentFullPath, ref dict);
                 return;
