@@ -516,10 +516,10 @@ namespace ASRepository.Patch
 			bool retVal = true;
 			bool bTableExists = DatabaseAccess.DoesTableExists(dbid, ProjectsVersionTableName);
 
-			// bNoTable is true when the table already existed; after creating a new table the
+			// bTryUpdate stays true when the table already existed; after creating a new table the
 			// update is skipped because it can hold no rows yet.
-			bool bNoTable = true;
-			bool bUpdate = true;
+			bool bTryUpdate = true;
+			bool bInsert = true;
 			using DbCommandBuilder cmdBuilder = db.CreateCommandBuilder();
 			using (DbCommand cmd = db.CreateCommand())
 			{
@@ -531,7 +531,7 @@ namespace ASRepository.Patch
 						cmd.CommandText = $"CREATE TABLE [dbo].{cmdBuilder.QuoteIdentifier(ProjectsVersionTableName)} ([Attribute] NVARCHAR(255) NOT NULL, [Value] NVARCHAR(255) NULL, UNIQUE NONCLUSTERED([Attribute] ASC), " +
 							$"CONSTRAINT[PK_{ProjectsVersionTableName}] PRIMARY KEY CLUSTERED([Attribute] ASC))";
 						cmd.ExecuteNonQuery();
-						bNoTable = false;
+						bTryUpdate = false;
 					}
 					DbParameter valueParam = cmd.CreateParameter();
 					valueParam.ParameterName = $"@VALUE";
@@ -545,14 +545,14 @@ namespace ASRepository.Patch
 					attributeParam.Value = _projVer.Name;
 					cmd.Parameters.Add(attributeParam);
 
-					if (bNoTable)
+					if (bTryUpdate)
 					{
 						cmd.CommandText = $"UPDATE {cmdBuilder.QuoteIdentifier(ProjectsVersionTableName)} SET Value = @VALUE WHERE Attribute = @ATTRIBUTE";
 						// Insert only when the update touched no row, meaning this project had no
 						// entry yet.
-						bUpdate = cmd.ExecuteNonQuery() > 0 ? false : true;
+						bInsert = cmd.ExecuteNonQuery() > 0 ? false : true;
 					}
-					if (bUpdate)
+					if (bInsert)
 					{
 						cmd.CommandText = $"INSERT INTO {cmdBuilder.QuoteIdentifier(ProjectsVersionTableName)}(Attribute, Value) VALUES(@ATTRIBUTE, @VALUE)";
 						retVal = cmd.ExecuteNonQuery() > 0 ? true : false;
