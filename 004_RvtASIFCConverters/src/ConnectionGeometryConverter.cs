@@ -116,9 +116,9 @@ namespace RvtAS_IFC.Converters
             handle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcConnectionSurfaceGeometry);
 
             // SurfaceOnRelatingElement
-            var curve = SelectConverter.ToIFCAnyHandle(geom.SurfaceOnRelatingElement);
-            if (!IFCAnyHandleUtil.IsNullOrHasNoValue(curve))
-                IFCAnyHandleUtil.SetAttribute(handle, "SurfaceOnRelatingElement", curve);
+            var surfaceOnRelatingElement = SelectConverter.ToIFCAnyHandle(geom.SurfaceOnRelatingElement);
+            if (!IFCAnyHandleUtil.IsNullOrHasNoValue(surfaceOnRelatingElement))
+                IFCAnyHandleUtil.SetAttribute(handle, "SurfaceOnRelatingElement", surfaceOnRelatingElement);
 
             // SurfaceOnRelatedElement
             var surfaceOnRelatedElement = SelectConverter.ToIFCAnyHandle(geom.SurfaceOnRelatedElement);
@@ -138,9 +138,9 @@ namespace RvtAS_IFC.Converters
             handle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcConnectionPortGeometry);
 
             // LocationAtRelatingElement
-            var curve = SelectConverter.ToIFCAnyHandle(geom.LocationAtRelatingElement);
-            if (!IFCAnyHandleUtil.IsNullOrHasNoValue(curve))
-                IFCAnyHandleUtil.SetAttribute(handle, "LocationAtRelatingElement", curve);
+            var locationAtRelatingElement = SelectConverter.ToIFCAnyHandle(geom.LocationAtRelatingElement);
+            if (!IFCAnyHandleUtil.IsNullOrHasNoValue(locationAtRelatingElement))
+                IFCAnyHandleUtil.SetAttribute(handle, "LocationAtRelatingElement", locationAtRelatingElement);
 
             // LocationAtRelatedElement
             var locationAtRelatedElement = SelectConverter.ToIFCAnyHandle(geom.LocationAtRelatedElement);

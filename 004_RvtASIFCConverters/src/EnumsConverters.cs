@@ -14,16 +14,16 @@ namespace RvtAS_IFC.Converters
         /// <summary>
         /// Creates an IFCData enumeration from the name held by an IFC enumeration value
         /// </summary>
-        /// <param name="profile">The IFC enumeration value</param>
+        /// <param name="value">The IFC enumeration value</param>
         /// <returns>The IFCData enumeration, or null if the value holds no name</returns>
-        public static IFCData ToIFCEnumeration(this BaseType profile)
+        public static IFCData ToIFCEnumeration(this BaseType value)
         {
             // The enumeration name is read from the non-public instance field "ename" by
             // reflection. A type without that field yields null, so the caller's SetAttribute
             // receives null.
-            FieldInfo fieldInfo = profile.GetType().GetField("ename", BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo fieldInfo = value.GetType().GetField("ename", BindingFlags.Instance | BindingFlags.NonPublic);
             if (fieldInfo != null)
-                return IFCData.CreateEnumeration(fieldInfo.GetValue(profile).ToString());
+                return IFCData.CreateEnumeration(fieldInfo.GetValue(value).ToString());
             return null;
         }
     }

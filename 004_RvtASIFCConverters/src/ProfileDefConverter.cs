@@ -164,19 +164,19 @@ namespace RvtAS_IFC.Converters
 
             // The entity type created here decides which attribute names SetAttribute can take. It
             // must match the source subtype, or the top flange names below would not apply.
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcAsymmetricIShapeProfileDef);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcAsymmetricIShapeProfileDef);
             // Each optional source attribute is copied only when present. A null leaves the
             // attribute unset in the output rather than writing zero. A present value is cast to
             // REAL and then read, so a value of any other kind would throw at the cast result.
-            if (asymIShapeProfDef.TopFlangeWidth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "TopFlangeWidth", Utils.ToScaledLength((asymIShapeProfDef.TopFlangeWidth as EbInstanceModel.REAL).Value));
-            if (asymIShapeProfDef.TopFlangeThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "TopFlangeThickness", Utils.ToScaledLength((asymIShapeProfDef.TopFlangeThickness as EbInstanceModel.REAL).Value));
-            if (asymIShapeProfDef.TopFlangeFilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "TopFlangeFilletRadius", Utils.ToScaledLength((asymIShapeProfDef.TopFlangeFilletRadius as EbInstanceModel.REAL).Value));
-            if (asymIShapeProfDef.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInY", Utils.ToScaledLength((asymIShapeProfDef.CentreOfGravityInY as EbInstanceModel.REAL).Value));
-            SetIShapeProfileDef(asymIShapeProfDef, filletHandle);
+            if (asymIShapeProfDef.TopFlangeWidth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "TopFlangeWidth", Utils.ToScaledLength((asymIShapeProfDef.TopFlangeWidth as EbInstanceModel.REAL).Value));
+            if (asymIShapeProfDef.TopFlangeThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "TopFlangeThickness", Utils.ToScaledLength((asymIShapeProfDef.TopFlangeThickness as EbInstanceModel.REAL).Value));
+            if (asymIShapeProfDef.TopFlangeFilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "TopFlangeFilletRadius", Utils.ToScaledLength((asymIShapeProfDef.TopFlangeFilletRadius as EbInstanceModel.REAL).Value));
+            if (asymIShapeProfDef.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInY", Utils.ToScaledLength((asymIShapeProfDef.CentreOfGravityInY as EbInstanceModel.REAL).Value));
+            SetIShapeProfileDef(asymIShapeProfDef, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((asymIShapeProfDef as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((asymIShapeProfDef as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -191,25 +191,25 @@ namespace RvtAS_IFC.Converters
             // L, U, C, Z, T, crane rail, ellipse and trapezium profiles have no further subtypes
             // handled here. Each is built directly and finished with SetParameterizedProfileDef
             // for the inherited attributes.
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcLShapeProfileDef);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcLShapeProfileDef);
             // Each present value goes through Utils.ToScaledLength, so lengths in the output
             // follow the export's length scaling rather than the source units.
-            if (lShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Depth", Utils.ToScaledLength((lShapeProfile.Depth as EbInstanceModel.REAL).Value));
-            if (lShapeProfile.Width != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Width", Utils.ToScaledLength((lShapeProfile.Width as EbInstanceModel.REAL).Value));
-            if (lShapeProfile.Thickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Thickness", Utils.ToScaledLength((lShapeProfile.Thickness as EbInstanceModel.REAL).Value));
-            if (lShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FilletRadius", Utils.ToScaledLength((lShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
-            if (lShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "EdgeRadius", Utils.ToScaledLength((lShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
+            if (lShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Depth", Utils.ToScaledLength((lShapeProfile.Depth as EbInstanceModel.REAL).Value));
+            if (lShapeProfile.Width != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Width", Utils.ToScaledLength((lShapeProfile.Width as EbInstanceModel.REAL).Value));
+            if (lShapeProfile.Thickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Thickness", Utils.ToScaledLength((lShapeProfile.Thickness as EbInstanceModel.REAL).Value));
+            if (lShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FilletRadius", Utils.ToScaledLength((lShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
+            if (lShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "EdgeRadius", Utils.ToScaledLength((lShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
             // LegSlope is an angle, so it is copied without the length scaling.
-            if (lShapeProfile.LegSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "LegSlope", (lShapeProfile.LegSlope as EbInstanceModel.REAL).Value);
-            if (lShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInX", Utils.ToScaledLength((lShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
-            if (lShapeProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInY", Utils.ToScaledLength((lShapeProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
+            if (lShapeProfile.LegSlope != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "LegSlope", (lShapeProfile.LegSlope as EbInstanceModel.REAL).Value);
+            if (lShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInX", Utils.ToScaledLength((lShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
+            if (lShapeProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInY", Utils.ToScaledLength((lShapeProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
             // This runs after the shape's own attributes, so Position, ProfileType and ProfileName
             // end up on the same handle.
-            SetParameterizedProfileDef(lShapeProfile, filletHandle);
+            SetParameterizedProfileDef(lShapeProfile, profileHandle);
             
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((lShapeProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((lShapeProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -221,21 +221,21 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(uShapeProfile.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcUShapeProfileDef);
-            if (uShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Depth", Utils.ToScaledLength((uShapeProfile.Depth as EbInstanceModel.REAL).Value));
-            if (uShapeProfile.FlangeWidth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeWidth", Utils.ToScaledLength((uShapeProfile.FlangeWidth as EbInstanceModel.REAL).Value));
-            if (uShapeProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebThickness", Utils.ToScaledLength((uShapeProfile.WebThickness as EbInstanceModel.REAL).Value));
-            if (uShapeProfile.FlangeThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeThickness", Utils.ToScaledLength((uShapeProfile.FlangeThickness as EbInstanceModel.REAL).Value));
-            if (uShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FilletRadius", Utils.ToScaledLength((uShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
-            if (uShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "EdgeRadius", Utils.ToScaledLength((uShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcUShapeProfileDef);
+            if (uShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Depth", Utils.ToScaledLength((uShapeProfile.Depth as EbInstanceModel.REAL).Value));
+            if (uShapeProfile.FlangeWidth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeWidth", Utils.ToScaledLength((uShapeProfile.FlangeWidth as EbInstanceModel.REAL).Value));
+            if (uShapeProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WebThickness", Utils.ToScaledLength((uShapeProfile.WebThickness as EbInstanceModel.REAL).Value));
+            if (uShapeProfile.FlangeThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeThickness", Utils.ToScaledLength((uShapeProfile.FlangeThickness as EbInstanceModel.REAL).Value));
+            if (uShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FilletRadius", Utils.ToScaledLength((uShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
+            if (uShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "EdgeRadius", Utils.ToScaledLength((uShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
             // FlangeSlope is an angle, so it is copied without the length scaling.
-            if (uShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeSlope", (uShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value);
-            if (uShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInX", Utils.ToScaledLength((uShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(uShapeProfile, filletHandle);
+            if (uShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeSlope", (uShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value);
+            if (uShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInX", Utils.ToScaledLength((uShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(uShapeProfile, profileHandle);
             
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((uShapeProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((uShapeProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -247,18 +247,18 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(cShapeProfile.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCShapeProfileDef);
-            if (cShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Depth", Utils.ToScaledLength((cShapeProfile.Depth as EbInstanceModel.REAL).Value));
-            if (cShapeProfile.Width != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Width", Utils.ToScaledLength((cShapeProfile.Width as EbInstanceModel.REAL).Value));
-            if (cShapeProfile.WallThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WallThickness", Utils.ToScaledLength((cShapeProfile.WallThickness as EbInstanceModel.REAL).Value));
-            if (cShapeProfile.Girth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Girth", Utils.ToScaledLength((cShapeProfile.Girth as EbInstanceModel.REAL).Value));
-            if (cShapeProfile.InternalFilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "InternalFilletRadius", Utils.ToScaledLength((cShapeProfile.InternalFilletRadius as EbInstanceModel.REAL).Value));
-            if (cShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInX", Utils.ToScaledLength((cShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(cShapeProfile, filletHandle);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCShapeProfileDef);
+            if (cShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Depth", Utils.ToScaledLength((cShapeProfile.Depth as EbInstanceModel.REAL).Value));
+            if (cShapeProfile.Width != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Width", Utils.ToScaledLength((cShapeProfile.Width as EbInstanceModel.REAL).Value));
+            if (cShapeProfile.WallThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WallThickness", Utils.ToScaledLength((cShapeProfile.WallThickness as EbInstanceModel.REAL).Value));
+            if (cShapeProfile.Girth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Girth", Utils.ToScaledLength((cShapeProfile.Girth as EbInstanceModel.REAL).Value));
+            if (cShapeProfile.InternalFilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "InternalFilletRadius", Utils.ToScaledLength((cShapeProfile.InternalFilletRadius as EbInstanceModel.REAL).Value));
+            if (cShapeProfile.CentreOfGravityInX != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInX", Utils.ToScaledLength((cShapeProfile.CentreOfGravityInX as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(cShapeProfile, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((cShapeProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((cShapeProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -270,18 +270,18 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(zShapeProfile.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcZShapeProfileDef);
-            if (zShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Depth", Utils.ToScaledLength((zShapeProfile.Depth as EbInstanceModel.REAL).Value));
-            if (zShapeProfile.FlangeWidth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeWidth", Utils.ToScaledLength((zShapeProfile.FlangeWidth as EbInstanceModel.REAL).Value));
-            if (zShapeProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebThickness", Utils.ToScaledLength((zShapeProfile.WebThickness as EbInstanceModel.REAL).Value));
-            if (zShapeProfile.FlangeThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeThickness", Utils.ToScaledLength((zShapeProfile.FlangeThickness as EbInstanceModel.REAL).Value));
-            if (zShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FilletRadius", Utils.ToScaledLength((zShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
-            if (zShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "EdgeRadius", Utils.ToScaledLength((zShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(zShapeProfile, filletHandle);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcZShapeProfileDef);
+            if (zShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Depth", Utils.ToScaledLength((zShapeProfile.Depth as EbInstanceModel.REAL).Value));
+            if (zShapeProfile.FlangeWidth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeWidth", Utils.ToScaledLength((zShapeProfile.FlangeWidth as EbInstanceModel.REAL).Value));
+            if (zShapeProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WebThickness", Utils.ToScaledLength((zShapeProfile.WebThickness as EbInstanceModel.REAL).Value));
+            if (zShapeProfile.FlangeThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeThickness", Utils.ToScaledLength((zShapeProfile.FlangeThickness as EbInstanceModel.REAL).Value));
+            if (zShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FilletRadius", Utils.ToScaledLength((zShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
+            if (zShapeProfile.EdgeRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "EdgeRadius", Utils.ToScaledLength((zShapeProfile.EdgeRadius as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(zShapeProfile, profileHandle);
             
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((zShapeProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((zShapeProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -293,23 +293,23 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(tShapeProfile.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcTShapeProfileDef);
-            if (tShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Depth", Utils.ToScaledLength((tShapeProfile.Depth as EbInstanceModel.REAL).Value));
-            if (tShapeProfile.FlangeWidth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeWidth", Utils.ToScaledLength((tShapeProfile.FlangeWidth as EbInstanceModel.REAL).Value));
-            if (tShapeProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebThickness", Utils.ToScaledLength((tShapeProfile.WebThickness as EbInstanceModel.REAL).Value));
-            if (tShapeProfile.FlangeThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeThickness", Utils.ToScaledLength((tShapeProfile.FlangeThickness as EbInstanceModel.REAL).Value));
-            if (tShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FilletRadius", Utils.ToScaledLength((tShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
-            if (tShapeProfile.FlangeEdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeEdgeRadius", Utils.ToScaledLength((tShapeProfile.FlangeEdgeRadius as EbInstanceModel.REAL).Value));
-            if (tShapeProfile.WebEdgeRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebEdgeRadius", Utils.ToScaledLength((tShapeProfile.WebEdgeRadius as EbInstanceModel.REAL).Value));
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcTShapeProfileDef);
+            if (tShapeProfile.Depth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Depth", Utils.ToScaledLength((tShapeProfile.Depth as EbInstanceModel.REAL).Value));
+            if (tShapeProfile.FlangeWidth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeWidth", Utils.ToScaledLength((tShapeProfile.FlangeWidth as EbInstanceModel.REAL).Value));
+            if (tShapeProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WebThickness", Utils.ToScaledLength((tShapeProfile.WebThickness as EbInstanceModel.REAL).Value));
+            if (tShapeProfile.FlangeThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeThickness", Utils.ToScaledLength((tShapeProfile.FlangeThickness as EbInstanceModel.REAL).Value));
+            if (tShapeProfile.FilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FilletRadius", Utils.ToScaledLength((tShapeProfile.FilletRadius as EbInstanceModel.REAL).Value));
+            if (tShapeProfile.FlangeEdgeRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeEdgeRadius", Utils.ToScaledLength((tShapeProfile.FlangeEdgeRadius as EbInstanceModel.REAL).Value));
+            if (tShapeProfile.WebEdgeRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WebEdgeRadius", Utils.ToScaledLength((tShapeProfile.WebEdgeRadius as EbInstanceModel.REAL).Value));
             // Both slope values are angles, so they are copied without the length scaling.
-            if (tShapeProfile.WebSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebSlope", (tShapeProfile.WebSlope as EbInstanceModel.REAL).Value);
-            if (tShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "FlangeSlope", (tShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value);
-            if (tShapeProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInY", Utils.ToScaledLength((tShapeProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(tShapeProfile, filletHandle);
+            if (tShapeProfile.WebSlope != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WebSlope", (tShapeProfile.WebSlope as EbInstanceModel.REAL).Value);
+            if (tShapeProfile.FlangeSlope != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "FlangeSlope", (tShapeProfile.FlangeSlope as EbInstanceModel.REAL).Value);
+            if (tShapeProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInY", Utils.ToScaledLength((tShapeProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(tShapeProfile, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((tShapeProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((tShapeProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -323,21 +323,21 @@ namespace RvtAS_IFC.Converters
 
             // The F and A crane rail shapes are separate types with different attribute sets, so
             // each has its own converter and entity type.
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCraneRailFShapeProfileDef);
-            if (craneRailProfile.OverallHeight != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "OverallHeight", Utils.ToScaledLength((craneRailProfile.OverallHeight as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.HeadWidth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "HeadWidth", Utils.ToScaledLength((craneRailProfile.HeadWidth as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.Radius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Radius", Utils.ToScaledLength((craneRailProfile.Radius as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.HeadDepth2 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "HeadDepth2", Utils.ToScaledLength((craneRailProfile.HeadDepth2 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.HeadDepth3 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "HeadDepth3", Utils.ToScaledLength((craneRailProfile.HeadDepth3 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebThickness", Utils.ToScaledLength((craneRailProfile.WebThickness as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.BaseDepth1 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BaseDepth1", Utils.ToScaledLength((craneRailProfile.BaseDepth1 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.BaseDepth2 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BaseDepth2", Utils.ToScaledLength((craneRailProfile.BaseDepth2 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInY", Utils.ToScaledLength((craneRailProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(craneRailProfile, filletHandle);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCraneRailFShapeProfileDef);
+            if (craneRailProfile.OverallHeight != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "OverallHeight", Utils.ToScaledLength((craneRailProfile.OverallHeight as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.HeadWidth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "HeadWidth", Utils.ToScaledLength((craneRailProfile.HeadWidth as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.Radius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Radius", Utils.ToScaledLength((craneRailProfile.Radius as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.HeadDepth2 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "HeadDepth2", Utils.ToScaledLength((craneRailProfile.HeadDepth2 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.HeadDepth3 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "HeadDepth3", Utils.ToScaledLength((craneRailProfile.HeadDepth3 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WebThickness", Utils.ToScaledLength((craneRailProfile.WebThickness as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.BaseDepth1 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BaseDepth1", Utils.ToScaledLength((craneRailProfile.BaseDepth1 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.BaseDepth2 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BaseDepth2", Utils.ToScaledLength((craneRailProfile.BaseDepth2 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInY", Utils.ToScaledLength((craneRailProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(craneRailProfile, profileHandle);
             
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((craneRailProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((craneRailProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -349,24 +349,24 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(craneRailProfile.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCraneRailAShapeProfileDef);
-            if (craneRailProfile.OverallHeight != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "OverallHeight", Utils.ToScaledLength((craneRailProfile.OverallHeight as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.BaseWidth2 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BaseWidth2", Utils.ToScaledLength((craneRailProfile.BaseWidth2 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.Radius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "Radius", Utils.ToScaledLength((craneRailProfile.Radius as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.HeadWidth != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "HeadWidth", Utils.ToScaledLength((craneRailProfile.HeadWidth as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.HeadDepth2 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "HeadDepth2", Utils.ToScaledLength((craneRailProfile.HeadDepth2 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.HeadDepth3 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "HeadDepth3", Utils.ToScaledLength((craneRailProfile.HeadDepth3 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WebThickness", Utils.ToScaledLength((craneRailProfile.WebThickness as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.BaseWidth4 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BaseWidth4", Utils.ToScaledLength((craneRailProfile.BaseWidth4 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.BaseDepth1 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BaseDepth1", Utils.ToScaledLength((craneRailProfile.BaseDepth1 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.BaseDepth2 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BaseDepth2", Utils.ToScaledLength((craneRailProfile.BaseDepth2 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.BaseDepth3 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BaseDepth3", Utils.ToScaledLength((craneRailProfile.BaseDepth3 as EbInstanceModel.REAL).Value));
-            if (craneRailProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "CentreOfGravityInY", Utils.ToScaledLength((craneRailProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(craneRailProfile, filletHandle);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCraneRailAShapeProfileDef);
+            if (craneRailProfile.OverallHeight != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "OverallHeight", Utils.ToScaledLength((craneRailProfile.OverallHeight as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.BaseWidth2 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BaseWidth2", Utils.ToScaledLength((craneRailProfile.BaseWidth2 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.Radius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "Radius", Utils.ToScaledLength((craneRailProfile.Radius as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.HeadWidth != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "HeadWidth", Utils.ToScaledLength((craneRailProfile.HeadWidth as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.HeadDepth2 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "HeadDepth2", Utils.ToScaledLength((craneRailProfile.HeadDepth2 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.HeadDepth3 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "HeadDepth3", Utils.ToScaledLength((craneRailProfile.HeadDepth3 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.WebThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WebThickness", Utils.ToScaledLength((craneRailProfile.WebThickness as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.BaseWidth4 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BaseWidth4", Utils.ToScaledLength((craneRailProfile.BaseWidth4 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.BaseDepth1 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BaseDepth1", Utils.ToScaledLength((craneRailProfile.BaseDepth1 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.BaseDepth2 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BaseDepth2", Utils.ToScaledLength((craneRailProfile.BaseDepth2 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.BaseDepth3 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BaseDepth3", Utils.ToScaledLength((craneRailProfile.BaseDepth3 as EbInstanceModel.REAL).Value));
+            if (craneRailProfile.CentreOfGravityInY != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "CentreOfGravityInY", Utils.ToScaledLength((craneRailProfile.CentreOfGravityInY as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(craneRailProfile, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((craneRailProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((craneRailProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -405,13 +405,13 @@ namespace RvtAS_IFC.Converters
 
             // The hollow circle shares the circle setter, so Radius and the parameterized
             // attributes are added after WallThickness.
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCircleHollowProfileDef);
-            if (circleProfile.WallThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WallThickness", Utils.ToScaledLength((circleProfile.WallThickness as EbInstanceModel.REAL).Value));
-            SetCircleProfileDef(circleProfile, filletHandle);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcCircleHollowProfileDef);
+            if (circleProfile.WallThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WallThickness", Utils.ToScaledLength((circleProfile.WallThickness as EbInstanceModel.REAL).Value));
+            SetCircleProfileDef(circleProfile, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((circleProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((circleProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -423,14 +423,14 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(ellipseProfileDef.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcEllipseProfileDef);
-            if (ellipseProfileDef.SemiAxis1 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "SemiAxis1", Utils.ToScaledLength((ellipseProfileDef.SemiAxis1 as EbInstanceModel.REAL).Value));
-            if (ellipseProfileDef.SemiAxis2 != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "SemiAxis2", Utils.ToScaledLength((ellipseProfileDef.SemiAxis2 as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(ellipseProfileDef, filletHandle);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcEllipseProfileDef);
+            if (ellipseProfileDef.SemiAxis1 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "SemiAxis1", Utils.ToScaledLength((ellipseProfileDef.SemiAxis1 as EbInstanceModel.REAL).Value));
+            if (ellipseProfileDef.SemiAxis2 != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "SemiAxis2", Utils.ToScaledLength((ellipseProfileDef.SemiAxis2 as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(ellipseProfileDef, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((ellipseProfileDef as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((ellipseProfileDef as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -471,16 +471,16 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(rectangleProfile.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcRectangleHollowProfileDef);
-            if (rectangleProfile.WallThickness != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "WallThickness", Utils.ToScaledLength((rectangleProfile.WallThickness as EbInstanceModel.REAL).Value));
-            if (rectangleProfile.InnerFilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "InnerFilletRadius", Utils.ToScaledLength((rectangleProfile.InnerFilletRadius as EbInstanceModel.REAL).Value));
-            if (rectangleProfile.OuterFilletRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "OuterFilletRadius", Utils.ToScaledLength((rectangleProfile.OuterFilletRadius as EbInstanceModel.REAL).Value));
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcRectangleHollowProfileDef);
+            if (rectangleProfile.WallThickness != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "WallThickness", Utils.ToScaledLength((rectangleProfile.WallThickness as EbInstanceModel.REAL).Value));
+            if (rectangleProfile.InnerFilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "InnerFilletRadius", Utils.ToScaledLength((rectangleProfile.InnerFilletRadius as EbInstanceModel.REAL).Value));
+            if (rectangleProfile.OuterFilletRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "OuterFilletRadius", Utils.ToScaledLength((rectangleProfile.OuterFilletRadius as EbInstanceModel.REAL).Value));
             // The rectangle setter adds XDim, YDim, Position, type and name to the hollow entity.
-            SetRectangleProfileDef(rectangleProfile, filletHandle);
+            SetRectangleProfileDef(rectangleProfile, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((rectangleProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((rectangleProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -492,14 +492,14 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(rectangleProfile.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcRoundedRectangleProfileDef);
-            if (rectangleProfile.RoundingRadius != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "RoundingRadius", Utils.ToScaledLength((rectangleProfile.RoundingRadius as EbInstanceModel.REAL).Value));
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcRoundedRectangleProfileDef);
+            if (rectangleProfile.RoundingRadius != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "RoundingRadius", Utils.ToScaledLength((rectangleProfile.RoundingRadius as EbInstanceModel.REAL).Value));
             // The rectangle setter adds XDim, YDim, Position, type and name to the rounded entity.
-            SetRectangleProfileDef(rectangleProfile, filletHandle);
+            SetRectangleProfileDef(rectangleProfile, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((rectangleProfile as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((rectangleProfile as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>
@@ -511,18 +511,18 @@ namespace RvtAS_IFC.Converters
             IFCAnyHandle handle = ASExporter.GetHandleFromCache(trapezProfileDef.EIN);
             if (handle != null) return handle;
 
-            IFCAnyHandle filletHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcTrapeziumProfileDef);
+            IFCAnyHandle profileHandle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcTrapeziumProfileDef);
             // Offsets are scaled like the dimensions, so the trapezium keeps its shape at any
             // scale.
-            if (trapezProfileDef.BottomXDim != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "BottomXDim", Utils.ToScaledLength((trapezProfileDef.BottomXDim as EbInstanceModel.REAL).Value));
-            if (trapezProfileDef.TopXDim != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "TopXDim", Utils.ToScaledLength((trapezProfileDef.TopXDim as EbInstanceModel.REAL).Value));
-            if (trapezProfileDef.YDim != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "YDim", Utils.ToScaledLength((trapezProfileDef.YDim as EbInstanceModel.REAL).Value));
-            if (trapezProfileDef.TopXOffset != null) IFCAnyHandleUtil.SetAttribute(filletHandle, "TopXOffset", Utils.ToScaledLength((trapezProfileDef.TopXOffset as EbInstanceModel.REAL).Value));
-            SetParameterizedProfileDef(trapezProfileDef, filletHandle);
+            if (trapezProfileDef.BottomXDim != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "BottomXDim", Utils.ToScaledLength((trapezProfileDef.BottomXDim as EbInstanceModel.REAL).Value));
+            if (trapezProfileDef.TopXDim != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "TopXDim", Utils.ToScaledLength((trapezProfileDef.TopXDim as EbInstanceModel.REAL).Value));
+            if (trapezProfileDef.YDim != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "YDim", Utils.ToScaledLength((trapezProfileDef.YDim as EbInstanceModel.REAL).Value));
+            if (trapezProfileDef.TopXOffset != null) IFCAnyHandleUtil.SetAttribute(profileHandle, "TopXOffset", Utils.ToScaledLength((trapezProfileDef.TopXOffset as EbInstanceModel.REAL).Value));
+            SetParameterizedProfileDef(trapezProfileDef, profileHandle);
 
             // memorize the entity in a cache
-            ASExporter.RegisterToCache((trapezProfileDef as EbInstanceModel.P21Instance).EIN, filletHandle);
-            return filletHandle;
+            ASExporter.RegisterToCache((trapezProfileDef as EbInstanceModel.P21Instance).EIN, profileHandle);
+            return profileHandle;
         }
 
         /// <summary>

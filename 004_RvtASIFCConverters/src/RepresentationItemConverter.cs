@@ -585,11 +585,11 @@ namespace RvtAS_IFC.Converters
                 List<Autodesk.Revit.DB.IFC.IFCAnyHandle> Polygon = new List<Autodesk.Revit.DB.IFC.IFCAnyHandle>();
                 foreach (IfcCartesianPoint polyLoopPoint in polyLoop.Polygon)
                 {
-                    Autodesk.Revit.DB.IFC.IFCAnyHandle oeHnd = polyLoopPoint.ToIFCAnyHandle();
+                    Autodesk.Revit.DB.IFC.IFCAnyHandle pointHnd = polyLoopPoint.ToIFCAnyHandle();
                     // Points that fail to convert are dropped, so the written polygon may have
                     // fewer vertices than the source.
-                    if (!UTF.IFCAnyHandleUtil.IsNullOrHasNoValue(oeHnd))
-                        Polygon.Add(oeHnd);
+                    if (!UTF.IFCAnyHandleUtil.IsNullOrHasNoValue(pointHnd))
+                        Polygon.Add(pointHnd);
                 }
                 // Polygon is set only if at least one point survived.
                 if (Polygon.Count > 0)
@@ -873,9 +873,9 @@ namespace RvtAS_IFC.Converters
                 List<Autodesk.Revit.DB.IFC.IFCAnyHandle> FbsmFaces = new List<Autodesk.Revit.DB.IFC.IFCAnyHandle>();
                 foreach (IfcConnectedFaceSet connFaceSet in surfaceModel.FbsmFaces)
                 {
-                    Autodesk.Revit.DB.IFC.IFCAnyHandle oeHnd = connFaceSet.ToIFCAnyHandle();
-                    if (!UTF.IFCAnyHandleUtil.IsNullOrHasNoValue(oeHnd))
-                        FbsmFaces.Add(oeHnd);
+                    Autodesk.Revit.DB.IFC.IFCAnyHandle faceSetHnd = connFaceSet.ToIFCAnyHandle();
+                    if (!UTF.IFCAnyHandleUtil.IsNullOrHasNoValue(faceSetHnd))
+                        FbsmFaces.Add(faceSetHnd);
                 }
                 if (FbsmFaces.Count > 0)
                     UTF.IFCAnyHandleUtil.SetAttribute(ret, "FbsmFaces", FbsmFaces);
@@ -899,9 +899,9 @@ namespace RvtAS_IFC.Converters
                 List<Autodesk.Revit.DB.IFC.IFCAnyHandle> SbsmBoundary = new List<Autodesk.Revit.DB.IFC.IFCAnyHandle>();
                 foreach (IfcShell shell in surfaceModel.SbsmBoundary)
                 {
-                    Autodesk.Revit.DB.IFC.IFCAnyHandle oeHnd = shell.ToIFCAnyHandle();
-                    if (!UTF.IFCAnyHandleUtil.IsNullOrHasNoValue(oeHnd))
-                        SbsmBoundary.Add(oeHnd);
+                    Autodesk.Revit.DB.IFC.IFCAnyHandle shellHnd = shell.ToIFCAnyHandle();
+                    if (!UTF.IFCAnyHandleUtil.IsNullOrHasNoValue(shellHnd))
+                        SbsmBoundary.Add(shellHnd);
                 }
                 if (SbsmBoundary.Count > 0)
                     UTF.IFCAnyHandleUtil.SetAttribute(ret, "SbsmBoundary", SbsmBoundary);

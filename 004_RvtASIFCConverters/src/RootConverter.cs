@@ -428,11 +428,9 @@ namespace RvtAS_IFC.Converters
 			if (handle == null)
 			{
 				handle = IFCAnyHandleUtil.CreateInstance(ASExporter.EDMFile, IFCEntityType.IfcRelAssociatesDocument);
-				// The local is named classification, but it holds the converted RelatingDocument
-				// handle.
-				var classification = SelectConverter.ToIFCAnyHandle(rel.RelatingDocument);
-				if (!IFCAnyHandleUtil.IsNullOrHasNoValue(classification))
-					IFCAnyHandleUtil.SetAttribute(handle, "RelatingDocument", classification);
+				var document = SelectConverter.ToIFCAnyHandle(rel.RelatingDocument);
+				if (!IFCAnyHandleUtil.IsNullOrHasNoValue(document))
+					IFCAnyHandleUtil.SetAttribute(handle, "RelatingDocument", document);
 				SetRelAssociates(rel, handle);
 				ASExporter.RegisterToCache(rel.EIN, handle);
 			}

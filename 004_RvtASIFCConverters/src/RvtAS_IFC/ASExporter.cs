@@ -65,11 +65,9 @@ namespace RvtAS_IFC
             if (asDocument == null)
                 return;
 
-            // The elements found here are passed to RunIFCExport as its element list, despite the
-            // "exclude" name.
-            List<ObjectId> ifcExcludeElements = ConverterUtils.GetAllRelevantASElements(asDocument, false).ToList();
+            List<ObjectId> ifcExportElements = ConverterUtils.GetAllRelevantASElements(asDocument, false).ToList();
 
-            if (ifcExcludeElements != null && ifcExcludeElements.Count > 0)
+            if (ifcExportElements != null && ifcExportElements.Count > 0)
             {
                 // Initialize the file.
                 EDMFile = exporterIFC.GetFile();
@@ -123,7 +121,7 @@ namespace RvtAS_IFC
 
                 //here we get a [temporary] export of the AS elements which need processing
                 Dictionary<Autodesk.RenreDex.CADAccess.FilerObject, EbInstanceModel.P21Instance> structuralElementsP21 
-                    = ifcExport.RunIFCExport(ViewType.eFabrication, "", unitType, ifcExcludeElements);
+                    = ifcExport.RunIFCExport(ViewType.eFabrication, "", unitType, ifcExportElements);
 
                 //now we convert the steps resulted from the above export file to IFC Revit compacible
                 if (structuralElementsP21 != null)
