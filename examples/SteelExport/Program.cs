@@ -105,10 +105,10 @@ static class Program
 
         foreach (IFCAnyHandle h in file.GetInstances())
             Console.WriteLine(h);
-        foreach (var products in new[] { "IfcBeam", "IfcColumn", "IfcMember", "IfcPlate" }.SelectMany(t => file.GetInstances(t)))
+        foreach (var product in new[] { "IfcBeam", "IfcColumn", "IfcMember", "IfcPlate" }.SelectMany(t => file.GetInstances(t)))
         {
-            var id = ExporterCacheManager.HandleToElementCache.Find(products);
-            Console.WriteLine("#" + products.StepId + " " + products.TypeName + (id == ElementId.InvalidElementId ? " (engine only)" : " -> host element " + id.IntegerValue));
+            var id = ExporterCacheManager.HandleToElementCache.Find(product);
+            Console.WriteLine("#" + product.StepId + " " + product.TypeName + (id == ElementId.InvalidElementId ? " (engine only)" : " -> host element " + id.IntegerValue));
         }
         return 0;
     }
