@@ -96,9 +96,9 @@ namespace RvtAS_IFC.Converters
             }
             // RelativePlacement is converted after the transform so that the transformed values
             // are the ones written.
-            IFCAnyHandle handle1 = SelectConverter.ToIFCAnyHandle(placement.RelativePlacement);
-            if (!IFCAnyHandleUtil.IsNullOrHasNoValue(handle1))
-                Revit.IFC.Common.Utility.IFCAnyHandleUtil.SetAttribute(instance, "RelativePlacement", handle1);
+            IFCAnyHandle relativePlacement = SelectConverter.ToIFCAnyHandle(placement.RelativePlacement);
+            if (!IFCAnyHandleUtil.IsNullOrHasNoValue(relativePlacement))
+                Revit.IFC.Common.Utility.IFCAnyHandleUtil.SetAttribute(instance, "RelativePlacement", relativePlacement);
 
             ASExporter.RegisterToCache(placement.EIN, instance);
             return instance;
