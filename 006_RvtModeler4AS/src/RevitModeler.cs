@@ -239,13 +239,13 @@ namespace RvtModeler4AS
         // minusZ and Y = flippedX the frame stays right-handed, because (a × b) × a = b for unit a
         // perpendicular to b. The contour normal must be perpendicular to the axis; otherwise the
         // revolution cannot be built and kFailure is returned.
-        Frame f1 = new Frame(GeomConversion.ToXYZ(GeomConversion.ScaleToFeet(axisPoint)), minusZ, flippedX, minusY);   
+        Frame frame = new Frame(GeomConversion.ToXYZ(GeomConversion.ScaleToFeet(axisPoint)), minusZ, flippedX, minusY);   
         // Call Revit API to create 'Revolved' Geometry
         IList<CurveLoop> contours = new List<CurveLoop>();
         contours.Add(GeomConversion.ToCurveLoop(contour));
         // Sweeps from angle 0 to dAngle about the frame's Z axis. dAngle is passed through
         // unchanged, so it must be in radians.
-        m_body = GeometryCreationUtilities.CreateRevolvedGeometry(f1, contours, 0, dAngle);
+        m_body = GeometryCreationUtilities.CreateRevolvedGeometry(frame, contours, 0, dAngle);
 
         return ErrorCode.kOk;
       }
@@ -347,11 +347,11 @@ namespace RvtModeler4AS
           loop.Append(c);
         if (loop != null)
         {
-          var loops1 = new List<CurveLoop>();
-          loops1.Add(loop);
+          var profileLoops = new List<CurveLoop>();
+          profileLoops.Add(loop);
           SolidOptions opt = new SolidOptions(ElementId.InvalidElementId, ElementId.InvalidElementId);
           opt.ExtraFaceAndEdgeHistoryKey = m_nSolidReservedTag;
-          m_body = GeometryCreationUtilities.CreateExtrusionGeometry(loops1, GeomConversion.ToXYZ(axisVector),
+          m_body = GeometryCreationUtilities.CreateExtrusionGeometry(profileLoops, GeomConversion.ToXYZ(axisVector),
               GeomConversion.ScaleToFeet(axisLength),
               opt);
           if (m_body != null)
@@ -387,12 +387,12 @@ namespace RvtModeler4AS
           loop.Append(c);
         if (loop != null)
         {
-          var loops1 = new List<CurveLoop>();
-          loops1.Add(loop);
+          var profileLoops = new List<CurveLoop>();
+          profileLoops.Add(loop);
           var axisLength = axisVector.GetLength();
           SolidOptions opt = new SolidOptions(ElementId.InvalidElementId, ElementId.InvalidElementId);
           opt.ExtraFaceAndEdgeHistoryKey = m_nSolidReservedTag;
-          m_body = GeometryCreationUtilities.CreateExtrusionGeometry(loops1, GeomConversion.ToXYZ(normVolDir),
+          m_body = GeometryCreationUtilities.CreateExtrusionGeometry(profileLoops, GeomConversion.ToXYZ(normVolDir),
               GeomConversion.ScaleToFeet(axisLength),
               opt);
           if (m_body != null)
@@ -688,12 +688,12 @@ namespace RvtModeler4AS
               Polyline3d pl = GeomConversion.ToPolyline(cArray, true);
               if ((pl != null) && pl.IsValid)
               {
-                Point3d x1 = pl.GetClosestPointTo(ptOnPlane, out _);
-                var x2 = x1.DistanceTo(ptFt);
-                if (x2 < minDist)
+                Point3d pointOnLoop = pl.GetClosestPointTo(ptOnPlane, out _);
+                var distance = pointOnLoop.DistanceTo(ptFt);
+                if (distance < minDist)
                 { 
-                  minDist = x2;
-                  _nPt = GeomConversion.ToXYZ(x1);
+                  minDist = distance;
+                  _nPt = GeomConversion.ToXYZ(pointOnLoop);
                 }
               }
             }
