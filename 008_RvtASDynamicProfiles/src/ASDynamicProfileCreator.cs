@@ -106,12 +106,10 @@ namespace RvtASDynamicProfiles
                 // Each public property of the section is read by its name.
                 foreach (var prop in rvtSection.GetType().GetProperties())
                 {
-                    var propInf = prop as System.Reflection.PropertyInfo;
-                    var propName = propInf.Name;
-                    switch (propName)
+                    switch (prop.Name)
                     {
                         case "SectionArea":
-                            object secAreaObj = propInf.GetValue(rvtSection, null);
+                            object secAreaObj = prop.GetValue(rvtSection, null);
                             // A null or non-double value leaves the matching field at 0.0. The
                             // same rule applies to every property below.
                             if( secAreaObj == null || !(secAreaObj is double))
@@ -121,7 +119,7 @@ namespace RvtASDynamicProfiles
                             secArea = UnitUtils.ConvertFromInternalUnits((double)secAreaObj, DisplayUnitType.DUT_SQUARE_MILLIMETERS);
                             break;
                         case "ShearAreaStrongAxis":
-                            object shAreaSObj = propInf.GetValue(rvtSection, null);
+                            object shAreaSObj = prop.GetValue(rvtSection, null);
                             if (shAreaSObj == null || !(shAreaSObj is double))
                             {
                                 break;
@@ -129,7 +127,7 @@ namespace RvtASDynamicProfiles
                             shAreaS = UnitUtils.ConvertFromInternalUnits((double)shAreaSObj, DisplayUnitType.DUT_SQUARE_MILLIMETERS);
                             break;
                         case "ShearAreaWeakAxis":
-                            object shAreaWObj = propInf.GetValue(rvtSection, null);
+                            object shAreaWObj = prop.GetValue(rvtSection, null);
                             if (shAreaWObj == null || !(shAreaWObj is double))
                             {
                                 break;
@@ -137,7 +135,7 @@ namespace RvtASDynamicProfiles
                             shAreaW = UnitUtils.ConvertFromInternalUnits((double)shAreaWObj, DisplayUnitType.DUT_SQUARE_MILLIMETERS);
                             break;
                         case "ElasticModulusStrongAxis":
-                            object elModSSObj = propInf.GetValue(rvtSection, null);
+                            object elModSSObj = prop.GetValue(rvtSection, null);
                             if (elModSSObj == null || !(elModSSObj is double))
                             {
                                 break;
@@ -145,7 +143,7 @@ namespace RvtASDynamicProfiles
                             elModSS = UnitUtils.ConvertFromInternalUnits((double)elModSSObj, DisplayUnitType.DUT_CUBIC_MILLIMETERS);
                             break;
                         case "PlasticModulusStrongAxis":
-                            object plModSSObj = propInf.GetValue(rvtSection, null);
+                            object plModSSObj = prop.GetValue(rvtSection, null);
                             if (plModSSObj == null || !(plModSSObj is double))
                             {
                                 break;
@@ -153,7 +151,7 @@ namespace RvtASDynamicProfiles
                             plModSS = UnitUtils.ConvertFromInternalUnits((double)plModSSObj, DisplayUnitType.DUT_CUBIC_MILLIMETERS);
                             break;
                         case "PlasticModulusWeakAxis":
-                            object plModWSObj = propInf.GetValue(rvtSection, null);
+                            object plModWSObj = prop.GetValue(rvtSection, null);
                             if (plModWSObj == null || !(plModWSObj is double))
                             {
                                 break;
@@ -161,7 +159,7 @@ namespace RvtASDynamicProfiles
                             plModWS = UnitUtils.ConvertFromInternalUnits((double)plModWSObj, DisplayUnitType.DUT_CUBIC_MILLIMETERS);
                             break;
                         case "MomentOfInertiaStrongAxis":
-                            object inSSObj = propInf.GetValue(rvtSection, null);
+                            object inSSObj = prop.GetValue(rvtSection, null);
                             if (inSSObj == null || !(inSSObj is double))
                             {
                                 break;
@@ -169,7 +167,7 @@ namespace RvtASDynamicProfiles
                             inSS = UnitUtils.ConvertFromInternalUnits((double)inSSObj, DisplayUnitType.DUT_MILLIMETERS_TO_THE_FOURTH_POWER);
                             break;
                         case "CentroidHorizontal":
-                            object centerHObj = propInf.GetValue(rvtSection, null);
+                            object centerHObj = prop.GetValue(rvtSection, null);
                             if (centerHObj == null || !(centerHObj is double))
                             {
                                 break;
@@ -177,7 +175,7 @@ namespace RvtASDynamicProfiles
                             centroidH = UnitUtils.ConvertFromInternalUnits((double)centerHObj, DisplayUnitType.DUT_MILLIMETERS);
                             break;
                         case "CentroidVertical":
-                            object centerVObj = propInf.GetValue(rvtSection, null);
+                            object centerVObj = prop.GetValue(rvtSection, null);
                             if (centerVObj == null || !(centerVObj is double))
                             {
                                 break;
@@ -185,7 +183,7 @@ namespace RvtASDynamicProfiles
                             centroidV = UnitUtils.ConvertFromInternalUnits((double)centerVObj, DisplayUnitType.DUT_MILLIMETERS);
                             break;
                         case "Perimeter":
-                            object perimeterObj = propInf.GetValue(rvtSection, null);
+                            object perimeterObj = prop.GetValue(rvtSection, null);
                             if (perimeterObj == null || !(perimeterObj is double))
                             {
                                 break;
@@ -195,7 +193,7 @@ namespace RvtASDynamicProfiles
                             perimeter = UnitUtils.ConvertFromInternalUnits((double)perimeterObj, DisplayUnitType.DUT_SQUARE_METERS_PER_METER);
                             break;
                         case "NominalWeight":
-                            object weightObj = propInf.GetValue(rvtSection, null);
+                            object weightObj = prop.GetValue(rvtSection, null);
                             if (weightObj == null || !(weightObj is double))
                             {
                                 break;
@@ -786,7 +784,6 @@ namespace RvtASDynamicProfiles
                     b = UnitUtils.ConvertFromInternalUnits(section.Width, DisplayUnitType.DUT_MILLIMETERS);
                     tL = UnitUtils.ConvertFromInternalUnits(section.TopBendLength, DisplayUnitType.DUT_MILLIMETERS);
                 }
-                var shape = rvtSection.StructuralSectionShape;
                 var profType = new ProfileTypeSigma();
                 profType.H = h;
                 profType.Tf = t;
