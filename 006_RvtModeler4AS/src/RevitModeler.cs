@@ -939,10 +939,10 @@ namespace RvtModeler4AS
               for(int i=0; i<_pts.Count-1; i++)
               {
                 ln.Set(_pts[i], _pts[i + 1]);
-                var _temp = ln.DistanceTo(pt);
-                if (_temp < dist)
+                var chordDistance = ln.DistanceTo(pt);
+                if (chordDistance < dist)
                 { 
-                  dist = _temp;
+                  dist = chordDistance;
                   idx = i;
                 }
               }
