@@ -83,10 +83,10 @@ namespace CEACustomizedCtrls
                 checkBox.Margin = new Padding(0);
                 checkBox.Size = new Size(this.Width, RowHeight - 2);
                 checkBox.Checked = dashboardChart.IsVisible;
-                checkBox.Text = (string)dashboardChart.ChartName;
+                checkBox.Text = dashboardChart.ChartName;
                 // The picture file name rides in Tag so that GetChartList can rebuild each chart
                 // from the checkbox alone.
-                checkBox.Tag = (string)dashboardChart.PicFileName;
+                checkBox.Tag = dashboardChart.PicFileName;
                 checkBox.UseVisualStyleBackColor = true;
                 checkBox.MouseDown += new MouseEventHandler(MyMouseDown);
                 checkBox.MouseUp += new MouseEventHandler(MyMouseUp);

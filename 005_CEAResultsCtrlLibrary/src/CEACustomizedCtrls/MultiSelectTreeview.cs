@@ -220,7 +220,7 @@ namespace CEACustomizedCtrls
             // Tag bit 1 acts like a held Shift key and bit 16 like Ctrl, so code can force range
             // or toggle selection without a key. A non-int Tag makes the cast throw.
             if (FirstSelectedNode != null && ((Control.ModifierKeys & Keys.Shift) > 0
-                || (this.Tag != null && (((int)this.Tag & (int)1) > 0)))) // Extend selected
+                || (this.Tag != null && (((int)this.Tag & 1) > 0)))) // Extend selected
             {
                 List<TreeNode> newRetNodes = new List<TreeNode>();
                 List<TreeNode> newRetNodes2 = new List<TreeNode>();
@@ -273,7 +273,7 @@ namespace CEACustomizedCtrls
                 SelectedNodes = ret;
             }
             else if ((Control.ModifierKeys & Keys.Control) > 0
-                || (this.Tag != null && (((int)this.Tag & (int)16) > 0)))    // Toggle select
+                || (this.Tag != null && (((int)this.Tag & 16) > 0)))    // Toggle select
             {
                 // The selection is copied because the SelectedNodes setter clears the current list
                 // before adopting the new one. Editing m_SelectedNodes in place would lose every

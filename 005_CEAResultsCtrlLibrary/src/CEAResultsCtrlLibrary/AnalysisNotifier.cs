@@ -63,7 +63,7 @@ namespace CEAResultsCtrlLibrary
             for (int i = 1; i <= 10; i++)
             {
                 System.Threading.Thread.Sleep(160);
-                this.Opacity = (double)(i * 0.1f);    
+                this.Opacity = i * 0.1f;    
                 this.Update();
             }
 
@@ -189,7 +189,7 @@ namespace CEAResultsCtrlLibrary
                     // Opacity falls by 0.1 each tick from 0.9 down to 0.1. With Disappear starting
                     // at 10 and a 150 ms interval, the fade-out takes about 1.5 s before the form
                     // closes.
-                    this.Opacity = (double)(m_Disappear * .1f);
+                    this.Opacity = m_Disappear * .1f;
                     this.Update();
                 }
             }

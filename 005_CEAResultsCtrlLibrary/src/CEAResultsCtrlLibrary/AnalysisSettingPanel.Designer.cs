@@ -272,7 +272,7 @@ namespace CEAResultsCtrlLibrary
                 Bitmap thumbnailBitmap;
                 
                 thumbnailBitmap = bitmapRead;
-                picbox.Image = (Image)thumbnailBitmap;
+                picbox.Image = thumbnailBitmap;
 
                 if (picbox.Image.Height > DefaultPic_Height)
                     if (picbox.Image.Height == Pic_Height_max && picbox.Image.Width == Pic_Width_max)
