@@ -126,7 +126,7 @@ namespace EnergyAnalysis
         /// </summary>
         private void executeRunEnergyAnalysis(object sender, ExecutedEventArgs e)
         {
-            Autodesk.Revit.DB.Document doc = (e as Autodesk.Revit.UI.Events.CommandEventArgs).ActiveDocument;
+            Autodesk.Revit.DB.Document doc = e.ActiveDocument;
 
             if (doc == null) return;
 
