@@ -269,10 +269,7 @@ namespace CEAResultsCtrlLibrary
                 Bitmap bitmapRead = new Bitmap(orgImg);
                 orgImg.Dispose();
                 
-                Bitmap thumbnailBitmap;
-                
-                thumbnailBitmap = bitmapRead;
-                picbox.Image = thumbnailBitmap;
+                picbox.Image = bitmapRead;
 
                 if (picbox.Image.Height > DefaultPic_Height)
                     if (picbox.Image.Height == Pic_Height_max && picbox.Image.Width == Pic_Width_max)

@@ -5429,9 +5429,7 @@ namespace CEAResultsCtrlLibrary
 
         public override string GetProjectInvariants()
         {
-            String projString = "test,name|test2,name2";
-
-            return projString;
+            return "test,name|test2,name2";
         }
 
         public override bool CompareProjectInvariants(string dataString1, string dataString2)

@@ -608,8 +608,7 @@ namespace CEAResultsCtrlLibrary
             // Example: "...compItems=A|B" gives {"A","B"}. Without "compItems=" IndexOf returns -1
             // and Substring throws.
             string comparingItemsStr = abspath.Substring(abspath.IndexOf("compItems=")).Replace("compItems=", "");
-            string[] comparingRunNames = comparingItemsStr.Split('|');
-            return comparingRunNames;
+            return comparingItemsStr.Split('|');
         }
 
         /***********************************************
