@@ -90,9 +90,7 @@ namespace EnergyAnalysis
 
                 // Throws on any status other than OK; when the error body has a "message" field,
                 // that text is raised as a HandledServerException.
-                var result = _HandelResult(sendTask);
-
-                return result;
+                return _HandelResult(sendTask);
 
             }
         }

@@ -7,12 +7,11 @@ namespace EnergyAnalysis.Helpers
         public static string Get(string destinationUrl, string ssoUrl)
         {
             string signInUrl;
-            var ssoRootUrl = ssoUrl;
 
             using (var authority = new AccessAuthority())
             {
                 // signInUrl is passed by ref below and may be replaced by SignInlineGet.
-                signInUrl = $"{ssoRootUrl}/oAuth/OAuthRedirect";
+                signInUrl = $"{ssoUrl}/oAuth/OAuthRedirect";
 
                 var requestParams = new AccessAuthority.RequestParams();
                 // The destination is encoded twice. For example, "&" becomes "%26" and then
