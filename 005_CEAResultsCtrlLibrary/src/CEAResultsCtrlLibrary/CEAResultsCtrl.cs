@@ -3500,7 +3500,7 @@ namespace CEAResultsCtrlLibrary
                    Autodesk.Revit.UI.ContextualHelp(Autodesk.Revit.UI.ContextualHelpType.Url, localUrl);
                 contextHelp.Launch();
 
-                this.RecordAnalyticsTrackingEvent(20);
+                this.RecordAnalyticsTrackingEvent((int)googleAnalyticsTrackingCode.SolonHelp);
 
             }
             catch (Exception ex)
@@ -3807,7 +3807,7 @@ namespace CEAResultsCtrlLibrary
                     Process.Start(url);
                 }
 
-                this.RecordAnalyticsTrackingEvent(9);
+                this.RecordAnalyticsTrackingEvent((int)googleAnalyticsTrackingCode.EditDashboardButton);
             }
             catch (Exception ex)
             {
@@ -4204,7 +4204,7 @@ namespace CEAResultsCtrlLibrary
                 {
                     Process.Start(filePath);
                 }
-                this.RecordAnalyticsTrackingEvent(10);
+                this.RecordAnalyticsTrackingEvent((int)googleAnalyticsTrackingCode.OpenDesignReview);
             }
             catch (Exception ex)
             {
