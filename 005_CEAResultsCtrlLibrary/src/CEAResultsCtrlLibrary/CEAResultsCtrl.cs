@@ -1920,15 +1920,15 @@ namespace CEAResultsCtrlLibrary
         {
             // To get current state
             DashboardWebBrowserUtilities util = new DashboardWebBrowserUtilities(webBrowser_result);
-            var isSingleMode = !util.IsSingleMode;
-            var isNormalView = !util.IsInNormalView;
-            if (isNormalView)
+            var isCompareMode = !util.IsSingleMode;
+            var isDetailView = !util.IsInNormalView;
+            if (isDetailView)
             {
-                ExportDetailReport(util, isSingleMode);
+                ExportDetailReport(util, isCompareMode);
             }
             else
             {
-                if (isSingleMode)
+                if (isCompareMode)
                 {
                     ExportCompareReport();
                 }
