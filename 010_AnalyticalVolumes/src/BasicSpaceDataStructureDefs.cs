@@ -205,8 +205,7 @@ namespace AnalyticalVolumes
             }
 
             // HashSet.Add returns false for a duplicate id, which leaves the set unchanged.
-            bool voxelWasNotAlreadyPresent = m_voxelIds.Add(voxelId);
-            return voxelWasNotAlreadyPresent;
+            return m_voxelIds.Add(voxelId);
         }
         #endregion
 

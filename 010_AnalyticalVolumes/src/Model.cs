@@ -220,8 +220,7 @@ namespace AnalyticalVolumes
         /// <returns>Returns true if the debug mode is enabled</returns>
         public bool isDebugModeSet(string strDebugModeName)
         {
-            bool retVal = EnabledDebugModes.Contains(strDebugModeName);
-            return retVal;
+            return EnabledDebugModes.Contains(strDebugModeName);
         }
 
         public void setSystemZoneOutlineEnabled(bool value)
@@ -1044,8 +1043,7 @@ namespace AnalyticalVolumes
             double voxelSize = this.VoxelizedBoundingSpace.VoxelSize;
             // The volume counts whole voxels. For example, 1000 voxels of 0.5 give 1000 × 0.125 =
             // 125.
-            double volume = numberOfVoxels * voxelSize * voxelSize * voxelSize;
-            return volume;
+            return numberOfVoxels * voxelSize * voxelSize * voxelSize;
         }
         /// <summary>
         /// Get the bounding box (in meter) and the centroid (in meter) for a Space
@@ -1149,21 +1147,18 @@ namespace AnalyticalVolumes
         /// <note>It can not figure out the against ground thermal zones (id 0), of which voxels are eroded inwardly.</note>
         public List<int> GetThermalZonesFor3DPoint(XYZ point)
         {
-            List<int> group;
             int spaceId = GetSpaceIdFor3DPoint(point);
             if (spaceId != InvalidSpaceId())
             {
                 Space space = Spaces[spaceId];
                 if (space is ThermalZone)
                 {
-                    group = ((ThermalZone)space).Group;
-                    return group;
+                    return ((ThermalZone)space).Group;
                 }
             }
             // Outside a zone, the result is a single id, which is the invalid id for a point off
             // the grid or before spaces are computed.
-            group = new List<int> {spaceId};
-            return group;
+            return new List<int> {spaceId};
         }
         /// <summary>
         /// Get the total number of voxels that cover the model
@@ -1209,14 +1204,12 @@ namespace AnalyticalVolumes
                 {
                     throw new InvalidOperationException("IdentifyOrderedVoxelAnnotations returns invalid spaceId(s).");
                 }
-                // This is the same set object as results, so the union modifies the backward
-                // pass's set.
-                ISet<int> results2 = results;
-                results2.UnionWith(results1);
+                // The union adds to the backward pass's own set.
+                results.UnionWith(results1);
                 // The annotation of the element at the start point is always included in the
                 // result.
-                results2.Add(annotation);
-                return results2;
+                results.Add(annotation);
+                return results;
             }
             catch (ArgumentException e1)
             {

@@ -97,9 +97,7 @@ namespace AnalyticalVolumes
         public bool GetNegation(VoxelizedBoundingSpace vbs, int voxelId)
         {
             // The wrapped predicate is called each time, so its result is never cached.
-            bool predicateValue = _voxelPredicate(vbs, voxelId);
-            bool negatedPredicateValue = !predicateValue;
-            return negatedPredicateValue;
+            return !_voxelPredicate(vbs, voxelId);
         }
     }
 
@@ -142,8 +140,7 @@ namespace AnalyticalVolumes
             }
             // For a plain IEnumerable, Contains scans in order, so lookup time depends on the
             // collection type.
-            bool voxelIdIsInSet = _voxelIds.Contains(voxelId);
-            return voxelIdIsInSet;
+            return _voxelIds.Contains(voxelId);
         }
     }
 
@@ -214,16 +211,14 @@ namespace AnalyticalVolumes
 
         public bool IsVoxelIdValid(int voxelId)
         {
-            bool valid = ((0 <= voxelId) && (voxelId < _totalNumVoxels));
-            return valid;
+            return ((0 <= voxelId) && (voxelId < _totalNumVoxels));
         }
 
         public bool AreVoxelCoordinatesValid(int voxelCoordX, int voxelCoordY, int voxelCoordZ)
         {
-            bool valid = 0 <= voxelCoordX && voxelCoordX < _numVoxelsX &&
-                         0 <= voxelCoordY && voxelCoordY < _numVoxelsY &&
-                         0 <= voxelCoordZ && voxelCoordZ < _numVoxelsZ;
-            return valid;
+            return 0 <= voxelCoordX && voxelCoordX < _numVoxelsX &&
+                   0 <= voxelCoordY && voxelCoordY < _numVoxelsY &&
+                   0 <= voxelCoordZ && voxelCoordZ < _numVoxelsZ;
         }
 
         /// <summary>
@@ -242,9 +237,7 @@ namespace AnalyticalVolumes
             }
 
             // For a 4 x 3 x 2 grid, coordinates (1, 2, 1) give 1 + 2*4 + 1*12 = 21.
-            int voxelId = nX * _strideX + nY * _strideY + nZ * _strideZ;
-
-            return voxelId;
+            return nX * _strideX + nY * _strideY + nZ * _strideZ;
         }
 
         /// <summary>
@@ -323,8 +316,7 @@ namespace AnalyticalVolumes
                 return InvalidVoxelId;
             }
 
-            int voxelId1 = targetCoordinatizer.VoxelCoordinatesToId(newX, newY, newZ);
-            return voxelId1;
+            return targetCoordinatizer.VoxelCoordinatesToId(newX, newY, newZ);
         }
     }
 
@@ -590,8 +582,7 @@ namespace AnalyticalVolumes
         {
             // Each count is max - min + 1, e.g. min 2 and max 5 give 4. An empty box gives 0 on
             // some axis, so the product is 0.
-            int numVoxelsInBox = getNumVoxelsX() * getNumVoxelsY() * getNumVoxelsZ();
-            return numVoxelsInBox;
+            return getNumVoxelsX() * getNumVoxelsY() * getNumVoxelsZ();
         }
 
         /// <summary>
@@ -651,8 +642,7 @@ namespace AnalyticalVolumes
         {
             // Inverse of SplitKey only while secondHalfOfKey is under 2^20; overflow is not
             // checked.
-            int combinedKey = (firstHalfOfKey * keySplitter) + secondHalfOfKey;
-            return combinedKey;
+            return (firstHalfOfKey * keySplitter) + secondHalfOfKey;
         }
     }
 

@@ -47,8 +47,7 @@ namespace AnalyticalVolumes
         public List<int> Neighbors(int current)
         {
             // Neighbor lookup is left to the bounding space; this set plays no part in it.
-            var neighbors = _vbs.Neighbors(current);
-            return neighbors;
+            return _vbs.Neighbors(current);
         }
 
         private IVoxelizedBoundingSpace _vbs;

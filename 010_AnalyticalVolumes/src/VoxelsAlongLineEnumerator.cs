@@ -245,10 +245,8 @@ namespace AnalyticalVolumes
             // The plane above the containing voxel is used when moving in the positive direction
             // and Floor when moving negative. A point already on a plane moving negative returns
             // that same plane, giving a distance of zero.
-            double value = dirValue > 0 ? (Math.Floor((current - originValue) / gridSize) + 1) * gridSize
-                                        : Math.Floor((current - originValue) / gridSize) * gridSize;
-
-            return value;
+            return dirValue > 0 ? (Math.Floor((current - originValue) / gridSize) + 1) * gridSize
+                                : Math.Floor((current - originValue) / gridSize) * gridSize;
         }
 
         /// <summary>

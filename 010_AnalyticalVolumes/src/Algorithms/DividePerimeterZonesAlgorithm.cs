@@ -169,9 +169,8 @@ namespace AnalyticalVolumes.Algorithms
 			// Slices are stacked one after another from the bottom. Each piece joins the space
 			// that most of the voxels directly below it belong to, so the order must not be
 			// parallel.
-			Spaces dividedSpaces = dividedSpaceSlices.AsSequential().Aggregate<Spaces, Spaces>(null, (curDivSpaces, dividedSlice) =>
+			return dividedSpaceSlices.AsSequential().Aggregate<Spaces, Spaces>(null, (curDivSpaces, dividedSlice) =>
 				AssignDividedSliceToDividedSpaces(vbs, dividedSlice, ref topVoxelIdsToSpaceIds, ref curDivSpaces));
-			return dividedSpaces;
 		}
 
 		private static Dictionary<int, int> GetDivisionLineVoxelsToTurningPointMap(SortedSet<int> turningPointIdsForLevel, Dictionary<int, List<int>> turningPointIdsToDivLines)

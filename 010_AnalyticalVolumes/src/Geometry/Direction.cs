@@ -149,8 +149,7 @@ namespace AnalyticalVolumes.Geometry
 
         public override string ToString()
         {
-            string str = string.Format("dir[{0},{1},{2}]", (int)this.X, (int)this.Y, (int)this.Z);
-            return str;
+            return string.Format("dir[{0},{1},{2}]", (int)this.X, (int)this.Y, (int)this.Z);
         }
 
 

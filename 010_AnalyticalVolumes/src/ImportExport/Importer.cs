@@ -212,10 +212,7 @@ namespace AnalyticalVolumes.ImportExport
 
         public bool isDebugModeSet(string strDebugModeName)
         {
-            bool bContainsDebugMode =
-                this.EnabledDebugModes.Contains(strDebugModeName);
-
-            return bContainsDebugMode;
+            return this.EnabledDebugModes.Contains(strDebugModeName);
         }
 
 

@@ -117,8 +117,7 @@ namespace AnalyticalVolumes.Visualizers
         {
             // Row-major layout: X varies fastest, then Y, then Z. Example: StrideY 10, StrideZ
             // 100, (3,4,5) gives 543.
-            int nIdToFind = this.model.Vbs.StrideZ * nZ + this.model.Vbs.StrideY * nY + nX;
-            return nIdToFind;
+            return this.model.Vbs.StrideZ * nZ + this.model.Vbs.StrideY * nY + nX;
         }
 
         protected void GetVoxelCoordinatesFromVoxelId(int nId, ref List<int> anXYZCoordinates)
@@ -197,8 +196,7 @@ namespace AnalyticalVolumes.Visualizers
             // A space voxel whose space id is invalid is also reported as "B".
             object[] args = spaceID == Spaces.InvalidSpaceId ? argsForBoundVoxel : argsForSpaceVoxel;
 
-            string strResult = string.Format(voxelInfoFormat, args);
-            return strResult;
+            return string.Format(voxelInfoFormat, args);
         }
 
         public List<int> GetVoxelsFromVSpace(int spaceId,
