@@ -218,9 +218,7 @@ namespace RouteAnalysisUI.Settings
 			if (null == item)
 				return null;
 
-			var childControl =
-				FindControl<CheckBox>(item, "CategoryCheckControl");
-			return childControl;
+			return FindControl<CheckBox>(item, "CategoryCheckControl");
 
 		}
 
