@@ -255,10 +255,9 @@ namespace RouteAnalysisDB.Calculation
         /// </summary>
         private static FPOINT3D BitmapPixelToPoint(int pixelX, int pixelY, FPOINT3D bitmapCenter)
         {
-            FPOINT3D retVal = new FPOINT3D(bitmapCenter.X + ((float)pixelX - (float)BITMAP_SIZE_HALF) / 100.0f,
+            return new FPOINT3D(bitmapCenter.X + ((float)pixelX - (float)BITMAP_SIZE_HALF) / 100.0f,
                     bitmapCenter.Y - ((float)pixelY - (float)(BITMAP_SIZE_HALF)) / 100.0f,
                     0.0f);
-            return retVal;
         }
 
         /// <summary>

@@ -122,8 +122,7 @@ namespace RouteAnalysisDB.Utilities
             sfm.SetMeasurementNames(new List<string> { Resources.StringSchemaName });
 
             // Register new schema
-            int resultSchemaIndex = sfm.RegisterResult(resultSchema);
-            return resultSchemaIndex;
+            return sfm.RegisterResult(resultSchema);
         }
 
         /// <summary>
