@@ -36,13 +36,13 @@ namespace RouteAnalysisDB.Utilities
             // suit the settings check.
             return RouteAnalysisSettings.PathPointsAreTooClose(
                 new XYZ(
-                    Util.GetValInFeet((double)p1.X),
-                    Util.GetValInFeet((double)p1.Y),
+                    Util.GetValInFeet(p1.X),
+                    Util.GetValInFeet(p1.Y),
                     0
                 ),
                 new XYZ(
-                    Util.GetValInFeet((double)p2.X),
-                    Util.GetValInFeet((double)p2.Y),
+                    Util.GetValInFeet(p2.X),
+                    Util.GetValInFeet(p2.Y),
                     0),
                 doc,
                 tolerance

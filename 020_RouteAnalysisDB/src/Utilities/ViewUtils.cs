@@ -123,7 +123,7 @@ namespace RouteAnalysisDB.Utilities
             }
             // only gather categories that are experted in the document.Export GBXML dialog.
             if (
-                ((CategoryType)cate.CategoryType != CategoryType.Model) &&
+                (cate.CategoryType != CategoryType.Model) &&
                 cate.Id.IntegerValue != (int)BuiltInCategory.OST_MEPSpaceSeparationLines // a special Annotation that's also physical that we want to include here.
             )
             {
