@@ -698,7 +698,7 @@ namespace AnalyticalVolumes
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
         {
-            return (System.Collections.IEnumerator)GetEnumerator();
+            return GetEnumerator();
         }
 
         /// <summary>
