@@ -311,7 +311,7 @@ namespace AnalyticalVolumes
                     // minDist of their remaining distance.
                     if (MathUtils.AlmostEqual(_remainDistances[i], minDist))
                     {
-                        _moveDirection.SetValue(i, (_cosXYZ[i] < 0) ? (Move)(-1) : (Move)1);
+                        _moveDirection.SetValue(i, (_cosXYZ[i] < 0) ? Move.B : Move.F);
                         _remainDistances[i] = _spacings[i];
                     }
                     else
