@@ -30,7 +30,7 @@ namespace AnalyticalVolumes
             m_Set = hashSet;
         }
 
-        int GetOrSetCurrent()
+        int GetCurrent()
         {
             if( !m_init )
             {
@@ -45,7 +45,7 @@ namespace AnalyticalVolumes
         {
             get
             {
-                return GetOrSetCurrent();
+                return GetCurrent();
             }
         }
 
@@ -66,7 +66,7 @@ namespace AnalyticalVolumes
         {
             get
             {
-                return GetOrSetCurrent();
+                return GetCurrent();
             }
         }
 

@@ -180,12 +180,11 @@ namespace AnalyticalVolumes
             for( int i=0; i<m_numValues; ++i )
             {
                 int root = findKing(i);
-                // True when the element belongs in the output, even though the name suggests
-                // otherwise.
-                bool bNonRoot = ( root != i )
+                // True when the element belongs in the output.
+                bool bInUnion = ( root != i )
                                 || m_bWasMergeTarget[root];
 
-                if( !bNonRoot )
+                if( !bInUnion )
                 {
                     continue;
                 }
@@ -271,10 +270,10 @@ namespace AnalyticalVolumes
                 {
                     m_curObjRootIdxInternal = m_disjointSets.findKing(m_curObjIdxInternal);
 
-                    bool bNonRootElement = ( m_curObjRootIdxInternal != m_curObjIdxInternal )
-                                            || m_disjointSets.m_bWasMergeTarget[m_curObjRootIdxInternal];
+                    bool bInUnion = ( m_curObjRootIdxInternal != m_curObjIdxInternal )
+                                     || m_disjointSets.m_bWasMergeTarget[m_curObjRootIdxInternal];
 
-                    if( bNonRootElement )
+                    if( bInUnion )
                     {
                         break;
                     }

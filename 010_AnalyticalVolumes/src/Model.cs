@@ -1192,24 +1192,24 @@ namespace AnalyticalVolumes
             try
             {
                 bool ignoreFirst = true;
-                ISet<int> results = 
+                ISet<int> backwardResults = 
                 IdentifyOrderedVoxelAnnotationsSetReturn(startPoint, direction.ReverseCopy, ref ignoreFirst, out spaceId1);
                 if (AnalyticalVolumes.Spaces.InvalidSpaceId == spaceId1)
                 {
                     throw new InvalidOperationException("IdentifyOrderedVoxelAnnotations returns invalid spaceId(s).");
                 }
-                ISet<int> results1 =
+                ISet<int> forwardResults =
                 IdentifyOrderedVoxelAnnotationsSetReturn(startPoint, direction, ref ignoreFirst, out spaceId2);
                 if (AnalyticalVolumes.Spaces.InvalidSpaceId == spaceId2)
                 {
                     throw new InvalidOperationException("IdentifyOrderedVoxelAnnotations returns invalid spaceId(s).");
                 }
                 // The union adds to the backward pass's own set.
-                results.UnionWith(results1);
+                backwardResults.UnionWith(forwardResults);
                 // The annotation of the element at the start point is always included in the
                 // result.
-                results.Add(annotation);
-                return results;
+                backwardResults.Add(annotation);
+                return backwardResults;
             }
             catch (ArgumentException e1)
             {

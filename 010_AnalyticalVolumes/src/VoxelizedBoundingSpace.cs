@@ -165,17 +165,17 @@ namespace AnalyticalVolumes
             // Snaps each coordinate down to a multiple of the voxel size. The positive branch uses
             // Floor and the other branch uses negated Ceiling of the magnitude, so both round
             // toward minus infinity. With size 0.5, x = 1.3 gives 1.0 and x = -1.3 gives -1.5.
-            double twoD = x > 0 ? Math.Floor(Math.Abs(x) / _voxelSize) :
-                                    -Math.Ceiling(Math.Abs(x) / _voxelSize);
-            x = twoD * _voxelSize;
+            double voxelSteps = x > 0 ? Math.Floor(Math.Abs(x) / _voxelSize) :
+                                          -Math.Ceiling(Math.Abs(x) / _voxelSize);
+            x = voxelSteps * _voxelSize;
 
-            twoD = y > 0 ? Math.Floor(Math.Abs(y) / _voxelSize) :
-                            -Math.Ceiling(Math.Abs(y) / _voxelSize);
-            y = twoD * _voxelSize;
+            voxelSteps = y > 0 ? Math.Floor(Math.Abs(y) / _voxelSize) :
+                                  -Math.Ceiling(Math.Abs(y) / _voxelSize);
+            y = voxelSteps * _voxelSize;
 
-            twoD = z > 0 ? Math.Floor(Math.Abs(z) / _voxelSize) :
-                            -Math.Ceiling(Math.Abs(z) / _voxelSize);
-            z = twoD * _voxelSize;
+            voxelSteps = z > 0 ? Math.Floor(Math.Abs(z) / _voxelSize) :
+                                  -Math.Ceiling(Math.Abs(z) / _voxelSize);
+            z = voxelSteps * _voxelSize;
 
             return new XYZ(x, y, z);
         }
