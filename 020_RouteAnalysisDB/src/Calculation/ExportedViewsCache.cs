@@ -35,8 +35,8 @@ namespace RouteAnalysisDB.Calculation
     {
       var routeAnalysisSettings = RouteAnalysisSettings.GetRouteAnalysisSettings(view.Document);
       HashSet<Int32> ignoredCategories = new HashSet<Int32>();
-      bool lowerLevelObstaclesIgnored = false;
-      ViewUtils.GetIgnoredSettings(routeAnalysisSettings, out ignoredCategories, out lowerLevelObstaclesIgnored);
+      bool importsIgnored = false;
+      ViewUtils.GetIgnoredSettings(routeAnalysisSettings, out ignoredCategories, out importsIgnored);
 
       var result = new HashSet<ElementId>();
 
@@ -46,14 +46,14 @@ namespace RouteAnalysisDB.Calculation
       var viewLevelId = view.get_Parameter(BuiltInParameter.PLAN_VIEW_LEVEL).AsElementId();
       foreach (var elem in visibleElements.ToElements())
       {
-        Int32 elemLevelId;
         Int32 elemCategoryId;
+        Int32 elemSubCategoryId;
         BoundingBoxXYZ elemBoundingBox;
-        // An element counts as an obstacle only when QuickReject returns false. The level,
-        // category and bounding box it outputs are not used here.
-        var quickRejectCheckResult = ViewUtils.QuickReject(elem, lowerLevelObstaclesIgnored, ignoredCategories, viewLevelId,
+        // An element counts as an obstacle only when QuickReject returns false. The categories
+        // and bounding box it outputs are not used here.
+        var quickRejectCheckResult = ViewUtils.QuickReject(elem, importsIgnored, ignoredCategories, viewLevelId,
                                         routeAnalysisSettings.AnalysisZoneTopOffset, routeAnalysisSettings.AnalysisZoneBottomOffset,
-                                        out elemLevelId, out elemCategoryId, out elemBoundingBox);
+                                        out elemCategoryId, out elemSubCategoryId, out elemBoundingBox);
         if (!quickRejectCheckResult)
         {
           result.Add(elem.Id);
