@@ -166,8 +166,7 @@ namespace SiteLinker
         {
             FilteredElementCollector col = new FilteredElementCollector(doc);
             ElementCategoryFilter filter = new ElementCategoryFilter(BuiltInCategory.OST_Topography);
-            List<Element> rets = col.WherePasses(filter).Cast<Element>().ToList();
-            return rets;
+            return col.WherePasses(filter).Cast<Element>().ToList();
         }
 
         // custom command handler
