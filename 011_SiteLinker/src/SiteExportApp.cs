@@ -617,7 +617,7 @@ namespace SiteLinker
                     SitePoint point = new SitePoint(geoTriangle.get_Vertex(ii));
                     // Revit mesh vertex indices start at 0, while LandXML point ids start at 1.
                     // Mesh vertex 0 becomes P id 1, vertex 5 becomes id 6.
-                    point.Number = (uint)geoTriangle.get_Index(ii) + 1;
+                    point.Number = geoTriangle.get_Index(ii) + 1;
                     // The face stores the same 1-based number, which keeps F entries consistent
                     // with P ids.
                     itemTriangle.Indices.Add((int)point.Number);
