@@ -67,13 +67,11 @@ namespace ModelBrowserDB.C4R
 
             string modifiedBy = model.LastUserEdited;
 
-            SWCStatus stat = new SWCStatus()
+            return new SWCStatus()
             {
                 ModifiedDate = dt,
                 ModifiedBy = modifiedBy
             };
-
-            return stat;
         }
 
         // Function that will be called to update the Authorization header

@@ -38,9 +38,7 @@ namespace ModelBrowserDB.C4R
             }
 
             // Results are returned as JSON text with dates reduced to millisecond numbers.
-            string results = Utility.convertJSON(typeof(ModelVersionPublishResult), task.Result);
-
-            return results;
+            return Utility.convertJSON(typeof(ModelVersionPublishResult), task.Result);
         }
 
         /// <summary>
@@ -61,9 +59,7 @@ namespace ModelBrowserDB.C4R
                 throw new Exception("Failed to get model version publish info.");
             }
 
-            string results = Utility.convertJSON(typeof(ModelVersionPublishResult), task.Result);
-
-            return results;
+            return Utility.convertJSON(typeof(ModelVersionPublishResult), task.Result);
 
         }
     }
