@@ -47,7 +47,7 @@ namespace ModelBrowserDB
                     // and message are journaled when present.
                     if (task.Exception.InnerException != null)
                     {
-                        exception = task.Exception.InnerException as System.Exception;
+                        exception = task.Exception.InnerException;
                     }
                     JournalCollaborationStatus(caller, ("Unable to " + action + ", " + exception.GetType().FullName + ": '" + exception.Message + "'"));
                 }
