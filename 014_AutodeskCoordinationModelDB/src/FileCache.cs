@@ -4,7 +4,7 @@ using System.Text;
 using System;
 
 using Autodesk.Revit.Exceptions;
-using FileAccessException = Autodesk.Revit.Exceptions.IOException;
+using RevitIOException = Autodesk.Revit.Exceptions.IOException;
 
 namespace Autodesk.CoordinationModelDB
 {
@@ -224,7 +224,7 @@ namespace Autodesk.CoordinationModelDB
             // Creates every missing level in one call; nothing exists on disk before this point.
             Directory.CreateDirectory(m_fullPathToDirectoryForCopies);
          }
-         catch (FileAccessException e)
+         catch (RevitIOException e)
          {
             String message = e.Message;
             // On failure the flag stays false, so the add-in may call this method again.
@@ -352,7 +352,7 @@ namespace Autodesk.CoordinationModelDB
                // Remove the session sub-directories, from caching the first sub-directory in the order.
                cleanupDirectoriesHelper(m_firstNewSubdirectory, m_fullPathToFirstNewSubdirectory);
             }
-            catch (FileAccessException e)
+            catch (RevitIOException e)
             {
                String message = e.Message;
                CoordinationModelDBApplication.WriteJournalComment("CoordinationModel FileCache: I/O exception when cleaning up cache directories.");
@@ -592,7 +592,7 @@ namespace Autodesk.CoordinationModelDB
                }
                file.Delete();
             }
-            catch (FileAccessException e)
+            catch (RevitIOException e)
             {
                String message = e.Message;
                encounteredSomeFailure = true;
@@ -621,7 +621,7 @@ namespace Autodesk.CoordinationModelDB
             // Fails if anything above could not be deleted, since the directory is then not empty.
             dirInfo.Delete();
          }
-         catch (FileAccessException e)
+         catch (RevitIOException e)
          {
             String message = e.Message;
             encounteredSomeFailure = true;
@@ -649,7 +649,7 @@ namespace Autodesk.CoordinationModelDB
             // checks only that the name is free at that moment.
             File.Copy(fullPathFrom, fullPathTo);
          }
-         catch (FileAccessException e)
+         catch (RevitIOException e)
          {
             String message = e.Message;
             CoordinationModelDBApplication.WriteJournalComment("CoordinationModel FileCache: I/O exception when copying file: " + fullPathFrom);
@@ -688,7 +688,7 @@ namespace Autodesk.CoordinationModelDB
             }
             File.Delete(fullPath);
          }
-         catch (FileAccessException e)
+         catch (RevitIOException e)
          {
             String message = e.Message;
             CoordinationModelDBApplication.WriteJournalComment("CoordinationModel FileCache: I/O exception when deleting copy of file: " + origFullPathForMessage);
@@ -711,7 +711,7 @@ namespace Autodesk.CoordinationModelDB
             // that case instead of a zero size.
             return new Tuple<DateTime, long>(fileInfo.LastWriteTime, fileInfo.Length);
          }
-         catch (FileAccessException e)
+         catch (RevitIOException e)
          {
             String message = e.Message;
             CoordinationModelDBApplication.WriteJournalComment("CoordinationModel FileCache: I/O exception when accessing file: " + fullPath);
@@ -769,7 +769,7 @@ namespace Autodesk.CoordinationModelDB
                }
             }
          }
-         catch (FileAccessException e)
+         catch (RevitIOException e)
          {
             String message = e.Message;
          }
@@ -801,7 +801,7 @@ namespace Autodesk.CoordinationModelDB
                }
             }
          }
-         catch (FileAccessException e)
+         catch (RevitIOException e)
          {
             String message = e.Message;
          }
