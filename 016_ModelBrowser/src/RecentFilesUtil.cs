@@ -117,8 +117,7 @@ namespace ModelBrowser
                     ms.Read(imageBytes, 0, (int)ms.Length);
                     ms.Close();
 
-                    string base64String = Convert.ToBase64String(imageBytes);
-                    return base64String;
+                    return Convert.ToBase64String(imageBytes);
                 }
             }
             catch
