@@ -97,9 +97,9 @@ namespace ModelBrowser.WorksharingUI
         {
             // If a download fails, the failure is shown and the UI is dropped. A successful
             // download creates the UI only when none exists yet.
-            bool b1 = !successful;
+            bool downloadFailed = !successful;
 
-            if (b1)
+            if (downloadFailed)
             {
                 if (OpenUI != null)
                 {
