@@ -139,8 +139,8 @@ namespace BIM.Numbering.UI.Sorting
       MoveSortingFieldsUpCommand = new DelegateCommand((param) =>
       {
         List<ParameterSortingField> fieldsList = GetListOfFieldsFromParameter(param);
-        var unnecessaryField = fieldsList.Select(x => SortingFields.IndexOf(x)).OrderBy(x => x);
-        foreach (int fieldIndex in unnecessaryField)
+        var fieldIndices = fieldsList.Select(x => SortingFields.IndexOf(x)).OrderBy(x => x);
+        foreach (int fieldIndex in fieldIndices)
         {
           if (fieldIndex > 0)
           {
@@ -155,8 +155,8 @@ namespace BIM.Numbering.UI.Sorting
             return false;
           // The top-most selected index decides the result. For indices {0, 3}, up is disabled
           // even though 3 could move.
-          int maxIndex = fieldsList.Min(x => SortingFields.IndexOf(x));
-          return (maxIndex > 0);
+          int minIndex = fieldsList.Min(x => SortingFields.IndexOf(x));
+          return (minIndex > 0);
         }
       );
 
@@ -165,8 +165,8 @@ namespace BIM.Numbering.UI.Sorting
       MoveSortingFieldsDownCommand = new DelegateCommand((param) =>
       {
         List<ParameterSortingField> fieldsList = GetListOfFieldsFromParameter(param);
-        var unnecessaryField = fieldsList.Select(x => SortingFields.IndexOf(x)).OrderByDescending(x => x);
-        foreach (int fieldIndex in unnecessaryField)
+        var fieldIndices = fieldsList.Select(x => SortingFields.IndexOf(x)).OrderByDescending(x => x);
+        foreach (int fieldIndex in fieldIndices)
         {
           if (fieldIndex < (SortingFields.Count - 1))
           {
