@@ -5,7 +5,7 @@ using System.Windows.Input;
 namespace BIM.Numbering.UI.Sorting
 {
   /// <summary>
-  /// Interaction logic for SchemaRulesControl.xaml
+  /// Interaction logic for SchemaSortingRulesControl.xaml
   /// </summary>
   public partial class SchemaSortingRulesControl : UserControl
   {
