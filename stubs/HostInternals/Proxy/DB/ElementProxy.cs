@@ -25,7 +25,7 @@ namespace Autodesk.Revit.Proxy.DB
         /// <summary>
         /// Forgets the native element; a second call does nothing.
         /// </summary>
-        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             m_pNativeObject = null;
         }

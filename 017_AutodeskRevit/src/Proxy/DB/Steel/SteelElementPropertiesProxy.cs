@@ -28,9 +28,9 @@ internal class SteelElementPropertiesProxy : Autodesk.Revit.Proxy.DB.APIObjectPr
   }
 
   [HandleProcessCorruptedStateExceptions]
-  protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+  protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
     {
       try
       {

@@ -24,9 +24,9 @@ internal class LoadComponentProxy : System.IDisposable
   }
 
   [HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
     {
       this.ReleaseOnDispose();
     }

@@ -16,9 +16,9 @@ internal class StructuralConnectionApprovalTypeProxy : Autodesk.Revit.Proxy.DB.E
 
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
-    [MarshalAs(UnmanagedType.U1)] bool A_0)
+    [MarshalAs(UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
     {
       try
       {

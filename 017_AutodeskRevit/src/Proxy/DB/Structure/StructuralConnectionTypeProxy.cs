@@ -15,9 +15,9 @@ internal class StructuralConnectionTypeProxy : Autodesk.Revit.Proxy.DB.ElementTy
 
   [HandleProcessCorruptedStateExceptions]
   protected override void Dispose(
-    [MarshalAs(UnmanagedType.U1)] bool A_0)
+    [MarshalAs(UnmanagedType.U1)] bool disposing)
   {
-    if (A_0)
+    if (disposing)
     {
       try
       {

@@ -32,11 +32,11 @@ internal class StructuralConnectionsProviderRegistryProxy : System.IDisposable
   private void ReleaseOnFinalize() => this.ReleaseUnmanagedResources(false);
 
   [HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Only explicit dispose touches the weak reference, since it is a managed object that may
     // already be finalized.
-    if (A_0)
+    if (disposing)
     {
       try
       {

@@ -32,11 +32,11 @@ internal class StructuralElementDefinitionDataProxy : System.IDisposable
   private void ReleaseOnFinalize() => this.ReleaseUnmanagedResources(false);
 
   [HandleProcessCorruptedStateExceptions]
-  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+  protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // The weak reference is disposed only on the explicit path, since a finalizer must not touch
     // managed objects.
-    if (A_0)
+    if (disposing)
     {
       try
       {

@@ -30,7 +30,7 @@ namespace Autodesk.Revit.Proxy.DB.Structure.StructuralSections
             return m_pNativeObject;
         }
 
-        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             m_pNativeObject = null;
         }
