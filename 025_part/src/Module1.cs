@@ -38,7 +38,7 @@ internal partial class Module1
     /// Intentionally does nothing. It can be used where a release callback is required but nothing
     /// needs freeing.
     /// </summary>
-    internal static unsafe void ReleaseNothing(void* A_0)
+    internal static unsafe void ReleaseNothing(void* p)
     {
     }
 
@@ -443,7 +443,7 @@ internal partial class Module1
     /// Does nothing with either argument. It can stand in where a memory callback of this shape is
     /// required.
     /// </summary>
-    internal static unsafe void IgnoreMemoryOperation(ulong A_0, void* A_1)
+    internal static unsafe void IgnoreMemoryOperation(ulong size, void* p)
     {
     }
 
