@@ -411,14 +411,14 @@ internal partial class Module1
   /// <summary>
   /// 'scalar deleting destructor'
   /// </summary>
-  internal static unsafe void* DeleteImageTypeOptions(ImageTypeOptions* h, uint A_0)
+  internal static unsafe void* DeleteImageTypeOptions(ImageTypeOptions* h, uint flags)
   {
-    // This call always runs first, whatever the flags are. Only bit 0 of A_0 decides whether the
+    // This call always runs first, whatever the flags are. Only bit 0 of flags decides whether the
     // memory block is also freed afterwards.
     mua(h);
     // When bit 0 is clear, the object is torn down in place and its storage stays allocated. When
     // bit 0 is set, all 136 bytes are released.
-    if ((A_0 & 1) != 0)
+    if ((flags & 1) != 0)
     {
       operator_delete(h, 136ul);
     }
@@ -532,16 +532,16 @@ internal partial class Module1
   /// <summary>
   /// 'scalar deleting destructor'
   /// </summary>
-  internal static unsafe void* DeleteLinkLoadResult(LinkLoadResult* h, uint A_0)
+  internal static unsafe void* DeleteLinkLoadResult(LinkLoadResult* h, uint flags)
   {
     // This teardown call always runs before any freeing, so the object is never freed without it.
     nnx(h);
-    if ((A_0 & 1u) != 0u)
+    if ((flags & 1u) != 0u)
     {
       // Bit 2 (value 4) picks how the memory is released when bit 0 is set. If bit 2 is clear, muc
-      // is called. If bit 2 is set, operator_delete is called with a size of 232 bytes. With A_0
+      // is called. If bit 2 is set, operator_delete is called with a size of 232 bytes. With flags
       // equal to 0, nothing is freed. With 1, muc runs. With 5, the sized delete runs.
-      if ((A_0 & 4u) == 0u)
+      if ((flags & 4u) == 0u)
       {
         muc(h);
       }
@@ -702,16 +702,16 @@ internal partial class Module1
   /// <summary>
   /// 'scalar deleting destructor'
   /// </summary>
-  internal static unsafe void* DeleteLeader(Leader* h, uint A_0)
+  internal static unsafe void* DeleteLeader(Leader* h, uint flags)
   {
     // Same flag scheme as DeleteLinkLoadResult. nlp always runs first, bit 0 asks for the memory
     // to be freed, and bit 2 chooses between mtc and a sized delete of 144 bytes.
     nlp(h);
-    if ((A_0 & 1) != 0)
+    if ((flags & 1) != 0)
     {
-      // A_0 equal to 1 calls mtc, A_0 equal to 5 calls operator_delete with 144, and any value
+      // flags equal to 1 calls mtc, flags equal to 5 calls operator_delete with 144, and any value
       // with bit 0 clear frees nothing.
-      if ((A_0 & 4) == 0)
+      if ((flags & 4) == 0)
       {
         mtc(h);
       }
@@ -831,12 +831,12 @@ internal partial class Module1
   /// <summary>
   /// 'scalar deleting destructor'
   /// </summary>
-  internal static unsafe void* DeleteLightFamily(LightFamily* h, uint A_0)
+  internal static unsafe void* DeleteLightFamily(LightFamily* h, uint flags)
   {
-    // Bit 0 of A_0 decides whether the 32-byte block is freed after teardown. Any other bits are
+    // Bit 0 of flags decides whether the 32-byte block is freed after teardown. Any other bits are
     // ignored.
     nkx(h);
-    if ((A_0 & 1) != 0)
+    if ((flags & 1) != 0)
     {
       operator_delete(h, 32ul);
     }
@@ -888,11 +888,11 @@ internal partial class Module1
   /// <summary>
   /// 'scalar deleting destructor'
   /// </summary>
-  internal static unsafe void* DeleteLightGroupManager(LightGroupManager* h, uint A_0)
+  internal static unsafe void* DeleteLightGroupManager(LightGroupManager* h, uint flags)
   {
-    // The teardown always runs. The 24 bytes are released only when bit 0 of A_0 is set.
+    // The teardown always runs. The 24 bytes are released only when bit 0 of flags is set.
     mud(h);
-    if ((A_0 & 1) != 0)
+    if ((flags & 1) != 0)
     {
       operator_delete(h, 24ul);
     }
@@ -902,11 +902,11 @@ internal partial class Module1
   /// <summary>
   /// 'scalar deleting destructor'
   /// </summary>
-  internal static unsafe void* DeleteLightGroupProxy(LightGroupProxy* h, uint A_0)
+  internal static unsafe void* DeleteLightGroupProxy(LightGroupProxy* h, uint flags)
   {
-    // The teardown always runs. The 32 bytes are released only when bit 0 of A_0 is set.
+    // The teardown always runs. The 32 bytes are released only when bit 0 of flags is set.
     mue(h);
-    if ((A_0 & 1) != 0)
+    if ((flags & 1) != 0)
     {
       operator_delete(h, 32ul);
     }
@@ -977,12 +977,12 @@ internal partial class Module1
   /// <summary>
   /// 'scalar deleting destructor'
   /// </summary>
-  internal static unsafe void* DeleteLightType(LightType* h, uint A_0)
+  internal static unsafe void* DeleteLightType(LightType* h, uint flags)
   {
-    // The teardown always runs. The 24 bytes are released only when bit 0 of A_0 is set, and the
+    // The teardown always runs. The 24 bytes are released only when bit 0 of flags is set, and the
     // pointer is returned either way.
     njv(h);
-    if ((A_0 & 1) != 0)
+    if ((flags & 1) != 0)
     {
       operator_delete(h, 24ul);
     }

@@ -43,15 +43,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Destroys the object and frees its 16 bytes only when bit 0 of A_0 is set. Unlike the 72- and
+    /// Destroys the object and frees its 16 bytes only when bit 0 of flags is set. Unlike the 72- and
     /// 128-byte helpers, there is no bit 2 choice here; freeing always goes through the sized
     /// delete.
     /// </summary>
-    internal static unsafe void* DeleteFolderItemInfo(FolderItemInfo* h, uint A_0)
+    internal static unsafe void* DeleteFolderItemInfo(FolderItemInfo* h, uint flags)
     {
         // Must come before the delete, since the object cannot be used after its memory is freed.
         mrw(h);
-        if ((A_0 & 0x1u) != 0U)
+        if ((flags & 0x1u) != 0U)
         {
             delete((void*)h, 16UL);
         }
@@ -186,12 +186,12 @@ internal partial class Module1
 
     /// <summary>
     /// Same pattern as DeleteFolderItemInfo: msa runs first, and the 16-byte block is freed only
-    /// when bit 0 of A_0 is set.
+    /// when bit 0 of flags is set.
     /// </summary>
-    internal static unsafe void* DeleteCurveByPointsUtils(CurveByPointsUtils* h, uint A_0)
+    internal static unsafe void* DeleteCurveByPointsUtils(CurveByPointsUtils* h, uint flags)
     {
         msa(h);
-        if ((A_0 & 0x1u) != 0U)
+        if ((flags & 0x1u) != 0U)
         {
             delete((void*)h, 16UL);
         }
@@ -540,21 +540,21 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Destroys the object and, if asked, frees its memory. Bit 0 of A_0 decides whether memory is
-    /// freed at all; bit 2 then picks the routine that frees it. With A_0 = 0 the object is only
+    /// Destroys the object and, if asked, frees its memory. Bit 0 of flags decides whether memory is
+    /// freed at all; bit 2 then picks the routine that frees it. With flags = 0 the object is only
     /// destroyed and its storage is left to the caller.
     /// </summary>
-    internal static unsafe void* DeleteDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting* h, uint A_0)
+    internal static unsafe void* DeleteDimensionEqualityLabelFormatting(DimensionEqualityLabelFormatting* h, uint flags)
     {
         // Runs before any freeing, because the object must not be touched once its memory is
         // released.
         nwe(h);
-        if ((A_0 & 0x1u) != 0U)
+        if ((flags & 0x1u) != 0U)
         {
             // Bit 2 clear sends the pointer to mrq without a size; bit 2 set frees it through
-            // delete with the fixed size of 72 bytes. For example, A_0 = 1 takes the mrq path and
-            // A_0 = 5 takes the sized delete.
-            if ((A_0 & 0x4u) == 0U)
+            // delete with the fixed size of 72 bytes. For example, flags = 1 takes the mrq path and
+            // flags = 5 takes the sized delete.
+            if ((flags & 0x4u) == 0U)
             {
                 mrq((void*)h);
             }
@@ -730,15 +730,15 @@ internal partial class Module1
 
     /// <summary>
     /// Same flag rules as the other delete helpers: bit 0 frees memory, bit 2 chooses between mtk
-    /// and a sized delete of 128 bytes. A_0 = 0 destroys without freeing.
+    /// and a sized delete of 128 bytes. flags = 0 destroys without freeing.
     /// </summary>
-    internal static unsafe void* DeletePlane(Plane* h, uint A_0)
+    internal static unsafe void* DeletePlane(Plane* h, uint flags)
     {
         // Runs before the memory is released, so the object is still valid while it executes.
         mpg(h);
-        if ((A_0 & 0x1u) != 0U)
+        if ((flags & 0x1u) != 0U)
         {
-            if ((A_0 & 0x4u) == 0U)
+            if ((flags & 0x4u) == 0U)
             {
                 mtk((void*)h);
             }
