@@ -68,7 +68,7 @@ namespace Autodesk.Revit.UI
         internal void setupTooltip(string content, string expandedContent, ImageSource expandedImage)
         {
             m_toolTip = content;
-            m_item.ToolTip = new j.RibbonTooltipData(content, expandedContent, expandedImage);
+            m_item.ToolTip = new RibbonTooltipData(content, expandedContent, expandedImage);
         }
 
         public void SetContextualHelp(ContextualHelp contextualHelp)

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Media;
 
-namespace j
+namespace Autodesk.Revit.UI
 {
     /// <summary>
     /// Plain holder for the short tooltip text, the expanded text and the expanded image; any of
