@@ -136,7 +136,7 @@ internal class PlayerServer
                 newItemDescr.Status = PlayerItemDescriptor.ProcessingStatus.WaitForClean;
             }
 
-            if (msgDir.Count <= 5 && msgDir.ContainsKey("id") && msgDir.ContainsKey("path") && msgDir.ContainsKey("action"))
+            if (msgDir.Count <= PlayerItemKeys.MaxKeysAccepted && msgDir.ContainsKey("id") && msgDir.ContainsKey("path") && msgDir.ContainsKey("action"))
             {
                 newItemDescr = new PlayerItemDescriptor();
                 newItemDescr.Path = msgDir["path"];
