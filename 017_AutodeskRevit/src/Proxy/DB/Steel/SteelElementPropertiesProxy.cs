@@ -44,7 +44,7 @@ internal class SteelElementPropertiesProxy : Autodesk.Revit.Proxy.DB.APIObjectPr
         }
         finally
         {
-          ((IDisposable) this.m_wpRefObject).Dispose();
+          this.m_wpRefObject.Dispose();
         }
       }
     }

@@ -84,7 +84,7 @@ internal class LoadComponentProxy : System.IDisposable
   {
     this.Dispose(true);
     // Release has already happened, so the finalizer must not run it again.
-    GC.SuppressFinalize((object) this);
+    GC.SuppressFinalize(this);
   }
 
   protected unsafe LoadComponent* getNativeObject()

@@ -44,7 +44,7 @@ internal class StructuralConnectionsProviderRegistryProxy : System.IDisposable
       }
       finally
       {
-        ((IDisposable) this.m_wpRefObject).Dispose();
+        this.m_wpRefObject.Dispose();
       }
     }
     else
@@ -115,6 +115,6 @@ internal class StructuralConnectionsProviderRegistryProxy : System.IDisposable
   public void Dispose()
   {
     this.Dispose(true);
-    GC.SuppressFinalize((object) this);
+    GC.SuppressFinalize(this);
   }
 }

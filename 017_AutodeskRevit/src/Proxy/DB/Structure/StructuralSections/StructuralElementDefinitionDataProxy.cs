@@ -44,7 +44,7 @@ internal class StructuralElementDefinitionDataProxy : System.IDisposable
       }
       finally
       {
-        ((IDisposable) this.m_wpRefObject).Dispose();
+        this.m_wpRefObject.Dispose();
       }
     }
     else
@@ -111,6 +111,6 @@ internal class StructuralElementDefinitionDataProxy : System.IDisposable
   public void Dispose()
   {
     this.Dispose(true);
-    GC.SuppressFinalize((object) this);
+    GC.SuppressFinalize(this);
   }
 }
