@@ -88,12 +88,12 @@ internal class SteelElementPropertiesProxy : Autodesk.Revit.Proxy.DB.APIObjectPr
       else if (Module1.jtv())
       {
         SteelElementCell* pOwnedObject3 = this.m_pOwnedObject;
-        SteelElementCell* numPtr2;
-        SteelElementCell* numPtr3 = numPtr2 = pOwnedObject3;
-        if ((IntPtr) numPtr2 != IntPtr.Zero)
+        SteelElementCell* checkedObject;
+        SteelElementCell* objectToFree = checkedObject = pOwnedObject3;
+        if ((IntPtr) checkedObject != IntPtr.Zero)
         {
-          Module1.jpv(numPtr3);
-          Module1.irj((void*) numPtr3);
+          Module1.jpv(objectToFree);
+          Module1.irj((void*) objectToFree);
         }
       }
       // Clearing the pointer keeps the cell from being freed twice.
@@ -108,16 +108,16 @@ internal class SteelElementPropertiesProxy : Autodesk.Revit.Proxy.DB.APIObjectPr
   protected unsafe SteelElementCell* getNativeObject()
   {
     SteelElementCell* pOwnedObject = this.m_pOwnedObject;
-    SteelElementCell* numPtr;
+    SteelElementCell* steelElementCell;
     if ((IntPtr) pOwnedObject != IntPtr.Zero)
     {
-      numPtr = pOwnedObject;
+      steelElementCell = pOwnedObject;
     }
     else
     {
-      numPtr = this.m_wpRefObject.getValidPtr();
+      steelElementCell = this.m_wpRefObject.getValidPtr();
     }
-    return numPtr;
+    return steelElementCell;
   }
 
   internal unsafe SteelElementCell* getNativeObjectAsSteelElementCell()

@@ -67,12 +67,12 @@ internal class LoadComponentProxy : System.IDisposable
       else if (Module1.jtv())
       {
         LoadComponent* pOwnedObject3 = this.m_pOwnedObject;
-        LoadComponent* numPtr2;
-        LoadComponent* numPtr3 = numPtr2 = pOwnedObject3;
-        if ((IntPtr) numPtr2 != IntPtr.Zero)
+        LoadComponent* checkedObject;
+        LoadComponent* objectToFree = checkedObject = pOwnedObject3;
+        if ((IntPtr) checkedObject != IntPtr.Zero)
         {
-          Module1.jqv(numPtr3);
-          Module1.delete((void*) numPtr3, 16UL);
+          Module1.jqv(objectToFree);
+          Module1.delete((void*) objectToFree, 16UL);
         }
       }
       // Clearing the pointer stops a later dispose or finalize from freeing the object twice.

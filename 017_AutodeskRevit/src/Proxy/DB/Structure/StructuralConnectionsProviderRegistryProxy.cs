@@ -76,12 +76,12 @@ internal class StructuralConnectionsProviderRegistryProxy : System.IDisposable
       else if (Module1.jtv())
       {
         StructuralConnectionsProviderRegistry* pOwnedObject4 = this.m_pOwnedObject;
-        StructuralConnectionsProviderRegistry* numPtr;
-        StructuralConnectionsProviderRegistry* numPtr1 = numPtr = pOwnedObject4;
-        if ((IntPtr) numPtr != IntPtr.Zero)
+        StructuralConnectionsProviderRegistry* checkedObject;
+        StructuralConnectionsProviderRegistry* objectToFree = checkedObject = pOwnedObject4;
+        if ((IntPtr) checkedObject != IntPtr.Zero)
         {
-          Module1.jnq(numPtr1);
-          Module1.delete((void*) numPtr1, 32UL);
+          Module1.jnq(objectToFree);
+          Module1.delete((void*) objectToFree, 32UL);
         }
       }
       // A zero pointer marks the registry as released, making further calls do nothing.

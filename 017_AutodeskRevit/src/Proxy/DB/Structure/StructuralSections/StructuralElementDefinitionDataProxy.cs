@@ -75,12 +75,12 @@ internal class StructuralElementDefinitionDataProxy : System.IDisposable
       else if (Module1.jtv())
       {
         StructuralElementDefinitionData* pOwnedObject4 = this.m_pOwnedObject;
-        StructuralElementDefinitionData* numPtr;
-        StructuralElementDefinitionData* numPtr1 = numPtr = pOwnedObject4;
-        if ((IntPtr) numPtr != IntPtr.Zero)
+        StructuralElementDefinitionData* checkedObject;
+        StructuralElementDefinitionData* objectToFree = checkedObject = pOwnedObject4;
+        if ((IntPtr) checkedObject != IntPtr.Zero)
         {
-          Module1.jdh(numPtr1);
-          Module1.delete((void*) numPtr1, 112UL);
+          Module1.jdh(objectToFree);
+          Module1.delete((void*) objectToFree, 112UL);
         }
       }
       // Zeroing the pointer stops a double free and sends getNativeObject to the weak reference.
