@@ -145,22 +145,29 @@ namespace SiteLinker.Tests
             Assert.ThrowsAny<NullReferenceException>(() => new SiteExportApp().ExportSiteElementsToLandXML(doc, new List<Element> { shape }, file));
         }
 
-        [Fact]
-        public void Local_viewer_package_is_read_into_surfaces_with_units_and_geo_reference()
+        // Writes the package XML into a local viewer zip and loads it.
+        static LMVZipFile LoadPackage(string packageXml, out string zip)
         {
-            string zip = TempFile(".zip");
+            zip = TempFile(".zip");
             using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
             using (StreamWriter w = new StreamWriter(archive.CreateEntry("package.xml").Open()))
             {
-                w.Write("<LMVPackage unit=\"m\">" +
+                w.Write(packageXml);
+            }
+            LMVZipFile site = new LMVZipFile(zip);
+            site.Load();
+            return site;
+        }
+
+        [Fact]
+        public void Local_viewer_package_is_read_into_surfaces_with_units_and_geo_reference()
+        {
+            string zip;
+            LMVZipFile site = LoadPackage("<LMVPackage unit=\"m\">" +
                         "<GeoReference coordinateSystem=\"UTM83-10\" transformation=\"Transformation:LocalPoint=(0 0 0);GridPoint=(500000 4100000 10);RotationAngle=0.5;Scale=1\" />" +
                         "<Surface guid=\"s1\"><Item id=\"7\" name=\"Terrain\">" +
                         "<V>0 0 0</V><V>10 0 0</V><V>10 10 1</V><V>0 0 0</V><V>10 10 1</V><V>0 10 0</V>" +
-                        "</Item></Surface></LMVPackage>");
-            }
-
-            LMVZipFile site = new LMVZipFile(zip);
-            site.Load();
+                        "</Item></Surface></LMVPackage>", out zip);
 
             SiteSurface surface = site.Surfaces.Single();
             Assert.Equal("Terrain", surface.Name);
@@ -180,21 +187,13 @@ namespace SiteLinker.Tests
         [Fact]
         public void Local_viewer_package_with_two_surfaces_gives_each_surface_only_its_own_points()
         {
-            string zip = TempFile(".zip");
-            using (ZipArchive archive = ZipFile.Open(zip, ZipArchiveMode.Create))
-            using (StreamWriter w = new StreamWriter(archive.CreateEntry("package.xml").Open()))
-            {
-                w.Write("<LMVPackage unit=\"m\">" +
+            LMVZipFile site = LoadPackage("<LMVPackage unit=\"m\">" +
                         "<Surface guid=\"s1\"><Item id=\"1\" name=\"Terrain\">" +
                         "<V>0 0 0</V><V>10 0 0</V><V>10 10 1</V>" +
                         "</Item></Surface>" +
                         "<Surface guid=\"s2\"><Item id=\"2\" name=\"Pad\">" +
                         "<V>20 0 0</V><V>30 0 0</V><V>30 10 0</V>" +
-                        "</Item></Surface></LMVPackage>");
-            }
-
-            LMVZipFile site = new LMVZipFile(zip);
-            site.Load();
+                        "</Item></Surface></LMVPackage>", out _);
 
             SiteSurface pad = site.Surfaces.Single(s => s.Name == "Pad");
             Assert.Equal(3, pad.Points.Count);
