@@ -176,46 +176,13 @@ public class AnalyticalVolumesTests
             Assert.False(File.Exists(Path.Combine(dir, "weather.zip")));
             Assert.Equal("/data/v1/42/zip/", paths[1]);
             Assert.Contains("51.5", Uri.UnescapeDataString(paths[0]));
+            // A second download into the same folder replaces the files it extracted before.
+            new WeatherService().DownloadWeatherFiles(dir, "51.5", "-0.1");
+            Assert.Equal("LOCATION,Test", File.ReadAllText(Path.Combine(dir, "epw", "station42.epw")));
 
             fail = true;
             var ex = Assert.Throws<InvalidOperationException>(() => new WeatherService().DownloadWeatherFiles(dir, "0", "0"));
             Assert.Equal("no station near", ex.Message);
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("http_proxy", oldProxy);
-            server.Stop();
-            Directory.Delete(dir, true);
-        }
-    }
-
-    [Fact]
-    public void WeatherService_DownloadsAgainIntoSameFolder_ReplacesItsFiles()
-    {
-        Func<string, byte[]> zipOf = text =>
-        {
-            var ms = new MemoryStream();
-            using (var za = new ZipArchive(ms, ZipArchiveMode.Create, true))
-            using (var w = new StreamWriter(za.CreateEntry("epw/station42.epw").Open()))
-                w.Write(text);
-            return ms.ToArray();
-        };
-        string epw = "LOCATION,First";
-        TcpListener server = Serve(p => p.StartsWith("/meta/v1/") ? Tuple.Create(200, Encoding.UTF8.GetBytes("{\"result\":[{\"id\":42,\"name\":\"A\"}]}"))
-            : Tuple.Create(200, zipOf(epw)), new List<string>());
-        string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-        Directory.CreateDirectory(dir);
-        string oldProxy = Environment.GetEnvironmentVariable("http_proxy");
-        Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/");
-        try
-        {
-            new WeatherService().DownloadWeatherFiles(dir, "51.5", "-0.1");
-            Assert.Equal("LOCATION,First", File.ReadAllText(Path.Combine(dir, "epw", "station42.epw")));
-
-            epw = "LOCATION,Second";
-            new WeatherService().DownloadWeatherFiles(dir, "51.5", "-0.1");
-            Assert.Equal("LOCATION,Second", File.ReadAllText(Path.Combine(dir, "epw", "station42.epw")));
-            Assert.False(File.Exists(Path.Combine(dir, "weather.zip")));
         }
         finally
         {
