@@ -81,7 +81,13 @@ public class ContextTests
         var builder = new DbModelBuilder(DbModelBuilderVersion.Latest);
         builder.Entity<CalnoVo.ValvonixProfiles.INT_Jalvitix_Zeta_II>();
         builder.Entity<CalnoVo.ValvonixRules.UK2_TPT_FloorBeam_InsetDouble>();
+        builder.Entity<CalnoVo.ValvonixProfiles.EXT_CNS_Pipe>();
+        builder.Entity<CalnoVo.ValvonixRules.RULE_TensionRods_SupplierTable6>();
+        builder.Entity<CalnoVo.ValvonixRules.UK1_TPT_Dir_Bolt_End_Brace>();
+        builder.Entity<CalnoVo.ValvonixRules.UK1_TPT_Dir_Bolt_Cross_Brace>();
+        builder.Entity<CalnoVo.ValvonixRules.RULE_RUS_AngleSupp>();
         DbModel model = builder.Build(new DbProviderInfo("System.Data.SqlClient", "2008"));
+        Func<string, IEnumerable<string>> keyOf = table => model.StoreModel.EntityTypes.Single(e => e.Name == table).KeyProperties.Select(p => p.Name);
 
         var columns = model.StoreModel.EntityTypes.Single(e => e.Name == "INT_Jalvitix_Zeta_II").Properties.Select(p => p.Name).ToList();
         Assert.Contains("Français", columns);
@@ -89,7 +95,12 @@ public class ContextTests
         Assert.Contains("Türkçe", columns);
         Assert.DoesNotContain("USEnglish", columns);
 
-        var key = model.StoreModel.EntityTypes.Single(e => e.Name == "UK2_TPT_FloorBeam_InsetDouble").KeyProperties.Select(p => p.Name);
-        Assert.Equal(new[] { "FloorBeam", "Type", "Inverted" }, key);
+        Assert.Equal(new[] { "FloorBeam", "Type", "Inverted" }, keyOf("UK2_TPT_FloorBeam_InsetDouble"));
+        Assert.Equal(new[] { "SectionName" }, keyOf("EXT_CNS_Pipe"));
+        Assert.Equal(new[] { "MainMember", "SecondaryMember", "Type", "inverted" }, keyOf("UK1_TPT_Dir_Bolt_End_Brace"));
+        Assert.Equal(new[] { "MainMember", "SecondaryMember", "Type", "inverted", "PltReq" }, keyOf("UK1_TPT_Dir_Bolt_Cross_Brace"));
+        Assert.Equal(new[] { "MainMember", "SecondaryMember", "Type", "inverted" }, keyOf("RULE_RUS_AngleSupp"));
+        // The supplier tables store the clevis width as a double ("float" in SQL Server).
+        Assert.Equal("float", model.StoreModel.EntityTypes.Single(e => e.Name == "RULE_TensionRods_SupplierTable6").Properties.Single(p => p.Name == "Clevis width").TypeName);
     }
 }

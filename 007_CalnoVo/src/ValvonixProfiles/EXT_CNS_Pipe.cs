@@ -5,9 +5,9 @@ namespace CalnoVo.ValvonixProfiles
 {
     public class EXT_CNS_Pipe
     {
-        [Key, StringLength(255)]
-        public string? StandardName { get; set; }
         [StringLength(255)]
+        public string? StandardName { get; set; }
+        [Key, StringLength(255)]
         public string? SectionName { get; set; }
         public double? Standards { get; set; }
         public double? Reserved { get; set; }

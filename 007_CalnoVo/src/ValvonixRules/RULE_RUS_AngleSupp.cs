@@ -12,12 +12,15 @@ public class RULE_RUS_AngleSupp
     /// </summary>
     public short? Key { get; set; }
 
+	[Key, Column(Order = 0)]
 	[StringLength(50)]
     public string? MainMember { get; set; }
 
+	[Key, Column(Order = 1)]
 	[StringLength(50)]
     public string? SecondaryMember { get; set; }
 
+	[Key, Column(Order = 2)]
 	[StringLength(32)]
     public string? Type { get; set; }
 
@@ -42,10 +45,10 @@ public class RULE_RUS_AngleSupp
     public string? Material { get; set; }
 
 	/// <summary>
-	/// The bool inverted is the only [Key] property, so it alone is the primary key and the table
-	/// can hold at most two rows, one with false and one with true.
+	/// The bool inverted ends the composite key that starts with MainMember, SecondaryMember and
+	/// Type.
 	/// </summary>
-	[Key]
+	[Key, Column(Order = 3)]
     public bool inverted { get; set; }
 
 	[StringLength(50)]

@@ -33,6 +33,6 @@ namespace CalnoVo.ValvonixRules
         [Column("Hole diameter")]
         public Double? Hole_diameter { get; set; }
         [Column("Clevis width")]
-        public Single? Clevis_width { get; set; }
+        public Double? Clevis_width { get; set; }
     }
 }

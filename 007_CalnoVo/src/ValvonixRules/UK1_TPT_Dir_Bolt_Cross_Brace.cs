@@ -5,8 +5,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace CalnoVo.ValvonixRules
 {
     /// <summary>
-    /// One rule row for bolted cross bracing. The key is made from the two flags inverted and
-    /// PltReq, not from Key.
+    /// One rule row for bolted cross bracing. The key is made from the member pair, Type and the
+    /// two flags inverted and PltReq, not from Key.
     /// </summary>
     public class UK1_TPT_Dir_Bolt_Cross_Brace
     {
@@ -14,10 +14,13 @@ namespace CalnoVo.ValvonixRules
         /// Key is nullable and is not marked as the key, so it may repeat or stay empty.
         /// </summary>
         public Int16? Key { get; set; }
+        [Key, Column(Order = 0)]
         [StringLength(255)]
         public string MainMember { get; set; }
+        [Key, Column(Order = 1)]
         [StringLength(255)]
         public string SecondaryMember { get; set; }
+        [Key, Column(Order = 2)]
         [StringLength(255)]
         public string Type { get; set; }
         public float? Diameter { get; set; } = null;
@@ -26,11 +29,11 @@ namespace CalnoVo.ValvonixRules
         [StringLength(255)]
         public string Material { get; set; }
         /// <summary>
-        /// With two bool columns as the whole key, the table can hold at most four rows, one for
-        /// each mix of inverted and PltReq.
+        /// inverted and PltReq end the composite key that starts with MainMember, SecondaryMember
+        /// and Type.
         /// </summary>
         [Key]
-        [Column(Order = 0)]
+        [Column(Order = 3)]
         public bool inverted { get; set; }
         [StringLength(255)]
         public string SiteOrShopSB { get; set; }
@@ -55,7 +58,7 @@ namespace CalnoVo.ValvonixRules
         /// </summary>
         public float? PltThk { get; set; } = null;
         [Key]
-        [Column(Order = 1)]
+        [Column(Order = 4)]
         public bool PltReq { get; set; }
     }
 }

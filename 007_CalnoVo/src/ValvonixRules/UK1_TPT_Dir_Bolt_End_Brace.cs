@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace CalnoVo.ValvonixRules
 {
     /// <summary>
-    /// One rule row for bolted end bracing. Here the key is the single flag inverted, not Key.
+    /// One rule row for bolted end bracing. The key is the member pair, Type and inverted, not Key.
     /// </summary>
     public class UK1_TPT_Dir_Bolt_End_Brace
     {
@@ -13,10 +13,13 @@ namespace CalnoVo.ValvonixRules
         /// Key is nullable and is not marked as the key, so it does not tell rows apart.
         /// </summary>
         public Int16? Key { get; set; }
+        [Key, Column(Order = 0)]
         [StringLength(255)]
         public string MainMember { get; set; }
+        [Key, Column(Order = 1)]
         [StringLength(255)]
         public string SecondaryMember { get; set; }
+        [Key, Column(Order = 2)]
         [StringLength(255)]
         public string Type { get; set; }
         public float? Diameter { get; set; } = null;
@@ -25,10 +28,9 @@ namespace CalnoVo.ValvonixRules
         [StringLength(255)]
         public string Material { get; set; }
         /// <summary>
-        /// With one bool as the whole key, the table can hold at most two rows, one with inverted
-        /// false and one with it true.
+        /// inverted is part of the composite key together with MainMember, SecondaryMember and Type.
         /// </summary>
-        [Key]
+        [Key, Column(Order = 3)]
         public bool inverted { get; set; }
         [StringLength(255)]
         public string SiteOrShopSB { get; set; }
