@@ -15,8 +15,8 @@ using System.Collections.Generic;
 namespace AnalyticalVolumes
 {
     /// <summary>
-    /// Walks every per-hi inner set in dictionary order and yields the stored low parts. Sets with
-    /// no members are skipped.
+    /// Walks every per-hi inner set in dictionary order and yields the full keys, each rebuilt from
+    /// its hi and lo parts. Sets with no members are skipped.
     /// </summary>
     class BigHashSetIntEnumerator : IEnumerator<int>
     {
@@ -37,8 +37,8 @@ namespace AnalyticalVolumes
                 throw new System.InvalidOperationException( "Enumerator not initialized.");
             }
             
-            // Returns the stored low part only, not the full key that was passed to Add.
-            return m_Iter.Current;
+            // Rebuilds the full key that was passed to Add from the hi and lo parts.
+            return IntKeySplitter.CombineKey( m_TopLevelIter.Current.Key, m_Iter.Current );
         }
 
         public int Current

@@ -125,6 +125,15 @@ public class AnalyticalVolumesTests
         Assert.Equal(expected, new VoxelsAlongLineCollection(vbs, start, new UnitVector3D(dir)).Cast<int>().Take(3).ToList());
     }
 
+    [Fact]
+    public void BigHashSetInt_EnumeratesTheKeysAdded()
+    {
+        var set = new BigHashSetInt();
+        set.Add(5);
+        set.Add(3 * 1048576 + 5);   // high part 3, low part 5
+        Assert.Equal(new[] { 5, 3 * 1048576 + 5 }, set.OrderBy(k => k));
+    }
+
     // Minimal HTTP server on 127.0.0.1; the code's fixed host is reached through http_proxy.
     static TcpListener Serve(Func<string, Tuple<int, byte[]>> answer, List<string> paths)
     {
