@@ -127,6 +127,23 @@ namespace AnalyticalVolumes
             }
         }
 
+        /// <summary>
+        /// Copy with its own annotation set and orientation dictionary.
+        /// </summary>
+        internal BoundingVoxelInfo DeepClone()
+        {
+            BoundingVoxelInfo newClone = this.MemberwiseClone() as BoundingVoxelInfo;
+            if (m_Annotations != null)
+            {
+                newClone.m_Annotations = new HashSet<int>(m_Annotations);
+            }
+            if (m_Orientations != null)
+            {
+                newClone.m_Orientations = new Dictionary<int, XYZ>(m_Orientations);
+            }
+            return newClone;
+        }
+
         public int AnnotationCount()
         {
             if (m_Annotations != null)

@@ -768,6 +768,26 @@ namespace AnalyticalVolumes
             }
             return value;
         }
+
+        public BoundingVoxelDictionary DeepClone()
+        {
+            BoundingVoxelDictionary newClone = this.MemberwiseClone() as BoundingVoxelDictionary;
+            if (newClone == null)
+            {
+                throw new System.InvalidCastException();
+            }
+            if (m_BigIntDictionary != null)
+            {
+                // Each inner dictionary and each info in it is copied, so annotations added to or
+                // cleared on one clone do not reach the other.
+                newClone.m_BigIntDictionary = new Dictionary<int, IDictionary<int, BoundingVoxelInfo>>(m_BigIntDictionary);
+                foreach (var firstHalfOfKeyAndSubDictionaryKvp in m_BigIntDictionary)
+                {
+                    newClone.m_BigIntDictionary[firstHalfOfKeyAndSubDictionaryKvp.Key] = firstHalfOfKeyAndSubDictionaryKvp.Value.ToDictionary(kvp => kvp.Key, kvp => kvp.Value.DeepClone());
+                }
+            }
+            return newClone;
+        }
     }
 
     /// <summary>

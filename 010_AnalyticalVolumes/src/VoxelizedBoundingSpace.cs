@@ -839,14 +839,15 @@ namespace AnalyticalVolumes
         // ensures that reference objects get cloned as well.
         public VoxelizedBoundingSpace CustomizedClone()
         {
-            // MemberwiseClone copies references, so the clone shares the bounding-voxel
-            // dictionary, the coordinatizer, the basis array and the corner points with this
-            // instance. Only the space map is copied below.
+            // MemberwiseClone copies references, so the clone shares the coordinatizer, the basis
+            // array and the corner points with this instance. The space map and the bounding-voxel
+            // dictionary are copied below.
             var clone = this.MemberwiseClone() as VoxelizedBoundingSpace;
             if (clone == null)
                 throw new InvalidCastException();
 
             clone.SpaceVoxelInfos = this.SpaceVoxelInfos.DeepClone();
+            clone.BoundingVoxelInfos = this.BoundingVoxelInfos.DeepClone();
 
             return clone;
         }

@@ -134,6 +134,20 @@ public class AnalyticalVolumesTests
         Assert.Equal(new[] { 5, 3 * 1048576 + 5 }, set.OrderBy(k => k));
     }
 
+    [Fact]
+    public void CustomizedClone_AnnotationsOnTheCloneLeaveTheOriginal()
+    {
+        var vbs = new VoxelizedBoundingSpace(0.5, new XYZ(0, 0, 0), new XYZ(4, 4, 4));
+        vbs.AddAnnotationToBoundingVoxel(10, 7, true, false);
+        var clone = vbs.CustomizedClone();
+        clone.AddAnnotationToBoundingVoxel(10, 8, true, false);
+        clone.AddAnnotationToBoundingVoxel(20, 9, true, false);
+        ISet<int> annotations;
+        Assert.True(vbs.VoxelIsBounding(10, out annotations));
+        Assert.Equal(new[] { 7 }, annotations);
+        Assert.False(vbs.VoxelIsBounding(20));
+    }
+
     // Minimal HTTP server on 127.0.0.1; the code's fixed host is reached through http_proxy.
     static TcpListener Serve(Func<string, Tuple<int, byte[]>> answer, List<string> paths)
     {
