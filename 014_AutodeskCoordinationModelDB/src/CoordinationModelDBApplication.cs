@@ -176,8 +176,8 @@ namespace Autodesk.CoordinationModelDB
 
         private void OnDocumentChanged(Object sender, Autodesk.Revit.DB.Events.DocumentChangedEventArgs args)
         {
-            // Undo is not handled here. Redo replays the changes recorded during a transaction
-            // group, and any other operation is processed from the change lists.
+            // Undo is not handled here. A group roll-back reverses the changes recorded during the
+            // group, and any other operation, redo included, is processed from the change lists.
             if (args.Operation == UndoOperation.TransactionUndone || !CoordinationModelDBApplication.StartUpSucceeded())
             {
                 return;
@@ -187,10 +187,10 @@ namespace Autodesk.CoordinationModelDB
 
             IList<NavisworksServer> serversList = NavisworksServerManagement.GetListOfServers(doc);
 
-            // Redo reverses the group's recorded changes. Servers created for added handles are
+            // A group roll-back reverses its recorded changes. Servers created for added handles are
             // destroyed, servers for deleted handles are recreated, and modified handles are
             // reloaded or unloaded. Instances are then reassigned to whichever servers remain.
-            if (args.Operation == UndoOperation.TransactionRedone)
+            if (args.Operation == UndoOperation.TransactionGroupRolledBack)
             {
                 foreach (Element handleElem in s_addedHandles)
                 {
@@ -274,7 +274,7 @@ namespace Autodesk.CoordinationModelDB
                 foreach (NavisworksServer deletedServer in deletedServers)
                 {
                     // Inside a transaction group the server is not destroyed. Only its handle is
-                    // recorded for the redo path, while the server is still removed from the
+                    // recorded for the roll-back path, while the server is still removed from the
                     // active list.
                     if (s_inTransactionGroup)
                         s_deletedHandles.Add(deletedServer.Handle);
@@ -353,7 +353,7 @@ namespace Autodesk.CoordinationModelDB
                 }
             }
 
-            // The active server list is refreshed after every path, including redo.
+            // The active server list is refreshed after every path, including the roll-back.
             NavisworksServerManagement.UpdateActiveServers(doc);
         }
 
@@ -385,7 +385,7 @@ namespace Autodesk.CoordinationModelDB
         public static void OnEndTransactionGroup()
         {
             // Ending a group discards everything recorded during it. After this, only changes from
-            // a new group can be replayed on redo.
+            // a new group can be reversed on roll-back.
             s_inTransactionGroup = false;
             s_addedHandles.Clear();
             s_deletedHandles.Clear();

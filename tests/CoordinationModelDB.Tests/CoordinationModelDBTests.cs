@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Autodesk.CoordinationModelDB;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.DB.DirectContext3D;
+using Autodesk.Revit.DB.Events;
 using Autodesk.Revit.UI;
 using Xunit;
 using Xunit.Abstractions;
@@ -225,6 +227,18 @@ namespace CoordinationModelDB.Tests
             Assert.False(File.Exists(copy));
             Assert.False(Directory.Exists(Path.Combine(root, "x"))); // the directories this cache made are gone
             Assert.True(Directory.Exists(root));
+        }
+
+        [Fact]
+        public void F_RedoOfAHandleAddition_CreatesItsServer()
+        {
+            Document doc = h.App.CreateDocument(Path.Combine(h.Root, "r.rvt"));
+            DirectContext3DHandleType handle = new DirectContext3DHandleType(CoordinationModelDBApplication.GetApplicationIdString(), h.Model("r.nwd", 0, 0, 0, 1, 1, 1), Guid.NewGuid(), new Outline(XYZ.Zero, new XYZ(1, 1, 1)), new ElementId(BuiltInCategory.OST_GenericModel));
+            doc.AddElement(handle); // the addition is back after an undo; the host reports it as redone
+            DocumentChangedEventArgs redo = new DocumentChangedEventArgs(doc, new[] { handle.Id }, new ElementId[0], new ElementId[0]);
+            typeof(DocumentChangedEventArgs).GetProperty("Operation").SetValue(redo, UndoOperation.TransactionRedone);
+            typeof(Application).GetMethod("RaiseDocumentChanged", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(h.App, new object[] { redo });
+            Assert.Same(handle, NavisworksServerManagement.GetListOfServers(doc).Single().Handle);
         }
 
         [Fact]

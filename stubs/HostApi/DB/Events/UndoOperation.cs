@@ -6,5 +6,6 @@ namespace Autodesk.Revit.DB.Events
         TransactionCommitted = 0,
         TransactionUndone = 1,
         TransactionRedone = 2,
+        TransactionGroupRolledBack = 3,
     }
 }
