@@ -28,13 +28,16 @@ namespace BIM.Numbering.UI.Sorting
     {
       m_schema = schema;
 
+      // Without a schema the lists stay empty.
+      SortingFields = new ObservableCollection<ParameterSortingField>();
+      SelectedSortingFields = new ObservableCollection<ParameterSortingField>();
+      AvailableFields = new ObservableCollection<ParameterSortingField>();
+      SelectedAvailableFields = new ObservableCollection<ParameterSortingField>();
+
       if (m_schema != null)
       {
         SortingFields = new ObservableCollection<ParameterSortingField>(LoadSortingFieldsFromSchema(m_schema));
-        SelectedSortingFields = new ObservableCollection<ParameterSortingField>();
-
         AvailableFields = new ObservableCollection<ParameterSortingField>(GetAvailableFieldsForSchema(m_schema, SortingFields));
-        SelectedAvailableFields = new ObservableCollection<ParameterSortingField>();
       }
 
       // Commands must exist before the handlers below run, since those handlers call
@@ -69,6 +72,12 @@ namespace BIM.Numbering.UI.Sorting
 
     private void SaveSortingFieldsToSchema(NumberingSchema schema, IEnumerable<ParameterSortingField> sortingFields)
     {
+      // A tab without a schema has nothing to save.
+      if (schema == null)
+      {
+        return;
+      }
+
       Schema storageSchema = Schema.Lookup(s_sortingRulesSchemaGuid);
       if (storageSchema == null)
       {

@@ -90,5 +90,14 @@ namespace BIMNumberingUISorting.Tests
             Assert.Equal(1, add);
             Assert.Equal(1, move);
         }
+
+        [Fact]
+        public void A_view_model_without_a_schema_has_empty_lists_disabled_commands_and_saves_nothing()
+        {
+            SchemaSortingRulesViewModel vm = new SchemaSortingRulesViewModel(null);
+            Assert.Empty(vm.AvailableFields);
+            Assert.False(vm.AddSortingFieldsCommand.CanExecute(vm.SelectedAvailableFields));
+            vm.SaveDataCommand.Execute(null);
+        }
     }
 }
