@@ -188,7 +188,8 @@ namespace SiteLinker
                 return;
             }
 
-            List<Element> siteElements = GetSiteElements(selectedElements);
+            List<Transform> siteTransforms = new List<Transform>();
+            List<Element> siteElements = GetSiteElements(selectedElements, Transform.Identity, siteTransforms);
             if (siteElements == null || siteElements.Count <= 0)
             {
                 return;
@@ -386,8 +387,10 @@ namespace SiteLinker
                     xmlWriter.WriteAttributeString("name", "");
                     xmlWriter.WriteAttributeString("desc", "");
 
+                    int elemIndex = 0;
                     foreach (Element elem in siteElements)
                     {
+                        Transform elemTransform = siteTransforms[elemIndex++];
                         string surfaceName = string.Empty;
                         // The surface name is the element's type name. If that is missing or
                         // empty, the name stays empty.
@@ -441,8 +444,8 @@ namespace SiteLinker
                         if (null == elem)
                             return;
 
-                        // Geometry is read from the element's own document as passed to this
-                        // method. Each element found in a link is treated the same way.
+                        // Geometry is read from the element's own document. Its meshes are moved by
+                        // elemTransform, which places an element found in a link into this document.
                         Options options = doc.Application.Create.NewGeometryOptions();
                         GeometryElement geoElem = elem.get_Geometry(options);
                         if (description == string.Empty || description == null) 
@@ -468,7 +471,7 @@ namespace SiteLinker
 
                                 List<SiteFace> allTriangles = new List<SiteFace>();
                                 List<SitePoint> allPoints = new List<SitePoint>();
-                                GetPointsAndTrianglesForMesh(geoMesh, out allPoints, out allTriangles);
+                                GetPointsAndTrianglesForMesh(geoMesh.get_Transformed(elemTransform), out allPoints, out allTriangles);
 
                                 // write <Pnts>
                                 xmlWriter.WriteStartElement("Pnts");
@@ -517,8 +520,11 @@ namespace SiteLinker
         /// Collects exportable surfaces from the selection. Toposurfaces and DirectShapes are taken
         /// as they are. For a link instance, the DirectShapes, toposurfaces and nested links inside
         /// its loaded document are taken instead. Returns null for a null or empty input.
+        /// For each element taken, siteTransforms gets the transform that places it in the host
+        /// document: transform (that of the document holding selectedElements), composed with the
+        /// total transform of each link passed through.
         /// </summary>
-        private List<Element> GetSiteElements(List<Element> selectedElements)
+        private List<Element> GetSiteElements(List<Element> selectedElements, Transform transform, List<Transform> siteTransforms)
         {
             if (selectedElements == null || selectedElements.Count <= 0)
             {
@@ -531,10 +537,12 @@ namespace SiteLinker
                 if (elem is TopographySurface)
                 {
                     topoSurfaces.Add(elem);
+                    siteTransforms.Add(transform);
                 }
                 else if (elem is DirectShape)
                 {
                     topoSurfaces.Add(elem);
+                    siteTransforms.Add(transform);
                 }
                 else if (elem is RevitLinkInstance)
                 {
@@ -544,6 +552,7 @@ namespace SiteLinker
                         // GetLinkDocument gives null for a link that is not loaded, so that link
                         // contributes nothing.
                         Document linkDoc = linkInstance.GetLinkDocument();
+                        Transform linkTransform = transform.Multiply(linkInstance.GetTotalTransform());
                         if (linkDoc != null)
                         {
                             FilteredElementCollector col = new FilteredElementCollector(linkDoc);
@@ -556,6 +565,7 @@ namespace SiteLinker
                                 if (ds != null)
                                 {
                                     topoSurfaces.Add(ds);
+                                    siteTransforms.Add(linkTransform);
                                 }
                             }
 
@@ -567,6 +577,7 @@ namespace SiteLinker
                                 if (topoSurface != null)
                                 {
                                     topoSurfaces.Add(topoSurface);
+                                    siteTransforms.Add(linkTransform);
                                 }
                             }
 
@@ -581,8 +592,9 @@ namespace SiteLinker
                                     revitLinkInstances.Add(childLinkInstance);
                                     // Recursion goes one nesting level deeper for each child link.
                                     // Because the list passed in holds exactly one element, the
-                                    // result is never null and can be enumerated safely.
-                                    List<Element> childTopoSurfaces = GetSiteElements(revitLinkInstances);
+                                    // result is never null and can be enumerated safely. The child
+                                    // adds its elements' transforms to siteTransforms in this order.
+                                    List<Element> childTopoSurfaces = GetSiteElements(revitLinkInstances, linkTransform, siteTransforms);
                                     foreach (Element childTopoSurface in childTopoSurfaces)
                                     {
                                         topoSurfaces.Add(childTopoSurface);

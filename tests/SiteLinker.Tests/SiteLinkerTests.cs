@@ -107,7 +107,7 @@ namespace SiteLinker.Tests
         }
 
         [Fact]
-        public void Export_of_a_linked_surface_takes_its_phase_from_the_linked_document()
+        public void Export_of_a_linked_surface_takes_its_phase_from_the_linked_document_and_its_place_from_the_link()
         {
             Document doc = new Application(null).CreateDocument("site.rvt");
             doc.AddElement(new Phase("New Construction"));
@@ -115,7 +115,9 @@ namespace SiteLinker.Tests
             ElementId existing = linked.AddElement(new Phase("Existing"));
             TopographySurface topo = Topo(linked, 5);
             topo.AddParameter("Phase Created", BuiltInParameter.PHASE_CREATED, StorageType.ElementId, existing);
-            Element link = new RevitLinkInstance(linked);
+            // placed turned a quarter turn about Z, then moved by (100, 50, 2)
+            Transform place = Transform.CreateTranslation(new XYZ(100, 50, 2)).Multiply(Transform.CreateRotation(XYZ.BasisZ, Math.PI / 2));
+            Element link = new RevitLinkInstance(linked, place);
             doc.AddElement(link);
             string file = TempFile(".xml");
 
@@ -123,6 +125,8 @@ namespace SiteLinker.Tests
 
             XElement surface = XDocument.Load(file).Root.Element(Lx + "Surfaces").Elements(Lx + "Surface").Single();
             Assert.Equal("existing", (string)surface.Attribute("state"));
+            // linked point (10, 20, 6) lies at (80, 60, 8) in the host: northing easting elevation
+            Assert.Equal(new[] { 60.0, 80.0, 8.0 }, surface.Descendants(Lx + "P").ElementAt(2).Value.Split(' ').Select(v => Math.Round(double.Parse(v, System.Globalization.CultureInfo.InvariantCulture), 6)));
         }
 
         [Fact]

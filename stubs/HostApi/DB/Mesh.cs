@@ -21,5 +21,8 @@ namespace Autodesk.Revit.DB
         public IList<XYZ> Vertices { get; private set; }
         public int NumTriangles { get { return m_triangles.Count; } }
         public MeshTriangle get_Triangle(int idx) { return new MeshTriangle(this, m_triangles[idx]); }
+
+        /// <summary>A copy of the mesh with every vertex moved by the transform.</summary>
+        public Mesh get_Transformed(Transform transform) { return new Mesh(Vertices.Select(transform.OfPoint).ToList(), m_triangles); }
     }
 }
