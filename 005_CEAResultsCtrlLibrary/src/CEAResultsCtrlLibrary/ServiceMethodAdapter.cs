@@ -11,7 +11,7 @@ namespace CEAResultsCtrlLibrary
     {
         #region OurMethods
         /// <summary>
-        /// Retries the whole request forever on WebException, with no pause and no limit, so an
+        /// Retries the whole request forever on WebException, at RetryPause intervals, so an
         /// unreachable URL blocks the caller. Returns true only when the stream ends normally.
         /// </summary>
         public static bool TryDownloadUntilSuccess(string url, string localpath)
@@ -58,6 +58,7 @@ namespace CEAResultsCtrlLibrary
                     catch (WebException e)
                     {
                         LogException(e);
+                        Thread.Sleep(RetryPause);
                         continue;
                     }
 
@@ -71,6 +72,7 @@ namespace CEAResultsCtrlLibrary
                     catch (WebException e)
                     {
                         LogException(e);
+                        Thread.Sleep(RetryPause);
                         continue;
                     }
                     if (null == stream)
