@@ -57,7 +57,8 @@ namespace CEAResultsCtrlLibrary.Tests
 
         public static void Ui(Action a) { Window.Invoke(a); }
 
-        public static T Find<T>(string name) where T : Control { return (T)Panel.Controls.Find(name, true).Single(); }
+        /// <summary>Walks the controls on the window thread, which may be changing them.</summary>
+        public static T Find<T>(string name) where T : Control { return Ui(() => (T)Panel.Controls.Find(name, true).Single()); }
 
         public static ToolStripItem MenuItem(string name)
         {
